@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace DaltaVex
+{
+    /// <summary>
+    /// This class adds no members of its own and holds only what SheetData defines.
+    /// </summary>
+    public class IFD_MakeSheet : SheetData
+    {
+    }
+}

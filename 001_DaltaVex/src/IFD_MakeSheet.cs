@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+namespace DaltaVex
+{
+    /// <summary>
+    /// Adds no members of its own beyond what SheetData provides.
+    /// </summary>
+    public class IFD_MakeSheet : SheetData
+    {
+        public IFD_MakeSheet()
+        {
+        }
+    }
+}

@@ -1,0 +1,444 @@
+namespace DaltaVex
+{
+    partial class Sheet16_8
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void setupTextBox(System.Windows.Forms.TextBox tb, string name, float fontSize, int x, int y, int width, int height, int tabIndex, bool alignRight)
+        {
+            tb.BackColor = System.Drawing.Color.LightGray;
+            tb.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            tb.Font = new System.Drawing.Font("MS UI Gothic", fontSize, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            tb.Location = new System.Drawing.Point(x, y);
+            tb.Name = name;
+            tb.Size = new System.Drawing.Size(width, height);
+            tb.TabIndex = tabIndex;
+            if (alignRight)
+            {
+                tb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Sheet16_8));
+            this.pnlS16_8 = new System.Windows.Forms.Panel();
+            this.tbrsS16_8_01_E_Y_c05 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_E_Y_c04 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_E_Y_c02 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_E_Y_c03 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_E_Y_c01 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_S_Y_c05 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_S_Y_c04 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_S_Y_c02 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_S_Y_c03 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_01_S_Y_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_10_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_09_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_08_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_07_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_06_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_05_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_04_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_03_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_toki = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_02_c01 = new System.Windows.Forms.TextBox();
+            this.tbsS16_8_Hojinmei = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_DateE_D = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_M_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_M_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_M_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_M_c05 = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_DateS_Y = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_M_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_M_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_M_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_DateE_M = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_D_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_M_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_D_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_M_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_D_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_D_c05 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_M_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_D_c04 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_D_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_D_c03 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_DateS_M = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_D_c02 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_E_D_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_01_S_D_c01 = new System.Windows.Forms.TextBox();
+            this.tbiS16_8_DateS_D = new System.Windows.Forms.TextBox();
+            this.tbrsS16_8_DateE_Y = new System.Windows.Forms.TextBox();
+            this.pnlS16_8.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlS16_8
+            // 
+            this.pnlS16_8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnlS16_8.BackgroundImage")));
+            this.pnlS16_8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_E_Y_c05);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_E_Y_c04);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_E_Y_c02);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_E_Y_c03);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_E_Y_c01);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_S_Y_c05);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_S_Y_c04);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_S_Y_c02);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_S_Y_c03);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_01_S_Y_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_10_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_09_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_08_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_07_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_06_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_05_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_04_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_03_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_toki);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_02_c01);
+            this.pnlS16_8.Controls.Add(this.tbsS16_8_Hojinmei);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_DateE_D);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_M_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_M_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_M_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_M_c05);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_DateS_Y);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_M_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_M_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_M_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_DateE_M);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_D_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_M_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_D_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_M_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_D_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_D_c05);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_M_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_D_c04);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_D_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_D_c03);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_DateS_M);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_D_c02);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_E_D_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_01_S_D_c01);
+            this.pnlS16_8.Controls.Add(this.tbiS16_8_DateS_D);
+            this.pnlS16_8.Controls.Add(this.tbrsS16_8_DateE_Y);
+            this.pnlS16_8.Location = new System.Drawing.Point(0, 0);
+            this.pnlS16_8.Name = "pnlS16_8";
+            this.pnlS16_8.Size = new System.Drawing.Size(600, 849);
+            this.pnlS16_8.TabIndex = 0;
+            // 
+            // 年
+            // 
+            setupTextBox(this.tbrsS16_8_01_E_Y_c05, "tbrsS16_8_01_E_Y_c05", 6F, 423, 93, 20, 8, 45, true);
+            setupTextBox(this.tbrsS16_8_01_E_Y_c04, "tbrsS16_8_01_E_Y_c04", 6F, 369, 93, 20, 8, 42, true);
+            setupTextBox(this.tbrsS16_8_01_E_Y_c02, "tbrsS16_8_01_E_Y_c02", 6F, 262, 93, 20, 8, 36, true);
+            setupTextBox(this.tbrsS16_8_01_E_Y_c03, "tbrsS16_8_01_E_Y_c03", 6F, 316, 93, 20, 8, 39, true);
+            setupTextBox(this.tbrsS16_8_01_E_Y_c01, "tbrsS16_8_01_E_Y_c01", 6F, 209, 93, 20, 8, 33, true);
+            setupTextBox(this.tbrsS16_8_01_S_Y_c05, "tbrsS16_8_01_S_Y_c05", 6F, 423, 75, 20, 8, 30, true);
+            setupTextBox(this.tbrsS16_8_01_S_Y_c04, "tbrsS16_8_01_S_Y_c04", 6F, 369, 75, 20, 8, 27, true);
+            setupTextBox(this.tbrsS16_8_01_S_Y_c02, "tbrsS16_8_01_S_Y_c02", 6F, 262, 75, 20, 8, 21, true);
+            setupTextBox(this.tbrsS16_8_01_S_Y_c03, "tbrsS16_8_01_S_Y_c03", 6F, 316, 75, 20, 8, 24, true);
+            setupTextBox(this.tbrsS16_8_01_S_Y_c01, "tbrsS16_8_01_S_Y_c01", 6F, 209, 75, 20, 8, 18, true);
+            // 
+            // 金額
+            // 
+            setupTextBox(this.tbiS16_8_10_toki, "tbiS16_8_10_toki", 7F, 477, 465, 50, 10, 101, true);
+            setupTextBox(this.tbiS16_8_10_c05, "tbiS16_8_10_c05", 7F, 424, 465, 50, 10, 100, true);
+            setupTextBox(this.tbiS16_8_10_c04, "tbiS16_8_10_c04", 7F, 371, 465, 50, 10, 99, true);
+            setupTextBox(this.tbiS16_8_10_c03, "tbiS16_8_10_c03", 7F, 318, 465, 50, 10, 98, true);
+            setupTextBox(this.tbiS16_8_10_c02, "tbiS16_8_10_c02", 7F, 264, 465, 50, 10, 97, true);
+            setupTextBox(this.tbiS16_8_10_c01, "tbiS16_8_10_c01", 7F, 211, 465, 50, 10, 96, true);
+            setupTextBox(this.tbiS16_8_09_toki, "tbiS16_8_09_toki", 7F, 477, 423, 50, 10, 95, true);
+            setupTextBox(this.tbiS16_8_09_c05, "tbiS16_8_09_c05", 7F, 424, 423, 50, 10, 94, true);
+            setupTextBox(this.tbiS16_8_09_c04, "tbiS16_8_09_c04", 7F, 371, 423, 50, 10, 93, true);
+            setupTextBox(this.tbiS16_8_09_c03, "tbiS16_8_09_c03", 7F, 318, 423, 50, 10, 92, true);
+            setupTextBox(this.tbiS16_8_09_c02, "tbiS16_8_09_c02", 7F, 264, 423, 50, 10, 91, true);
+            setupTextBox(this.tbiS16_8_09_c01, "tbiS16_8_09_c01", 7F, 211, 423, 50, 10, 90, true);
+            setupTextBox(this.tbiS16_8_08_toki, "tbiS16_8_08_toki", 7F, 477, 381, 50, 10, 89, true);
+            setupTextBox(this.tbiS16_8_08_c05, "tbiS16_8_08_c05", 7F, 424, 381, 50, 10, 88, true);
+            setupTextBox(this.tbiS16_8_08_c04, "tbiS16_8_08_c04", 7F, 371, 381, 50, 10, 87, true);
+            setupTextBox(this.tbiS16_8_08_c03, "tbiS16_8_08_c03", 7F, 318, 381, 50, 10, 86, true);
+            setupTextBox(this.tbiS16_8_08_c02, "tbiS16_8_08_c02", 7F, 264, 381, 50, 10, 85, true);
+            setupTextBox(this.tbiS16_8_08_c01, "tbiS16_8_08_c01", 7F, 211, 381, 50, 10, 84, true);
+            setupTextBox(this.tbiS16_8_07_toki, "tbiS16_8_07_toki", 7F, 477, 338, 50, 10, 83, true);
+            setupTextBox(this.tbiS16_8_07_c05, "tbiS16_8_07_c05", 7F, 424, 338, 50, 10, 82, true);
+            setupTextBox(this.tbiS16_8_07_c04, "tbiS16_8_07_c04", 7F, 371, 338, 50, 10, 81, true);
+            setupTextBox(this.tbiS16_8_07_c03, "tbiS16_8_07_c03", 7F, 318, 338, 50, 10, 80, true);
+            setupTextBox(this.tbiS16_8_07_c02, "tbiS16_8_07_c02", 7F, 264, 338, 50, 10, 79, true);
+            setupTextBox(this.tbiS16_8_07_c01, "tbiS16_8_07_c01", 7F, 211, 338, 50, 10, 78, true);
+            setupTextBox(this.tbiS16_8_06_toki, "tbiS16_8_06_toki", 7F, 477, 296, 50, 10, 77, true);
+            setupTextBox(this.tbiS16_8_06_c05, "tbiS16_8_06_c05", 7F, 424, 296, 50, 10, 76, true);
+            setupTextBox(this.tbiS16_8_06_c04, "tbiS16_8_06_c04", 7F, 371, 296, 50, 10, 75, true);
+            setupTextBox(this.tbiS16_8_06_c03, "tbiS16_8_06_c03", 7F, 318, 296, 50, 10, 74, true);
+            setupTextBox(this.tbiS16_8_06_c02, "tbiS16_8_06_c02", 7F, 264, 296, 50, 10, 73, true);
+            setupTextBox(this.tbiS16_8_06_c01, "tbiS16_8_06_c01", 7F, 211, 296, 50, 10, 72, true);
+            setupTextBox(this.tbiS16_8_05_toki, "tbiS16_8_05_toki", 7F, 477, 253, 50, 10, 71, true);
+            setupTextBox(this.tbiS16_8_05_c05, "tbiS16_8_05_c05", 7F, 424, 253, 50, 10, 70, true);
+            setupTextBox(this.tbiS16_8_05_c04, "tbiS16_8_05_c04", 7F, 371, 253, 50, 10, 69, true);
+            setupTextBox(this.tbiS16_8_05_c03, "tbiS16_8_05_c03", 7F, 318, 253, 50, 10, 68, true);
+            setupTextBox(this.tbiS16_8_05_c02, "tbiS16_8_05_c02", 7F, 264, 253, 50, 10, 67, true);
+            setupTextBox(this.tbiS16_8_05_c01, "tbiS16_8_05_c01", 7F, 211, 253, 50, 10, 66, true);
+            setupTextBox(this.tbiS16_8_04_toki, "tbiS16_8_04_toki", 7F, 477, 212, 50, 10, 65, true);
+            setupTextBox(this.tbiS16_8_04_c05, "tbiS16_8_04_c05", 7F, 424, 212, 50, 10, 64, true);
+            setupTextBox(this.tbiS16_8_04_c04, "tbiS16_8_04_c04", 7F, 371, 212, 50, 10, 63, true);
+            setupTextBox(this.tbiS16_8_04_c03, "tbiS16_8_04_c03", 7F, 318, 212, 50, 10, 62, true);
+            setupTextBox(this.tbiS16_8_04_c02, "tbiS16_8_04_c02", 7F, 264, 212, 50, 10, 61, true);
+            setupTextBox(this.tbiS16_8_04_c01, "tbiS16_8_04_c01", 7F, 211, 212, 50, 10, 60, true);
+            setupTextBox(this.tbiS16_8_03_toki, "tbiS16_8_03_toki", 7F, 477, 169, 50, 10, 59, true);
+            setupTextBox(this.tbiS16_8_03_c05, "tbiS16_8_03_c05", 7F, 424, 169, 50, 10, 58, true);
+            setupTextBox(this.tbiS16_8_03_c04, "tbiS16_8_03_c04", 7F, 371, 169, 50, 10, 57, true);
+            setupTextBox(this.tbiS16_8_03_c03, "tbiS16_8_03_c03", 7F, 318, 169, 50, 10, 56, true);
+            setupTextBox(this.tbiS16_8_03_c02, "tbiS16_8_03_c02", 7F, 264, 169, 50, 10, 55, true);
+            setupTextBox(this.tbiS16_8_03_c01, "tbiS16_8_03_c01", 7F, 211, 169, 50, 10, 54, true);
+            setupTextBox(this.tbiS16_8_02_toki, "tbiS16_8_02_toki", 7F, 477, 126, 50, 10, 53, true);
+            setupTextBox(this.tbiS16_8_02_c05, "tbiS16_8_02_c05", 7F, 424, 126, 50, 10, 52, true);
+            setupTextBox(this.tbiS16_8_02_c04, "tbiS16_8_02_c04", 7F, 371, 126, 50, 10, 51, true);
+            setupTextBox(this.tbiS16_8_02_c03, "tbiS16_8_02_c03", 7F, 318, 126, 50, 10, 50, true);
+            setupTextBox(this.tbiS16_8_02_c02, "tbiS16_8_02_c02", 7F, 264, 126, 50, 10, 49, true);
+            setupTextBox(this.tbiS16_8_02_c01, "tbiS16_8_02_c01", 7F, 211, 126, 50, 10, 48, true);
+            // 
+            // tbsS16_8_Hojinmei
+            // 
+            setupTextBox(this.tbsS16_8_Hojinmei, "tbsS16_8_Hojinmei", 7F, 403, 41, 124, 22, 14, false);
+            this.tbsS16_8_Hojinmei.Multiline = true;
+            this.tbsS16_8_Hojinmei.Size = new System.Drawing.Size(124, 22);
+            // 
+            // 月日
+            // 
+            setupTextBox(this.tbiS16_8_DateE_D, "tbiS16_8_DateE_D", 6F, 347, 54, 16, 8, 17, true);
+            setupTextBox(this.tbiS16_8_01_E_M_c05, "tbiS16_8_01_E_M_c05", 6F, 444, 93, 14, 8, 46, true);
+            setupTextBox(this.tbiS16_8_01_E_M_c04, "tbiS16_8_01_E_M_c04", 6F, 391, 93, 14, 8, 43, true);
+            setupTextBox(this.tbiS16_8_01_E_M_c03, "tbiS16_8_01_E_M_c03", 6F, 338, 93, 14, 8, 40, true);
+            setupTextBox(this.tbiS16_8_01_S_M_c05, "tbiS16_8_01_S_M_c05", 6F, 444, 75, 14, 8, 31, true);
+            setupTextBox(this.tbrsS16_8_DateS_Y, "tbrsS16_8_DateS_Y", 6F, 302, 42, 24, 8, 11, true);
+            setupTextBox(this.tbiS16_8_01_S_M_c04, "tbiS16_8_01_S_M_c04", 6F, 391, 75, 14, 8, 28, true);
+            setupTextBox(this.tbiS16_8_01_E_M_c02, "tbiS16_8_01_E_M_c02", 6F, 284, 93, 14, 8, 37, true);
+            setupTextBox(this.tbiS16_8_01_S_M_c03, "tbiS16_8_01_S_M_c03", 6F, 338, 75, 14, 8, 25, true);
+            setupTextBox(this.tbiS16_8_DateE_M, "tbiS16_8_DateE_M", 6F, 328, 54, 16, 8, 16, true);
+            setupTextBox(this.tbiS16_8_01_E_D_c05, "tbiS16_8_01_E_D_c05", 6F, 460, 93, 14, 8, 47, true);
+            setupTextBox(this.tbiS16_8_01_S_M_c02, "tbiS16_8_01_S_M_c02", 6F, 284, 75, 14, 8, 22, true);
+            setupTextBox(this.tbiS16_8_01_E_D_c04, "tbiS16_8_01_E_D_c04", 6F, 407, 93, 14, 8, 44, true);
+            setupTextBox(this.tbiS16_8_01_E_M_c01, "tbiS16_8_01_E_M_c01", 6F, 231, 93, 14, 8, 34, true);
+            setupTextBox(this.tbiS16_8_01_E_D_c03, "tbiS16_8_01_E_D_c03", 6F, 354, 93, 14, 8, 41, true);
+            setupTextBox(this.tbiS16_8_01_S_D_c05, "tbiS16_8_01_S_D_c05", 6F, 460, 75, 14, 8, 32, true);
+            setupTextBox(this.tbiS16_8_01_S_M_c01, "tbiS16_8_01_S_M_c01", 6F, 231, 75, 14, 8, 19, true);
+            setupTextBox(this.tbiS16_8_01_S_D_c04, "tbiS16_8_01_S_D_c04", 6F, 407, 75, 14, 8, 29, true);
+            setupTextBox(this.tbiS16_8_01_E_D_c02, "tbiS16_8_01_E_D_c02", 6F, 300, 93, 14, 8, 38, true);
+            setupTextBox(this.tbiS16_8_01_S_D_c03, "tbiS16_8_01_S_D_c03", 6F, 354, 75, 14, 8, 26, true);
+            setupTextBox(this.tbiS16_8_DateS_M, "tbiS16_8_DateS_M", 6F, 328, 42, 16, 8, 12, true);
+            setupTextBox(this.tbiS16_8_01_S_D_c02, "tbiS16_8_01_S_D_c02", 6F, 300, 75, 14, 8, 23, true);
+            setupTextBox(this.tbiS16_8_01_E_D_c01, "tbiS16_8_01_E_D_c01", 6F, 247, 93, 14, 8, 35, true);
+            setupTextBox(this.tbiS16_8_01_S_D_c01, "tbiS16_8_01_S_D_c01", 6F, 247, 75, 14, 8, 20, true);
+            setupTextBox(this.tbiS16_8_DateS_D, "tbiS16_8_DateS_D", 6F, 347, 42, 16, 8, 13, true);
+            setupTextBox(this.tbrsS16_8_DateE_Y, "tbrsS16_8_DateE_Y", 6F, 302, 54, 24, 8, 15, true);
+            // 
+            // Sheet16_8
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(600, 849);
+            this.ControlBox = false;
+            this.Controls.Add(this.pnlS16_8);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "Sheet16_8";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.Text = "Sheet16_8";
+            this.pnlS16_8.ResumeLayout(false);
+            this.pnlS16_8.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel pnlS16_8;
+        private System.Windows.Forms.TextBox tbsS16_8_Hojinmei;
+        private System.Windows.Forms.TextBox tbiS16_8_DateE_D;
+        private System.Windows.Forms.TextBox tbrsS16_8_DateS_Y;
+        private System.Windows.Forms.TextBox tbiS16_8_DateE_M;
+        private System.Windows.Forms.TextBox tbiS16_8_DateS_M;
+        private System.Windows.Forms.TextBox tbiS16_8_DateS_D;
+        private System.Windows.Forms.TextBox tbrsS16_8_DateE_Y;
+        private System.Windows.Forms.TextBox tbiS16_8_10_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_09_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_08_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_07_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_06_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_05_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_04_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_03_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_02_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_M_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_M_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_D_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_D_c01;
+        private System.Windows.Forms.TextBox tbiS16_8_10_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_10_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_10_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_10_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_10_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_09_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_09_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_09_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_09_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_09_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_08_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_08_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_08_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_08_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_08_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_07_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_07_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_07_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_07_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_07_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_06_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_06_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_06_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_06_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_06_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_05_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_05_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_05_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_05_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_05_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_04_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_04_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_04_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_04_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_04_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_03_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_03_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_03_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_03_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_03_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_02_toki;
+        private System.Windows.Forms.TextBox tbiS16_8_02_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_02_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_02_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_02_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_M_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_M_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_M_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_M_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_M_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_M_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_M_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_D_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_M_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_D_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_D_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_D_c05;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_D_c04;
+        private System.Windows.Forms.TextBox tbiS16_8_01_E_D_c02;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_D_c03;
+        private System.Windows.Forms.TextBox tbiS16_8_01_S_D_c02;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_E_Y_c05;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_E_Y_c04;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_E_Y_c02;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_E_Y_c03;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_E_Y_c01;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_S_Y_c05;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_S_Y_c04;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_S_Y_c02;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_S_Y_c03;
+        private System.Windows.Forms.TextBox tbrsS16_8_01_S_Y_c01;
+    }
+}

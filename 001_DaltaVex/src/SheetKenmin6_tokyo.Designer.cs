@@ -1,0 +1,178 @@
+using System.Windows.Forms;
+
+namespace DaltaVex {
+    public partial class SheetKenmin6_tokyo {
+
+        public void setData(SD_SKenmin6 data) {
+            this.cur_data = data;
+            this.tbiSKen6_JimusyoDateY.Text = CtrlFunc.getValuString(data.iSKen6_JimusyoDateY);
+            this.tbiSKen6_JimusyoDateM.Text = CtrlFunc.getValuString(data.iSKen6_JimusyoDateM);
+            this.tbiSKen6_JimusyoDateD.Text = CtrlFunc.getValuString(data.iSKen6_JimusyoDateD);
+            this.tbsSKen6_HonsyaTel03.Text = data.strSKen6_HonsyaTel03;
+            this.tbsSKen6_HonsyaTel02.Text = data.strSKen6_HonsyaTel02;
+            this.tbsSKen6_HonsyaTel01.Text = data.strSKen6_HonsyaTel01;
+            this.tbsSKen6_Hojinmei_ruby.Text = data.strSKen6_Hojinmei_ruby;
+            this.tbsSKen6_HonsyaAddress.Text = data.strSKen6_HonsyaAddress;
+            this.tbsSKen6_Hojinmei.Text = data.strSKen6_Hojinmei;
+            this.tbsSKen6_Daihyoname_ruby.Text = data.strSKen6_Daihyoname_ruby;
+            this.tbsSKen6_Daihyoname.Text = data.strSKen6_Daihyoname;
+            this.tbsSKen6_JigyoSyumoku.Text = data.strSKen6_JigyoSyumoku;
+            this.tbkiSKen6_shihonkin.Text = CtrlFunc.getValuString(data.iSKen6_shihonkin);
+            this.tbkiSKen6_shihonkin_kei.Text = CtrlFunc.getValuString(data.iSKen6_shihonkin_kei);
+            this.tbkiSKen6_shihonkin_nado_kei.Text = CtrlFunc.getValuString(data.iSKen6_shihonkin_nado_kei);
+
+            this.tbkiSKen6_36_03.Text = CtrlFunc.getValuString(data.iSKen6_36_03);
+            this.tbkiSKen6_36_01.Text = CtrlFunc.getValuString(data.iSKen6_36_01);
+            this.tbkiSKen6_35_03.Text = CtrlFunc.getValuString(data.iSKen6_35_03);
+            this.tbkiSKen6_35_01.Text = CtrlFunc.getValuString(data.iSKen6_35_01);
+            this.tbkiSKen6_34_03.Text = CtrlFunc.getValuString(data.iSKen6_34_03);
+            this.tbkiSKen6_34_01.Text = CtrlFunc.getValuString(data.iSKen6_34_01);
+            this.tbkiSKen6_37_03.Text = CtrlFunc.getValuString(data.iSKen6_37_03);
+            this.tbkiSKen6_37_01.Text = CtrlFunc.getValuString(data.iSKen6_37_01);
+            this.tbdSKen6_36_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_36_02);
+            this.tbdSKen6_35_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_35_02);
+            this.tbdSKen6_34_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_34_02);
+            this.tbkiSKen6_45.Text = CtrlFunc.getValuString(data.iSKen6_45);
+            this.tbkiSKen6_70.Text = CtrlFunc.getValuString(data.iSKen6_70);
+            this.tbkiSKen6_66.Text = CtrlFunc.getValuString(data.iSKen6_66);
+            this.tbkiSKen6_65.Text = CtrlFunc.getValuString(data.iSKen6_65);
+            this.tbkiSKen6_64.Text = CtrlFunc.getValuString(data.iSKen6_64);
+            this.tbkiSKen6_62.Text = CtrlFunc.getValuString(data.iSKen6_62);
+            this.tbkiSKen6_60.Text = CtrlFunc.getValuString(data.iSKen6_60);
+            this.tbkiSKen6_58.Text = CtrlFunc.getValuString(data.iSKen6_58);
+            this.tbkiSKen6_56_03.Text = CtrlFunc.getValuString(data.iSKen6_56_03);
+            this.tbdSKen6_56_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_56_02);
+            this.tbkiSKen6_56_01.Text = CtrlFunc.getValuString(data.iSKen6_56_01);
+            this.tbkiSKen6_55.Text = CtrlFunc.getValuString(data.iSKen6_55);
+            this.tbkiSKen6_50.Text = CtrlFunc.getValuString(data.iSKen6_50);
+            this.tbkiSKen6_49.Text = CtrlFunc.getValuString(data.iSKen6_49);
+            this.tbkiSKen6_47.Text = CtrlFunc.getValuString(data.iSKen6_47);
+            this.tbiSKen6_kessanDateD.Text = CtrlFunc.getValuString(data.iSKen6_kessanDateD);
+            this.tbiSKen6_kessanDateM.Text = CtrlFunc.getValuString(data.iSKen6_kessanDateM);
+            this.tbrsSKen6_kessanDateY.Text = data.strSKen6_kessanDateY;
+            this.tbkiSKen6_DateE_D.Text = CtrlFunc.getValuString(data.iSKen6_DateE_D);
+            this.tbkiSKen6_DateE_M.Text = CtrlFunc.getValuString(data.iSKen6_DateE_M);
+            this.tbkiSKen6_DateS_D.Text = CtrlFunc.getValuString(data.iSKen6_DateS_D);
+            this.tbkiSKen6_DateE_Y.Text = CtrlFunc.getValuString(data.iSKen6_DateE_Y);
+            this.tbkiSKen6_DateS_M.Text = CtrlFunc.getValuString(data.iSKen6_DateS_M);
+            this.tbkiSKen6_DateS_Y.Text = CtrlFunc.getValuString(data.iSKen6_DateS_Y);
+            this.tbkiSKen6_26.Text = CtrlFunc.getValuString(data.iSKen6_26);
+            this.tbkiSKen6_24.Text = CtrlFunc.getValuString(data.iSKen6_24);
+            this.tbkiSKen6_07.Text = CtrlFunc.getValuString(data.iSKen6_07);
+            this.tbkiSKen6_06.Text = CtrlFunc.getValuString(data.iSKen6_06);
+            this.tbkiSKen6_17.Text = CtrlFunc.getValuString(data.iSKen6_17);
+            this.tbdSKen6_27_rate.Text = CtrlFunc.getValuStringForF3(data.dSKen6_27_rate);
+            this.tbdSKen6_25_rate.Text = CtrlFunc.getValuStringForF3(data.dSKen6_25_rate);
+            this.tbiSKen6_18_kintowarigaku.Text = CtrlFunc.getValuString(data.iSKen6_18_kintowarigaku);
+            this.tbkiSKen6_21.Text = CtrlFunc.getValuString(data.iSKen6_21);
+            this.tbkiSKen6_20.Text = CtrlFunc.getValuString(data.iSKen6_20);
+            this.tbkiSKen6_19.Text = CtrlFunc.getValuString(data.iSKen6_19);
+            this.tbkiSKen6_18.Text = CtrlFunc.getValuString(data.iSKen6_18);
+            this.tbkiSKen6_16.Text = CtrlFunc.getValuString(data.iSKen6_16);
+            this.tbkiSKen6_13.Text = CtrlFunc.getValuString(data.iSKen6_13);
+            this.tbkiSKen6_12.Text = CtrlFunc.getValuString(data.iSKen6_12);
+            this.tbsSKen6_kinyukikan_shiten.Text = data.strSKen6_kinyukikan_shiten;
+            this.tbsSKen6_kinyukikanmei.Text = data.strSKen6_kinyukikanmei;
+            this.tbsSKen6_kozabango.Text = data.strSKen6_kozabango;
+            this.tbkiSKen6_74.Text = CtrlFunc.getValuString(data.iSKen6_74);
+            this.tbkiSKen6_23.Text = CtrlFunc.getValuString(data.iSKen6_23);
+            this.tbkiSKen6_22.Text = CtrlFunc.getValuString(data.iSKen6_22);
+            this.tbkiSKen6_04.Text = CtrlFunc.getValuString(data.iSKen6_04);
+            this.tbkiSKen6_03.Text = CtrlFunc.getValuString(data.iSKen6_03);
+            this.tbkiSKen6_02.Text = CtrlFunc.getValuString(data.iSKen6_02);
+            this.tbkiSKen6_71.Text = CtrlFunc.getValuString(data.iSKen6_71);
+            this.tbdSKen6_08_rate.Text = CtrlFunc.getValuStringForF3(data.dSKen6_08_rate);
+            this.tbkiSKen6_63.Text = CtrlFunc.getValuString(data.iSKen6_63);
+            this.tbkiSKen6_54.Text = CtrlFunc.getValuString(data.iSKen6_54);
+            this.tbrsSKen6_Bango2_03.Text = data.strSKen6_Bango2_03;
+            this.tbrsSKen6_Bango4_03.Text = data.strSKen6_Bango4_03;
+            this.tbrsSKen6_Bango4_02.Text = data.strSKen6_Bango4_02;
+            this.tbrsSKen6_Bango3_08.Text = data.strSKen6_Bango3_08;
+            this.tbrsSKen6_Bango2_01.Text = data.strSKen6_Bango2_01;
+            this.tbrsSKen6_Bango3_04.Text = data.strSKen6_Bango3_04;
+            this.tbrsSKen6_Bango3_06.Text = data.strSKen6_Bango3_06;
+            this.tbrsSKen6_Bango3_02.Text = data.strSKen6_Bango3_02;
+            this.tbrsSKen6_Bango2_02.Text = data.strSKen6_Bango2_02;
+            this.tbrsSKen6_Bango4_01.Text = data.strSKen6_Bango4_01;
+            this.tbrsSKen6_Bango3_07.Text = data.strSKen6_Bango3_07;
+            this.tbrsSKen6_Bango3_03.Text = data.strSKen6_Bango3_03;
+            this.tbrsSKen6_Bango3_05.Text = data.strSKen6_Bango3_05;
+            this.tbrsSKen6_Bango3_01.Text = data.strSKen6_Bango3_01;
+            this.tbkiSKen6_kimatsusihonkin.Text = CtrlFunc.getValuString(data.iSKen6_kimatsusihonkin);
+            this.tbrsSKen6_HojinBango_01.Text = data.strSKen6_HojinBango_01;
+            this.tbrsSKen6_HojinBango_02.Text = data.strSKen6_HojinBango_02;
+            this.tbrsSKen6_HojinBango_03.Text = data.strSKen6_HojinBango_03;
+            this.tbrsSKen6_HojinBango_04.Text = data.strSKen6_HojinBango_04;
+            this.tbrsSKen6_HojinBango_05.Text = data.strSKen6_HojinBango_05;
+            this.tbrsSKen6_HojinBango_06.Text = data.strSKen6_HojinBango_06;
+            this.tbrsSKen6_HojinBango_07.Text = data.strSKen6_HojinBango_07;
+            this.tbrsSKen6_HojinBango_08.Text = data.strSKen6_HojinBango_08;
+            this.tbrsSKen6_HojinBango_09.Text = data.strSKen6_HojinBango_09;
+            this.tbrsSKen6_HojinBango_10.Text = data.strSKen6_HojinBango_10;
+            this.tbrsSKen6_HojinBango_11.Text = data.strSKen6_HojinBango_11;
+            this.tbrsSKen6_HojinBango_12.Text = data.strSKen6_HojinBango_12;
+            this.tbrsSKen6_HojinBango_13.Text = data.strSKen6_HojinBango_13;
+            this.tbsSKen6_keiriname_ruby.Text = data.strSKen6_keiriname_ruby;
+            this.tbsSKen6_keiriname.Text = data.strSKen6_keiriname;
+            this.tbkiSKen6_chihotokuzei_kojogaku.Text = CtrlFunc.getValuString(data.iSKen6_chihotokuzei_kojogaku);
+            this.tbkiSKen6_kasokeri_jigyokojo.Text = CtrlFunc.getValuString(data.iSKen6_kasokeri_jigyokojo);
+            this.tbkiSKen6_jigyozei_kifukojo.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_kifukojo);
+            this.tbkiSKen6_46.Text = CtrlFunc.getValuString(data.iSKen6_46);
+            this.tbkiSKen6_sabiki_chihotokuzeigaku.Text = CtrlFunc.getValuString(data.iSKen6_sabiki_chihotokuzeigaku);
+            this.tbkiSKen6_kasokeri_chihotokukojo.Text = CtrlFunc.getValuString(data.iSKen6_kasokeri_chihotokukojo);
+            this.tbsSKen6_kinyukikan_syurui.Text = data.strSKen6_kinyukikan_syurui;
+            this.tbdSKen6_jigyozei_syunyu_gaku_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_jigyozei_syunyu_gaku_02);
+            this.tbdSKen6_jigyozei_shihon_gaku_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_jigyozei_shihon_gaku_02);
+            this.tbdSKen6_jigyozei_fukakachi_gaku_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_jigyozei_fukakachi_gaku_02);
+            this.tbdSKen6_jigyozei_keigenfuteki_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_jigyozei_keigenfuteki_02);
+            this.tbkiSKen6_jigyozei_syunyu_gaku_03.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_syunyu_gaku_03);
+            this.tbkiSKen6_jigyozei_shihon_gaku_03.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_shihon_gaku_03);
+            this.tbkiSKen6_jigyozei_fukakachi_gaku_03.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_fukakachi_gaku_03);
+            this.tbkiSKen6_jigyozei_keigenfuteki_03.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_keigenfuteki_03);
+            this.tbkiSKen6_jigyozei_syunyu_gaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_syunyu_gaku_01);
+            this.tbkiSKen6_jigyozei_shihon_gaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_shihon_gaku_01);
+            this.tbkiSKen6_jigyozei_fukakachi_gaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_fukakachi_gaku_01);
+            this.tbkiSKen6_jigyozei_keigenfuteki_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_keigenfuteki_01);
+            this.tbkiSKen6_jigyozei_syunyu_sogaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_syunyu_sogaku_01);
+            this.tbkiSKen6_jigyozei_shihon_sogaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_shihon_sogaku_01);
+            this.tbkiSKen6_jigyozei_fukakachi_sogaku_01.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_fukakachi_sogaku_01);
+            this.tbkiSKen6_kenzei_kasokerikojo.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_kasokerikojo);
+            this.tbkiSKen6_kenzei_gaikankeikojo.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_gaikankeikojo);
+            this.tbkiSKen6_kenzei_gaihojinkojo.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_gaihojinkojo);
+            this.tbkiSKen6_kenzei_kifukojo.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_kifukojo);
+            this.tbkiSKen6_kenzei_sozeikojo.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_sozeikojo);
+            this.tbkiSKen6_jigyozei_sozeikojo.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_sozeikojo);
+            this.tbkiSKen6_jigyozei_nofu_shihon.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_nofu_shihon);
+            this.tbkiSKen6_jigyozei_nofu_syunyu.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_nofu_syunyu);
+            this.tbkiSKen6_jigyozei_nofu_fuka.Text = CtrlFunc.getValuString(data.iSKen6_jigyozei_nofu_fuka);
+            this.tbkiSKen6_tohojizei_gaku_03.Text = CtrlFunc.getValuString(data.iSKen6_tohojizei_gaku_03);
+            this.tbdSKen6_tohojizei_gaku_02.Text = CtrlFunc.getValuStringForF3(data.dSKen6_tohojizei_gaku_02);
+            this.tbkiSKen6_tohojizei_gaku_01.Text = CtrlFunc.getValuString(data.iSKen6_tohojizei_gaku_01);
+            this.tbiSKen6_hodai15jo_4_zeigaku.Text = CtrlFunc.getValuString(data.iSKen6_hodai15jo_4_zeigaku);
+            this.tbkiSKen6_syotoku_gensan_gaihojin.Text = CtrlFunc.getValuString(data.iSKen6_syotoku_gensan_gaihojin);
+            this.tbkiSKen6_syotoku_gensan_kaigai.Text = CtrlFunc.getValuString(data.iSKen6_syotoku_gensan_kaigai);
+            this.tbkiSKen6_syotoku_kasan_kaigai.Text = CtrlFunc.getValuString(data.iSKen6_syotoku_kasan_kaigai);
+            this.tbsSKen6_ShisyaAddress.Text = data.strSKen6_ShisyaAddress;
+            this.tbkiSKen6_kenzei_kojocyokakasan.Text = CtrlFunc.getValuString(data.iSKen6_kenzei_kojocyokakasan);
+
+            this.tbkiSKen6_33_01.Text = CtrlFunc.getValuString(data.iSKen6_33_01, true);
+            this.tbkiSKen6_72.Text = CtrlFunc.getValuString(data.iSKen6_72, true);
+            this.tbkiSKen6_kakuteizeigaku.Text = CtrlFunc.getValuString(data.iSKen6_kakuteizeigaku, true);
+            this.tbkiSKen6_01.Text = CtrlFunc.getValuString(data.iSKen6_01, true);
+            this.tbkiSKen6_08.Text = CtrlFunc.getValuString(data.iSKen6_08, true);
+            bool isFlag = false;
+            isFlag = (data.dSKen6_25_rate > 0d);
+            this.tbkiSKen6_25.Text = CtrlFunc.getValuString(data.iSKen6_25, isFlag);
+            isFlag = (data.dSKen6_27_rate > 0d);
+            this.tbkiSKen6_27.Text = CtrlFunc.getValuString(data.iSKen6_27, isFlag);
+        }
+
+        public int getPanelWidth() {
+            return pnlSKenmin6_tokyo.Width;
+        }
+
+        public int getPanelHeight() {
+            return pnlSKenmin6_tokyo.Height;
+        }
+    }
+}

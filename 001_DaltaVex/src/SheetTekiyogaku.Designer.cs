@@ -1,0 +1,194 @@
+using System.Windows.Forms;
+
+namespace DaltaVex
+{
+    public partial class SheetTekiyogaku : Form
+    {
+        public void setData( SD_STekiyogaku data)
+        {
+            this.cur_data = data;
+            //データを画面に反映(再描画もされるはず)
+            tbiSTekiyo_ZeimusyoDateY.Text   = CtrlFunc.getValuString(data.iSTekiyo_ZeimusyoDateY);
+			tbiSTekiyo_ZeimusyoDateM.Text   = CtrlFunc.getValuString(data.iSTekiyo_ZeimusyoDateM);
+			tbiSTekiyo_ZeimusyoDateD.Text   = CtrlFunc.getValuString(data.iSTekiyo_ZeimusyoDateD);
+			tbsSTekiyo_Zeimusyomei.Text = data.strSTekiyo_Zeimusyomei;
+			tbsSTekiyo_HonsyaTel03.Text = data.strSTekiyo_HonsyaTel03;
+			tbsSTekiyo_HonsyaTel02.Text = data.strSTekiyo_HonsyaTel02;
+			tbsSTekiyo_HonsyaTel01.Text = data.strSTekiyo_HonsyaTel01;
+			tbsSTekiyo_HonsyaAddress.Text = data.strSTekiyo_HonsyaAddress;
+			tbsSTekiyo_Hojinmei_ruby.Text = data.strSTekiyo_Hojinmei_ruby;
+			tbkiSTekiyo_Syotoku.Text = CtrlFunc.getValuString( data.iSTekiyo_Syotoku);
+			tbkiSTekiyo_r01_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r01_tekiyogaku);
+			tbkiSTekiyo_Shihonkin.Text = CtrlFunc.getValuString( data.iSTekiyo_Shihonkin );
+			tbsSTekiyo_r01_go.Text = data.strSTekiyo_r01_go;
+			tbsSTekiyo_r01_ko.Text = data.strSTekiyo_r01_ko;
+			tbsSTekiyo_r01_joato.Text = data.strSTekiyo_r01_joato;
+			tbsSTekiyo_r01_jo.Text = data.strSTekiyo_r01_jo;
+			tbsSTekiyo_Jigyosyumoku.Text = data.strSTekiyo_Jigyosyumoku;
+			tbsSTekiyo_Hojinmei.Text = data.strSTekiyo_Hojinmei;
+			tbiSTekiyo_gyosyubango_kt01.Text = CtrlFunc.getValuString(data.iSTekiyo_gyosyubango_kt01);
+			tbiSTekiyo_gyosyubango_kt02.Text = CtrlFunc.getValuString(data.iSTekiyo_gyosyubango_kt02);
+			tbiSTekiyo_maime_kt01.Text = CtrlFunc.getValuString(data.iSTekiyo_maime_kt01);
+			tbiSTekiyo_maime_kt02.Text = CtrlFunc.getValuString(data.iSTekiyo_maime_kt02);
+            tbiSTekiyo_maisu_kt01.Text = CtrlFunc.getValuString(data.iSTekiyo_maisu_kt01);
+			tbiSTekiyo_maisu_kt02.Text = CtrlFunc.getValuString(data.iSTekiyo_maisu_kt02);
+			tbkiSTekiyo_r05_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r05_tekiyogaku );
+			tbkiSTekiyo_r04_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r04_tekiyogaku);
+			tbsSTekiyo_r05_go.Text = data.strSTekiyo_r05_go;
+			tbkiSTekiyo_r03_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r03_tekiyogaku);
+			tbsSTekiyo_r04_go.Text = data.strSTekiyo_r04_go;
+			tbkiSTekiyo_r02_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r02_tekiyogaku);
+			tbsSTekiyo_r03_go.Text = data.strSTekiyo_r03_go;
+			tbsSTekiyo_r05_ko.Text = data.strSTekiyo_r05_ko;
+			tbsSTekiyo_r04_ko.Text = data.strSTekiyo_r04_ko;
+			tbsSTekiyo_r02_go.Text = data.strSTekiyo_r02_go;
+			tbsSTekiyo_r03_ko.Text = data.strSTekiyo_r03_ko;
+			tbsSTekiyo_r05_joato.Text = data.strSTekiyo_r05_joato;
+			tbsSTekiyo_r04_joato.Text = data.strSTekiyo_r04_joato;
+			tbsSTekiyo_r02_ko.Text = data.strSTekiyo_r02_ko;
+			tbsSTekiyo_r03_joato.Text = data.strSTekiyo_r03_joato;
+			tbsSTekiyo_r05_jo.Text = data.strSTekiyo_r05_jo;
+			tbsSTekiyo_r04_jo.Text = data.strSTekiyo_r04_jo;
+			tbsSTekiyo_r02_joato.Text = data.strSTekiyo_r02_joato;
+			tbsSTekiyo_r03_jo.Text = data.strSTekiyo_r03_jo;
+			tbsSTekiyo_r02_jo.Text = data.strSTekiyo_r02_jo;
+			tbrsSTekiyo_SeiriBango08.Text = data.strSTekiyo_SeiriBango08;
+			tbrsSTekiyo_SeiriBango07.Text = data.strSTekiyo_SeiriBango07;
+			tbrsSTekiyo_SeiriBango04.Text = data.strSTekiyo_SeiriBango04;
+			tbrsSTekiyo_SeiriBango06.Text = data.strSTekiyo_SeiriBango06;
+			tbrsSTekiyo_SeiriBango03.Text = data.strSTekiyo_SeiriBango03;
+			tbrsSTekiyo_SeiriBango05.Text = data.strSTekiyo_SeiriBango05;
+			tbrsSTekiyo_SeiriBango02.Text = data.strSTekiyo_SeiriBango02;
+			tbrsSTekiyo_SeiriBango01.Text = data.strSTekiyo_SeiriBango01;
+			tbkiSTekiyo_r20_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r20_tekiyogaku);
+			tbkiSTekiyo_r10_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r10_tekiyogaku );
+			tbkiSTekiyo_r15_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r15_tekiyogaku);
+			tbkiSTekiyo_r19_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r19_tekiyogaku);
+			tbkiSTekiyo_r09_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r09_tekiyogaku );
+			tbkiSTekiyo_r14_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r14_tekiyogaku );
+			tbsSTekiyo_r20_go.Text = data.strSTekiyo_r20_go;
+			tbsSTekiyo_r10_go.Text = data.strSTekiyo_r10_go;
+			tbsSTekiyo_r15_go.Text = data.strSTekiyo_r15_go;
+			tbkiSTekiyo_r18_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r18_tekiyogaku );
+			tbkiSTekiyo_r08_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r08_tekiyogaku );
+			tbkiSTekiyo_r13_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r13_tekiyogaku);
+			tbsSTekiyo_r19_go.Text = data.strSTekiyo_r19_go;
+			tbsSTekiyo_r09_go.Text = data.strSTekiyo_r09_go;
+			tbsSTekiyo_r14_go.Text = data.strSTekiyo_r14_go;
+			tbkiSTekiyo_r17_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r17_tekiyogaku);
+			tbkiSTekiyo_r07_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r07_tekiyogaku );
+			tbkiSTekiyo_r12_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r12_tekiyogaku );
+			tbsSTekiyo_r18_go.Text = data.strSTekiyo_r18_go;
+			tbsSTekiyo_r08_go.Text = data.strSTekiyo_r08_go;
+			tbsSTekiyo_r13_go.Text = data.strSTekiyo_r13_go;
+			tbsSTekiyo_r20_ko.Text = data.strSTekiyo_r20_ko;
+			tbsSTekiyo_r10_ko.Text = data.strSTekiyo_r10_ko;
+			tbsSTekiyo_r15_ko.Text = data.strSTekiyo_r15_ko;
+			tbkiSTekiyo_r16_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r16_tekiyogaku);
+			tbkiSTekiyo_r06_tekiyogaku.Text = CtrlFunc.getValuString(data.iSTekiyo_r06_tekiyogaku);
+			tbsSTekiyo_r19_ko.Text = data.strSTekiyo_r19_ko;
+			tbsSTekiyo_r09_ko.Text = data.strSTekiyo_r09_ko;
+			tbkiSTekiyo_r11_tekiyogaku.Text = CtrlFunc.getValuString( data.iSTekiyo_r11_tekiyogaku );
+			tbsSTekiyo_r17_go.Text = data.strSTekiyo_r17_go;
+			tbsSTekiyo_r14_ko.Text = data.strSTekiyo_r14_ko;
+			tbsSTekiyo_r07_go.Text = data.strSTekiyo_r07_go;
+			tbsSTekiyo_r18_ko.Text = data.strSTekiyo_r18_ko;
+			tbsSTekiyo_r12_go.Text = data.strSTekiyo_r12_go;
+			tbsSTekiyo_r08_ko.Text = data.strSTekiyo_r08_ko;
+			tbsSTekiyo_r20_joato.Text = data.strSTekiyo_r20_joato;
+			tbsSTekiyo_r13_ko.Text = data.strSTekiyo_r13_ko;
+			tbsSTekiyo_r10_joato.Text = data.strSTekiyo_r10_joato;
+			tbsSTekiyo_r15_joato.Text = data.strSTekiyo_r15_joato;
+			tbsSTekiyo_r19_joato.Text = data.strSTekiyo_r19_joato;
+			tbsSTekiyo_r09_joato.Text = data.strSTekiyo_r09_joato;
+			tbsSTekiyo_r17_ko.Text = data.strSTekiyo_r17_ko;
+			tbsSTekiyo_r14_joato.Text = data.strSTekiyo_r14_joato;
+			tbsSTekiyo_r07_ko.Text = data.strSTekiyo_r07_ko;
+			tbsSTekiyo_r18_joato.Text = data.strSTekiyo_r18_joato;
+			tbsSTekiyo_r12_ko.Text = data.strSTekiyo_r12_ko;
+			tbsSTekiyo_r08_joato.Text = data.strSTekiyo_r08_joato;
+			tbsSTekiyo_r20_jo.Text = data.strSTekiyo_r20_jo;
+			tbsSTekiyo_r13_joato.Text = data.strSTekiyo_r13_joato;
+			tbsSTekiyo_r10_jo.Text = data.strSTekiyo_r10_jo;
+			tbsSTekiyo_r16_go.Text = data.strSTekiyo_r16_go;
+			tbsSTekiyo_r15_jo.Text = data.strSTekiyo_r15_jo;
+			tbsSTekiyo_r06_go.Text = data.strSTekiyo_r06_go;
+			tbsSTekiyo_r19_jo.Text = data.strSTekiyo_r19_jo;
+			tbsSTekiyo_r11_go.Text = data.strSTekiyo_r11_go;
+			tbsSTekiyo_r09_jo.Text = data.strSTekiyo_r09_jo;
+			tbsSTekiyo_r17_joato.Text = data.strSTekiyo_r17_joato;
+			tbsSTekiyo_r14_jo.Text = data.strSTekiyo_r14_jo;
+			tbsSTekiyo_r07_joato.Text = data.strSTekiyo_r07_joato;
+			tbsSTekiyo_r18_jo.Text = data.strSTekiyo_r18_jo;
+			tbsSTekiyo_r12_joato.Text = data.strSTekiyo_r12_joato;
+			tbsSTekiyo_r08_jo.Text = data.strSTekiyo_r08_jo;
+			tbsSTekiyo_r16_ko.Text = data.strSTekiyo_r16_ko;
+			tbsSTekiyo_r13_jo.Text = data.strSTekiyo_r13_jo;
+			tbsSTekiyo_r06_ko.Text = data.strSTekiyo_r06_ko;
+			tbsSTekiyo_r17_jo.Text = data.strSTekiyo_r17_jo;
+			tbsSTekiyo_r11_ko.Text = data.strSTekiyo_r11_ko;
+			tbsSTekiyo_r07_jo.Text = data.strSTekiyo_r07_jo;
+			tbsSTekiyo_r16_joato.Text = data.strSTekiyo_r16_joato;
+			tbsSTekiyo_r12_jo.Text = data.strSTekiyo_r12_jo;
+			tbsSTekiyo_r06_joato.Text = data.strSTekiyo_r06_joato;
+			tbsSTekiyo_r16_jo.Text = data.strSTekiyo_r16_jo;
+			tbsSTekiyo_r11_joato.Text = data.strSTekiyo_r11_joato;
+			tbsSTekiyo_r06_jo.Text = data.strSTekiyo_r06_jo;
+			tbsSTekiyo_r11_jo.Text = data.strSTekiyo_r11_jo;
+			tbsSTekiyo_HojinBango_13.Text = data.strSTekiyo_HojinBango_13;
+			tbsSTekiyo_HojinBango_09.Text = data.strSTekiyo_HojinBango_09;
+			tbsSTekiyo_HojinBango_05.Text = data.strSTekiyo_HojinBango_05;
+			tbsSTekiyo_HojinBango_12.Text = data.strSTekiyo_HojinBango_12;
+			tbsSTekiyo_HojinBango_08.Text = data.strSTekiyo_HojinBango_08;
+			tbsSTekiyo_HojinBango_04.Text = data.strSTekiyo_HojinBango_04;
+			tbsSTekiyo_HojinBango_10.Text = data.strSTekiyo_HojinBango_10;
+			tbsSTekiyo_HojinBango_11.Text = data.strSTekiyo_HojinBango_11;
+			tbsSTekiyo_HojinBango_06.Text = data.strSTekiyo_HojinBango_06;
+			tbsSTekiyo_HojinBango_07.Text = data.strSTekiyo_HojinBango_07;
+			tbsSTekiyo_HojinBango_02.Text = data.strSTekiyo_HojinBango_02;
+			tbsSTekiyo_HojinBango_03.Text = data.strSTekiyo_HojinBango_03;
+			tbsSTekiyo_HojinBango_01.Text = data.strSTekiyo_HojinBango_01;
+
+			this.tbkiSTekiyo_r20_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r20_kubun , 5);
+			this.tbkiSTekiyo_r19_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r19_kubun , 5);
+			this.tbkiSTekiyo_r18_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r18_kubun , 5);
+			this.tbkiSTekiyo_r17_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r17_kubun , 5);
+			this.tbkiSTekiyo_r16_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r16_kubun, 5 );
+			this.tbkiSTekiyo_r15_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r15_kubun , 5);
+			this.tbkiSTekiyo_r14_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r14_kubun , 5);
+			this.tbkiSTekiyo_r13_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r13_kubun , 5);
+			this.tbkiSTekiyo_r12_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r12_kubun , 5);
+			this.tbkiSTekiyo_r11_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r11_kubun , 5);
+			this.tbkiSTekiyo_r10_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r10_kubun , 5);
+			this.tbkiSTekiyo_r09_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r09_kubun , 5);
+			this.tbkiSTekiyo_r08_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r08_kubun , 5);
+			this.tbkiSTekiyo_r07_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r07_kubun , 5);
+			this.tbkiSTekiyo_r06_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r06_kubun , 5);
+			this.tbkiSTekiyo_r05_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r05_kubun , 5);
+			this.tbkiSTekiyo_r04_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r04_kubun , 5);
+			this.tbkiSTekiyo_r03_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r03_kubun , 5);
+			this.tbkiSTekiyo_r02_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r02_kubun , 5);
+			this.tbkiSTekiyo_r01_kubun.Text = CtrlFunc.getValuStringForZeroume( data.iSTekiyo_r01_kubun , 5);
+            tbiSTekiyo_DateS_Y_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_Y_kt02, true );
+            tbiSTekiyo_DateE_D_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_D_kt01, true );
+            tbiSTekiyo_DateE_D_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_D_kt02, true );
+            tbiSTekiyo_DateS_D_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_D_kt01, true );
+            tbiSTekiyo_DateE_M_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_M_kt01, true );
+            tbiSTekiyo_DateS_D_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_D_kt02, true );
+            tbiSTekiyo_DateE_M_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_M_kt02, true );
+            tbiSTekiyo_DateS_M_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_M_kt01, true );
+            tbiSTekiyo_DateE_Y_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_Y_kt01, true );
+            tbiSTekiyo_DateS_M_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_M_kt02, true );
+            tbiSTekiyo_DateE_Y_kt02.Text = CtrlFunc.getValuString( data.iSTekiyo_DateE_Y_kt02, true );
+            tbiSTekiyo_DateS_Y_kt01.Text = CtrlFunc.getValuString( data.iSTekiyo_DateS_Y_kt01, true );
+        }
+        public int getPanelWidth()
+        {
+            return this.pnlSTekiyo.Width;
+        }
+        public int getPanelHeight()
+        {
+            return this.pnlSTekiyo.Height;
+        }
+    }
+}

@@ -1,0 +1,153 @@
+using System.Windows.Forms;
+
+namespace DaltaVex {
+    public partial class SheetU_karibarai : Form {
+
+        public void setData(SD_SU_karibarai data) {
+            cur_data = data;
+            tbsSU04_karibarai_kamoku_r01.Text = data.strSU04_karibarai_kamoku_r01;
+            tbsSU04_karibarai_name_r01.Text = data.strSU04_karibarai_name_r01;
+            tbsSU04_karibarai_kankei_r01.Text = data.strSU04_karibarai_kankei_r01;
+            tbsSU04_karibarai_address_r01.Text = data.strSU04_karibarai_address_r01;
+            tbkiSU04_karibarai_genzaidaka_r01.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r01);
+            tbsSU04_karibarai_naiyo_r01.Text = data.strSU04_karibarai_naiyo_r01;
+            tbsSU04_karibarai_kamoku_r04.Text = data.strSU04_karibarai_kamoku_r04;
+            tbsSU04_karibarai_kamoku_r06.Text = data.strSU04_karibarai_kamoku_r06;
+            tbsSU04_karibarai_kamoku_r02.Text = data.strSU04_karibarai_kamoku_r02;
+            tbsSU04_karibarai_kamoku_r03.Text = data.strSU04_karibarai_kamoku_r03;
+            tbsSU04_karibarai_kamoku_r05.Text = data.strSU04_karibarai_kamoku_r05;
+            tbsSU04_karibarai_name_r04.Text = data.strSU04_karibarai_name_r04;
+            tbsSU04_karibarai_name_r06.Text = data.strSU04_karibarai_name_r06;
+            tbsSU04_karibarai_name_r02.Text = data.strSU04_karibarai_name_r02;
+            tbsSU04_karibarai_name_r03.Text = data.strSU04_karibarai_name_r03;
+            tbsSU04_karibarai_name_r05.Text = data.strSU04_karibarai_name_r05;
+            tbsSU04_karibarai_address_r04.Text = data.strSU04_karibarai_address_r04;
+            tbsSU04_karibarai_address_r06.Text = data.strSU04_karibarai_address_r06;
+            tbsSU04_karibarai_address_r02.Text = data.strSU04_karibarai_address_r02;
+            tbsSU04_karibarai_address_r03.Text = data.strSU04_karibarai_address_r03;
+            tbsSU04_karibarai_address_r05.Text = data.strSU04_karibarai_address_r05;
+            tbsSU04_karibarai_kankei_r04.Text = data.strSU04_karibarai_kankei_r04;
+            tbsSU04_karibarai_kankei_r06.Text = data.strSU04_karibarai_kankei_r06;
+            tbsSU04_karibarai_kankei_r02.Text = data.strSU04_karibarai_kankei_r02;
+            tbsSU04_karibarai_kankei_r03.Text = data.strSU04_karibarai_kankei_r03;
+            tbsSU04_karibarai_kankei_r05.Text = data.strSU04_karibarai_kankei_r05;
+            tbkiSU04_karibarai_genzaidaka_r04.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r04);
+            tbkiSU04_karibarai_genzaidaka_r06.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r06);
+            tbkiSU04_karibarai_genzaidaka_r02.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r02);
+            tbkiSU04_karibarai_genzaidaka_r03.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r03);
+            tbkiSU04_karibarai_genzaidaka_r05.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r05);
+            tbsSU04_karibarai_naiyo_r04.Text = data.strSU04_karibarai_naiyo_r04;
+            tbsSU04_karibarai_naiyo_r03.Text = data.strSU04_karibarai_naiyo_r03;
+            tbsSU04_karibarai_naiyo_r06.Text = data.strSU04_karibarai_naiyo_r06;
+            tbsSU04_karibarai_naiyo_r05.Text = data.strSU04_karibarai_naiyo_r05;
+            tbsSU04_karibarai_naiyo_r02.Text = data.strSU04_karibarai_naiyo_r02;
+            tbsSU04_kashitsuke_kankei_r06.Text = data.strSU04_kashitsuke_kankei_r06;
+            tbsSU04_kashitsuke_kankei_r04.Text = data.strSU04_kashitsuke_kankei_r04;
+            tbsSU04_kashitsuke_kankei_r02.Text = data.strSU04_kashitsuke_kankei_r02;
+            tbsSU04_kashitsuke_kankei_r05.Text = data.strSU04_kashitsuke_kankei_r05;
+            tbsSU04_kashitsuke_kankei_r03.Text = data.strSU04_kashitsuke_kankei_r03;
+            tbsSU04_kashitsuke_kankei_r01.Text = data.strSU04_kashitsuke_kankei_r01;
+            tbsSU04_kashitsuke_address_r06.Text = data.strSU04_kashitsuke_address_r06;
+            tbsSU04_kashitsuke_address_r04.Text = data.strSU04_kashitsuke_address_r04;
+            tbsSU04_kashitsuke_address_r02.Text = data.strSU04_kashitsuke_address_r02;
+            tbsSU04_kashitsuke_address_r05.Text = data.strSU04_kashitsuke_address_r05;
+            tbsSU04_kashitsuke_address_r03.Text = data.strSU04_kashitsuke_address_r03;
+            tbsSU04_kashitsuke_address_r01.Text = data.strSU04_kashitsuke_address_r01;
+            tbsSU04_kashitsuke_saki_r06.Text = data.strSU04_kashitsuke_saki_r06;
+            tbsSU04_kashitsuke_saki_r04.Text = data.strSU04_kashitsuke_saki_r04;
+            tbsSU04_kashitsuke_saki_r02.Text = data.strSU04_kashitsuke_saki_r02;
+            tbsSU04_kashitsuke_saki_r05.Text = data.strSU04_kashitsuke_saki_r05;
+            tbsSU04_kashitsuke_saki_r03.Text = data.strSU04_kashitsuke_saki_r03;
+            tbsSU04_kashitsuke_saki_r01.Text = data.strSU04_kashitsuke_saki_r01;
+            tbdSU04_kashitsuke_riritsu_r06.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r06);
+            tbdSU04_kashitsuke_riritsu_r04.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r04);
+            tbdSU04_kashitsuke_riritsu_r02.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r02);
+            tbdSU04_kashitsuke_riritsu_r05.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r05);
+            tbdSU04_kashitsuke_riritsu_r03.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r03);
+            tbdSU04_kashitsuke_riritsu_r01.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r01);
+            tbiSU04_kashitsuke_risoku_kei.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_kei);
+            tbiSU04_kashitsuke_risoku_r06.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r06);
+            tbiSU04_kashitsuke_risoku_r04.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r04);
+            tbiSU04_kashitsuke_risoku_r02.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r02);
+            tbiSU04_kashitsuke_risoku_r05.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r05);
+            tbiSU04_kashitsuke_risoku_r03.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r03);
+            tbiSU04_kashitsuke_risoku_r01.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r01);
+            tbkiSU04_kashitsuke_genzaidaka_kei.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_kei);
+            tbkiSU04_kashitsuke_genzaidaka_r06.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r06);
+            tbkiSU04_kashitsuke_genzaidaka_r04.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r04);
+            tbkiSU04_kashitsuke_genzaidaka_r02.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r02);
+            tbkiSU04_kashitsuke_genzaidaka_r05.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r05);
+            tbkiSU04_kashitsuke_genzaidaka_r03.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r03);
+            tbkiSU04_kashitsuke_genzaidaka_r01.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r01);
+            tbsSU04_kashitsuke_tanpo_r06.Text = data.strSU04_kashitsuke_tanpo_r06;
+            tbsSU04_kashitsuke_tanpo_r04.Text = data.strSU04_kashitsuke_tanpo_r04;
+            tbsSU04_kashitsuke_tanpo_r05.Text = data.strSU04_kashitsuke_tanpo_r05;
+            tbsSU04_kashitsuke_tanpo_r02.Text = data.strSU04_kashitsuke_tanpo_r02;
+            tbsSU04_kashitsuke_tanpo_r03.Text = data.strSU04_kashitsuke_tanpo_r03;
+            tbsSU04_kashitsuke_tanpo_r01.Text = data.strSU04_kashitsuke_tanpo_r01;
+            tbsSU04_karibarai_kamoku_r07.Text = data.strSU04_karibarai_kamoku_r07;
+            tbsSU04_karibarai_kamoku_r09.Text = data.strSU04_karibarai_kamoku_r09;
+            tbsSU04_karibarai_kamoku_r08.Text = data.strSU04_karibarai_kamoku_r08;
+            tbsSU04_karibarai_name_r07.Text = data.strSU04_karibarai_name_r07;
+            tbsSU04_karibarai_name_r09.Text = data.strSU04_karibarai_name_r09;
+            tbsSU04_karibarai_name_r08.Text = data.strSU04_karibarai_name_r08;
+            tbsSU04_karibarai_address_r07.Text = data.strSU04_karibarai_address_r07;
+            tbsSU04_karibarai_address_r09.Text = data.strSU04_karibarai_address_r09;
+            tbsSU04_karibarai_address_r08.Text = data.strSU04_karibarai_address_r08;
+            tbsSU04_karibarai_kankei_r07.Text = data.strSU04_karibarai_kankei_r07;
+            tbsSU04_karibarai_kankei_r09.Text = data.strSU04_karibarai_kankei_r09;
+            tbsSU04_karibarai_kankei_r08.Text = data.strSU04_karibarai_kankei_r08;
+            tbkiSU04_karibarai_genzaidaka_r07.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r07);
+            tbkiSU04_karibarai_genzaidaka_r09.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r09);
+            tbkiSU04_karibarai_genzaidaka_r08.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r08);
+            tbsSU04_karibarai_naiyo_r07.Text = data.strSU04_karibarai_naiyo_r07;
+            tbsSU04_karibarai_naiyo_r09.Text = data.strSU04_karibarai_naiyo_r09;
+            tbsSU04_karibarai_naiyo_r08.Text = data.strSU04_karibarai_naiyo_r08;
+            tbsSU04_karibarai_kamoku_r11.Text = data.strSU04_karibarai_kamoku_r11;
+            tbsSU04_karibarai_kamoku_r10.Text = data.strSU04_karibarai_kamoku_r10;
+            tbsSU04_karibarai_name_r11.Text = data.strSU04_karibarai_name_r11;
+            tbsSU04_karibarai_name_r10.Text = data.strSU04_karibarai_name_r10;
+            tbsSU04_karibarai_address_r11.Text = data.strSU04_karibarai_address_r11;
+            tbsSU04_karibarai_address_r10.Text = data.strSU04_karibarai_address_r10;
+            tbsSU04_karibarai_kankei_r11.Text = data.strSU04_karibarai_kankei_r11;
+            tbsSU04_karibarai_kankei_r10.Text = data.strSU04_karibarai_kankei_r10;
+            tbkiSU04_karibarai_genzaidaka_r11.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r11);
+            tbkiSU04_karibarai_genzaidaka_r10.Text = CtrlFunc.getValuString(data.iSU04_karibarai_genzaidaka_r10);
+            tbsSU04_karibarai_naiyo_r11.Text = data.strSU04_karibarai_naiyo_r11;
+            tbsSU04_karibarai_naiyo_r10.Text = data.strSU04_karibarai_naiyo_r10;
+            tbsSU04_kashitsuke_kankei_r07.Text = data.strSU04_kashitsuke_kankei_r07;
+            tbsSU04_kashitsuke_address_r07.Text = data.strSU04_kashitsuke_address_r07;
+            tbsSU04_kashitsuke_saki_r07.Text = data.strSU04_kashitsuke_saki_r07;
+            tbdSU04_kashitsuke_riritsu_r07.Text = CtrlFunc.getValuStringForF3(data.dSU04_kashitsuke_riritsu_r07);
+            tbiSU04_kashitsuke_risoku_r07.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_risoku_r07);
+            tbkiSU04_kashitsuke_genzaidaka_r07.Text = CtrlFunc.getValuString(data.iSU04_kashitsuke_genzaidaka_r07);
+            tbsSU04_kashitsuke_tanpo_r07.Text = data.strSU04_kashitsuke_tanpo_r07;
+            tbsSU04_kashitsuke_bango_r07.Text = data.strSU04_kashitsuke_bango_r07;
+            tbsSU04_kashitsuke_bango_r06.Text = data.strSU04_kashitsuke_bango_r06;
+            tbsSU04_kashitsuke_bango_r04.Text = data.strSU04_kashitsuke_bango_r04;
+            tbsSU04_kashitsuke_bango_r02.Text = data.strSU04_kashitsuke_bango_r02;
+            tbsSU04_kashitsuke_bango_r05.Text = data.strSU04_kashitsuke_bango_r05;
+            tbsSU04_kashitsuke_bango_r03.Text = data.strSU04_kashitsuke_bango_r03;
+            tbsSU04_kashitsuke_bango_r01.Text = data.strSU04_kashitsuke_bango_r01;
+            tbsSU04_karibarai_bango_r07.Text = data.strSU04_karibarai_bango_r07;
+            tbsSU04_karibarai_bango_r11.Text = data.strSU04_karibarai_bango_r11;
+            tbsSU04_karibarai_bango_r04.Text = data.strSU04_karibarai_bango_r04;
+            tbsSU04_karibarai_bango_r09.Text = data.strSU04_karibarai_bango_r09;
+            tbsSU04_karibarai_bango_r06.Text = data.strSU04_karibarai_bango_r06;
+            tbsSU04_karibarai_bango_r02.Text = data.strSU04_karibarai_bango_r02;
+            tbsSU04_karibarai_bango_r10.Text = data.strSU04_karibarai_bango_r10;
+            tbsSU04_karibarai_bango_r03.Text = data.strSU04_karibarai_bango_r03;
+            tbsSU04_karibarai_bango_r08.Text = data.strSU04_karibarai_bango_r08;
+            tbsSU04_karibarai_bango_r05.Text = data.strSU04_karibarai_bango_r05;
+            tbsSU04_karibarai_bango_r01.Text = data.strSU04_karibarai_bango_r01;
+        }
+
+        public int getPanelWidth() {
+            return pnlSU_karibarai.Width;
+        }
+
+        public int getPanelHeight() {
+            return pnlSU_karibarai.Height;
+        }
+    }
+}

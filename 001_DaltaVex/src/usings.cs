@@ -1,0 +1,4 @@
+global using Common;
+global using ExcelExportCs;
+global using MethodHelper;
+global using ODBCExportCs;

@@ -1,4 +1,3 @@
-using ClosedXML.Excel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -369,7 +369,7 @@ namespace DaltaVex
 			// before the combo indexes below are set: each assignment raises SelectedIndexChanged,
 			// and updateInputData then sets the era index, which must lie within this list.
 			cmbShisanSyutokuGengo.Items.Clear();
-			string[] gengo2moji_list = Def.Gengo2moji_list;
+			List<string> gengo2moji_list = Def.Gengo2moji_list;
 			foreach (string item in gengo2moji_list)
 			{
 				cmbShisanSyutokuGengo.Items.Add(item);

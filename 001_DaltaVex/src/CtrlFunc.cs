@@ -1825,8 +1825,8 @@ namespace DaltaVex
             // 大阪府と東京は使用時少し違うので
             else if (
                 sheet_idx == SheetIndex.SKenmin6
-                || sheet_idx == SheetIndex.SKenmin6_2
-                || sheet_idx == SheetIndex.SKenmin6_3
+                || sheet_idx == SheetIndex.SKenmin6_p02
+                || sheet_idx == SheetIndex.SKenmin6_p03
                 )
             {
                 // For the SKenmin6 group, type_number 0 selects the standard layout and any other
@@ -1873,8 +1873,8 @@ namespace DaltaVex
             // 市民税申告専用
             else if (
                 sheet_idx == SheetIndex.SShimin20
-                || sheet_idx == SheetIndex.SShimin20_2
-                || sheet_idx == SheetIndex.SShimin20_3)
+                || sheet_idx == SheetIndex.SShimin20_p02
+                || sheet_idx == SheetIndex.SShimin20_p03)
             {
                 backimage = (System.Drawing.Image)(
                     (new System.ComponentModel.ComponentResourceManager(typeof(SheetShimin20))).GetObject("pnlSShimin20.BackgroundImage"));

@@ -184,6 +184,20 @@ namespace DaltaVex
         /// SheetDataFiler is the document's root element.
         /// </summary>
         public const string XML_SHEET_DATA_VERSION = "/SheetDataFiler/shdts/etcdata/data_ver";
+        //データファイル(.shdf)の版数
+        public const int DATA_FILE_VER1000 = 1000;
+        public const int DATA_FILE_VER1001 = 1001;
+        public const int DATA_FILE_VER1002 = 1002;
+        public const int DATA_FILE_VER1003 = 1003;
+        public const int DATA_FILE_VER1004 = 1004;
+        public const int DATA_FILE_VER1005 = 1005;
+        public const int DATA_FILE_VER1006 = 1006;
+        public const int DATA_FILE_VER1007 = 1007;
+        public const int DATA_FILE_VER1008 = 1008;
+        public const int DATA_FILE_VER1009 = 1009;
+        public const int DATA_FILE_VER1010 = 1010;
+        public const int DATA_FILE_VER1011 = 1011;
+        public const int DATA_FILE_VER1012 = 1012;
         /// <summary>
         /// XML namespace names match only by exact string comparison, so these must equal the
         /// namespace URIs in the e-Tax and eLTAX documents character for character, including

@@ -164,7 +164,7 @@ namespace DaltaVex
             string currentpath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             // The converter is looked up relative to this program's executable folder, not the
             // working directory.
-            string exepath = currentpath + System.IO.Path.DirectorySeparatorChar.ToString() + "OtasukeRenkeiTool\\OtasukeRenkeiTool.exe";
+            string exepath = System.IO.Path.Combine(currentpath, "OtasukeRenkeiTool", "OtasukeRenkeiTool.exe");
             if (File.Exists(exepath) == false)
             {
                 MessageBox.Show("「連携ツール」が見つかりません。["+ exepath + "]", "エラー");
@@ -214,6 +214,9 @@ namespace DaltaVex
                     EllelixDataImportDlg.setImportData(
                         importDataFiler.import_data
                       );
+
+                    // 申告書の更新
+                    mainform.doInputDataCalcSheets(false);
 
                     // 再表示
                     mainform.reloadMainWindowForm();

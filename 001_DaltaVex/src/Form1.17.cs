@@ -5,11 +5,6 @@ namespace DaltaVex
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Shared state that this method both reads and writes. Every digit field is filled in
-        /// place through ref.
-        /// </summary>
-        public static SheetDataGroup shdts;
 
 
         private void calcSum_S1_1()

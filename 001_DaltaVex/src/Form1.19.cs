@@ -5,7 +5,6 @@ namespace DaltaVex
     public partial class Form1 : Form
     {
         //シート記載項目CALC
-        public static SheetDataGroup shdts = new SheetDataGroup();
         private long calcTsukisuKirisute(long i_y_st, long i_m_st, long i_d_st, long i_y_ed, long i_m_ed, long i_d_ed)
         {
 

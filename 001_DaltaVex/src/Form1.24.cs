@@ -8,11 +8,6 @@ namespace DaltaVex
     {
         #region 変数
 
-        /// <summary>
-        /// Shared by every Form1 instance. All calcSum methods read their inputs from it and write
-        /// their results back into the same fields, so it must be assigned before any of them runs.
-        /// </summary>
-        public static SheetDataGroup shdts;
 
         #endregion
 

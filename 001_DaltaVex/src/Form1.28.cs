@@ -7,11 +7,6 @@ namespace DaltaVex
     public partial class Form1 : Form
     {
         /// <summary>
-        /// A single static instance is shared by every Form1 and every call. The methods below
-        /// overwrite its fields in place, so results stay until the next run writes over them.
-        /// </summary>
-        public static SheetDataGroup shdts = new SheetDataGroup();
-        /// <summary>
         /// Fills the incentive-application schedule in shdts.datSTekiyogaku. Header fields are
         /// copied from other sheets, then up to twenty rows are built from the items that apply. It
         /// reads only values already on shdts, so those sheets must be filled before it runs.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.IO.Compression;
-using DaltaVex.ShFormG2;
 using System.Drawing.Printing;
 
 namespace DaltaVex

@@ -39,7 +39,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         // The bitmap takes the pixel size of the form image, so the sheet draws in
                         // that image's coordinate space. The same width and height are passed to
@@ -77,7 +77,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         // As in the other branch, the bitmap matches the form image size so
                         // coordinates line up with that image.
@@ -104,7 +104,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                         Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -116,7 +116,7 @@ namespace DaltaVex
                 }
             }
             // OCR印刷
-            else if (curPageNumber == (int)SheetIndex.SHEET_OCR_1)
+            else if (curPageNumber == ((int)SheetIndex.S1_1_ocr + 1))
             {
                 // The OCR page uses the same split as page 1: 0 and 2 select Sheet1_1_ocr, 1 and 3
                 // select Sheet1_1shiro_ocr, and anything else falls back to Sheet1_1_ocr.
@@ -137,7 +137,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                         Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -162,7 +162,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                         Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -187,7 +187,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                         Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                         Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -199,7 +199,7 @@ namespace DaltaVex
                 }
             }
             // 第1表 事業所の状況
-            else if (curPageNumber == (int)SheetIndex.SHEET_1_1_JIYO)
+            else if (curPageNumber == ((int)SheetIndex.S1_1jiyo + 1))
             {
                 // 表面
                 Sheet1_1jiyo pp = new Sheet1_1jiyo();
@@ -214,7 +214,7 @@ namespace DaltaVex
                     pp.printPage(e.Graphics);
                 }else{
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -225,7 +225,7 @@ namespace DaltaVex
                 }
             }
             // 第1表 事業所の状況2
-            else if (curPageNumber == (int)SheetIndex.SHEET_1_1_JIYO_1)
+            else if (curPageNumber == ((int)SheetIndex.S1_1jiyo1 + 1))
             {
                 // 表面
                 Sheet1_1jiyo1 pp = new Sheet1_1jiyo1();
@@ -240,7 +240,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -250,7 +250,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_2)
+            else if (curPageNumber == ((int)SheetIndex.S2 + 1))
             {
                 // 表面
                 Sheet2 pp = new Sheet2();
@@ -265,7 +265,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -275,7 +275,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_4)
+            else if (curPageNumber == ((int)SheetIndex.S4 + 1))
             {
                 // 表面
                 Sheet4 pp = new Sheet4();
@@ -289,7 +289,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -299,7 +299,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_5)
+            else if (curPageNumber == ((int)SheetIndex.S5_1 + 1))
             {
                 // 表面
                 Sheet5_1 pp = new Sheet5_1();
@@ -314,7 +314,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -324,7 +324,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_5_2)
+            else if (curPageNumber == ((int)SheetIndex.S5_2 + 1))
             {
                 // 表面
                 Sheet5_2 pp = new Sheet5_2();
@@ -338,7 +338,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -348,7 +348,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_6_1)
+            else if (curPageNumber == ((int)SheetIndex.S6_1 + 1))
             {
                 // p1
                 Sheet6_1 pp = new Sheet6_1(this);
@@ -363,7 +363,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -373,7 +373,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_6_1_P2)
+            else if (curPageNumber == ((int)SheetIndex.S6_1_P2 + 1))
             {
                 // p2
                 Sheet6_1 pp = new Sheet6_1(this);
@@ -388,7 +388,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -398,7 +398,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_6_1_P3)
+            else if (curPageNumber == ((int)SheetIndex.S6_1_P3 + 1))
             {
                 // p3
                 Sheet6_1 pp = new Sheet6_1(this);
@@ -413,7 +413,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -423,7 +423,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_7_1)
+            else if (curPageNumber == ((int)SheetIndex.S7_1 + 1))
             {
                 // 表面
                 Sheet7_1 pp = new Sheet7_1();
@@ -437,7 +437,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -447,7 +447,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_8_1)
+            else if (curPageNumber == ((int)SheetIndex.S8_1 + 1))
             {
                 // 表面
                 Sheet8_1 pp = new Sheet8_1();
@@ -461,7 +461,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -471,7 +471,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_10_7)
+            else if (curPageNumber == ((int)SheetIndex.S10_7 + 1))
             {
                 // 表面
                 Sheet10_7 pp = new Sheet10_7();
@@ -485,7 +485,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -495,7 +495,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_11_1_2)
+            else if (curPageNumber == ((int)SheetIndex.S11_1_2 + 1))
             {
                 // 表面
                 Sheet11_1_2 pp = new Sheet11_1_2();
@@ -509,7 +509,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -519,7 +519,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_15_1)
+            else if (curPageNumber == ((int)SheetIndex.S15 + 1))
             {
                 // 表面
                 Sheet15 pp = new Sheet15();
@@ -534,7 +534,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -544,7 +544,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16)
+            else if (curPageNumber == ((int)SheetIndex.S16_1 + 1))
             {
                 // p1
                 Sheet16_1 pp = new Sheet16_1(this);
@@ -559,7 +559,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -569,7 +569,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_1_P2)
+            else if (curPageNumber == ((int)SheetIndex.S16_1_P2 + 1))
             {
                 // p2
                 Sheet16_1 pp = new Sheet16_1(this);
@@ -581,7 +581,7 @@ namespace DaltaVex
                     pp.printPage(e.Graphics);
                 }else{
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -591,7 +591,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_1_P3)
+            else if (curPageNumber == ((int)SheetIndex.S16_1_P3 + 1))
             {
                 // p3
                 Sheet16_1 pp = new Sheet16_1(this);
@@ -602,7 +602,7 @@ namespace DaltaVex
                     pp.printPage(e.Graphics);
                 }else{
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -612,7 +612,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_2)
+            else if (curPageNumber == ((int)SheetIndex.S16_2 + 1))
             {
                 // 表面
                 Sheet16_2 pp = new Sheet16_2(this);
@@ -627,7 +627,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -637,7 +637,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_2_P2)
+            else if (curPageNumber == ((int)SheetIndex.S16_2_P2 + 1))
             {
                 // p2
                 Sheet16_2 pp = new Sheet16_2(this);
@@ -651,7 +651,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -661,7 +661,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_2_P3)
+            else if (curPageNumber == ((int)SheetIndex.S16_2_P3 + 1))
             {
                 // p3
                 Sheet16_2 pp = new Sheet16_2(this);
@@ -675,7 +675,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -685,7 +685,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_6)
+            else if (curPageNumber == ((int)SheetIndex.S16_6 + 1))
             {
                 // 表面
                 Sheet16_6 pp = new Sheet16_6();
@@ -699,7 +699,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -709,7 +709,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_7)
+            else if (curPageNumber == ((int)SheetIndex.S16_7 + 1))
             {
                 // 表面
                 Sheet16_7 pp = new Sheet16_7();
@@ -723,7 +723,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -733,7 +733,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_16_8)
+            else if (curPageNumber == ((int)SheetIndex.S16_8 + 1))
             {
                 // 表面
                 Sheet16_8 pp = new Sheet16_8();
@@ -747,7 +747,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -757,7 +757,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_GAIKYO_1)
+            else if (curPageNumber == ((int)SheetIndex.SGaikyo1 + 1))
             {
                 // 表面
                 SheetGaikyo1 pp = new SheetGaikyo1();
@@ -771,7 +771,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -781,7 +781,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_GAIKYO_2)
+            else if (curPageNumber == ((int)SheetIndex.SGaikyo2 + 1))
             {
                 // 表面
                 SheetGaikyo2 pp = new SheetGaikyo2();
@@ -796,7 +796,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -806,7 +806,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_syakunyukin)
+            else if (curPageNumber == ((int)SheetIndex.SU_syakunyukin + 1))
             {
                 // 表面
                 SheetU_syakunyukin pp = new SheetU_syakunyukin();
@@ -821,7 +821,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -831,7 +831,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_tochiuri)
+            else if (curPageNumber == ((int)SheetIndex.SU_tochiuri + 1))
             {
                 // 表面
                 SheetU_tochiuri pp = new SheetU_tochiuri();
@@ -845,7 +845,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -855,7 +855,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_yachin)
+            else if (curPageNumber == ((int)SheetIndex.SU_yachin + 1))
             {
                 // 表面
                 SheetU_yachin pp = new SheetU_yachin();
@@ -869,7 +869,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -879,7 +879,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_yakuinhosyu)
+            else if (curPageNumber == ((int)SheetIndex.SU_yakuinhosyu + 1))
             {
                 // 表面
                 SheetU_yakuinhosyu pp = new SheetU_yakuinhosyu();
@@ -893,7 +893,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -903,7 +903,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_yocyokin)
+            else if (curPageNumber == ((int)SheetIndex.SU_yocyokin + 1))
             {
                 // 表面
                 SheetU_yocyokin pp = new SheetU_yocyokin();
@@ -917,7 +917,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -927,7 +927,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_uketegata)
+            else if (curPageNumber == ((int)SheetIndex.SU_uketegata + 1))
             {
                 // 表面
                 SheetU_uketegata pp = new SheetU_uketegata();
@@ -941,7 +941,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -951,7 +951,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_yukasyoken)
+            else if (curPageNumber == ((int)SheetIndex.SU_yukasyoken + 1))
             {
                 // 表面
                 SheetU_yukasyoken pp = new SheetU_yukasyoken();
@@ -965,7 +965,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -975,7 +975,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_koteishisan)
+            else if (curPageNumber == ((int)SheetIndex.SU_koteishisan + 1))
             {
                 // 表面
                 SheetU_koteishisan pp = new SheetU_koteishisan();
@@ -989,7 +989,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -999,7 +999,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_haraitegata)
+            else if (curPageNumber == ((int)SheetIndex.SU_haraitegata + 1))
             {
                 // 表面
                 SheetU_haraitegata pp = new SheetU_haraitegata();
@@ -1013,7 +1013,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1023,7 +1023,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_urikake)
+            else if (curPageNumber == ((int)SheetIndex.SU_urikake + 1))
             {
                 // 表面
                 SheetU_urikake pp = new SheetU_urikake();
@@ -1037,7 +1037,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1047,7 +1047,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_karibarai)
+            else if (curPageNumber == ((int)SheetIndex.SU_karibarai + 1))
             {
                 // 表面
                 SheetU_karibarai pp = new SheetU_karibarai();
@@ -1061,7 +1061,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1071,7 +1071,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_tanaoroshi)
+            else if (curPageNumber == ((int)SheetIndex.SU_tanaoroshi + 1))
             {
                 // 表面
                 SheetU_tanaoroshi pp = new SheetU_tanaoroshi();
@@ -1085,7 +1085,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1095,7 +1095,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_kaikake)
+            else if (curPageNumber == ((int)SheetIndex.SU_kaikake + 1))
             {
                 // p1
                 SheetU_kaikake pp = new SheetU_kaikake(this);
@@ -1110,7 +1110,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1120,7 +1120,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_kaikake_p2)
+            else if (curPageNumber == ((int)SheetIndex.SU_kaikake_p2 + 1))
             {
                 // p2
                 SheetU_kaikake pp = new SheetU_kaikake(this);
@@ -1135,7 +1135,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1145,7 +1145,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_kariuke)
+            else if (curPageNumber == ((int)SheetIndex.SU_kariuke + 1))
             {
                 // 表面
                 SheetU_kariuke pp = new SheetU_kariuke();
@@ -1159,7 +1159,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1169,7 +1169,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_zatsueki)
+            else if (curPageNumber == ((int)SheetIndex.SU_zatsueki + 1))
             {
                 // 表面
                 SheetU_zatsueki pp = new SheetU_zatsueki();
@@ -1183,7 +1183,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1193,7 +1193,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_U_uriagedaka)
+            else if (curPageNumber == ((int)SheetIndex.SU_uriagedaka + 1))
             {
                 // 表面
                 SheetU_uriagedaka pp = new SheetU_uriagedaka();
@@ -1207,7 +1207,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1217,7 +1217,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_01)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_01 + 1))
             {
                 // 表面
                 SheetSz_ippan_01 pp = new SheetSz_ippan_01();
@@ -1232,7 +1232,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1242,7 +1242,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_01_02)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_01_02 + 1))
             {
                 // 表面
                 SheetSz_ippan_01_02 pp = new SheetSz_ippan_01_02();
@@ -1257,7 +1257,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1267,7 +1267,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_01_hikae)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_01_hikae + 1))
             {
                 // 表面
                 SheetSz_ippan_01_hikae pp = new SheetSz_ippan_01_hikae();
@@ -1282,7 +1282,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1292,7 +1292,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_02)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_02 + 1))
             {
                 // 表面
                 SheetSz_02 pp = new SheetSz_02();
@@ -1307,7 +1307,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1317,7 +1317,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_02_hikae)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_02_hikae + 1))
             {
                 // 表面
                 SheetSz_02_hikae pp = new SheetSz_02_hikae();
@@ -1332,7 +1332,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1342,7 +1342,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_f1_3)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_f1_3 + 1))
             {
                 // 表面
                 SheetSz_ippan_f1_3 pp = new SheetSz_ippan_f1_3();
@@ -1356,7 +1356,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1366,7 +1366,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_f2_3)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_f2_3 + 1))
             {
                 // 表面
                 SheetSz_ippan_f2_3 pp = new SheetSz_ippan_f2_3();
@@ -1380,7 +1380,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1390,7 +1390,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_ippan_f6)
+            else if (curPageNumber == ((int)SheetIndex.SSz_ippan_f6 + 1))
             {
                 // 表面
                 SheetSz_f6 pp = new SheetSz_f6();
@@ -1404,7 +1404,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1414,7 +1414,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_01)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_01 + 1))
             {
                 // 表面
                 SheetSz_kani_01 pp = new SheetSz_kani_01();
@@ -1429,7 +1429,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1439,7 +1439,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_01_02)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_01_02 + 1))
             {
                 // 表面
                 SheetSz_kani_01_02 pp = new SheetSz_kani_01_02();
@@ -1454,7 +1454,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1464,7 +1464,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_01_hikae)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_01_hikae + 1))
             {
                 // 表面
                 SheetSz_kani_01_hikae pp = new SheetSz_kani_01_hikae();
@@ -1479,7 +1479,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1489,7 +1489,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_02)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_02 + 1))
             {
                 // 表面
                 SheetSz_02 pp = new SheetSz_02();
@@ -1504,7 +1504,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1514,7 +1514,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_02_hikae)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_02_hikae + 1))
             {
                 // 表面
                 SheetSz_02_hikae pp = new SheetSz_02_hikae();
@@ -1529,7 +1529,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1539,7 +1539,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_f4_3)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_f4_3 + 1))
             {
                 // 表面
                 SheetSz_kani_f4_3 pp = new SheetSz_kani_f4_3();
@@ -1553,7 +1553,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1563,7 +1563,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_f5_3_p1)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_f5_3_p1 + 1))
             {
                 // p1
                 SheetSz_kani_f5_3_p1 pp = new SheetSz_kani_f5_3_p1(this);
@@ -1578,7 +1578,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1588,7 +1588,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_f5_3_p2)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_f5_3_p2 + 1))
             {
                 // p2
                 SheetSz_kani_f5_3_p2 pp = new SheetSz_kani_f5_3_p2(this);
@@ -1602,7 +1602,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1612,7 +1612,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_kani_f6)
+            else if (curPageNumber == ((int)SheetIndex.SSz_kani_f6 + 1))
             {
                 // 表面
                 SheetSz_f6 pp = new SheetSz_f6();
@@ -1626,7 +1626,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1636,7 +1636,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_Sz_taiyogaku)
+            else if (curPageNumber == ((int)SheetIndex.STekiyogaku + 1))
             {
                 // 表面
                 SheetTekiyogaku pp = new SheetTekiyogaku();
@@ -1651,7 +1651,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1661,14 +1661,14 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if ((int)SheetIndex.SHEET_KENMIN6 <= curPageNumber && curPageNumber <= ((int)SheetIndex.SHEET_KENMIN6 + 2))
+            else if (((int)SheetIndex.SKenmin6 + 1) <= curPageNumber && curPageNumber <= (((int)SheetIndex.SKenmin6 + 1) + 2))
             {
                 // The Tokyo choice is made per page from the same SHEET_1_1 offset used for the
                 // image lookup. That lets the head office and each branch get a different layout.
-                bool isTokyo = checkIsTokyo(shdts, curPageNumber - (int)SheetIndex.SHEET_1_1);
+                bool isTokyo = checkIsTokyo(shdts, curPageNumber - ((int)SheetIndex.S1_1 + 1));
                 // The range test above limits branchIndex to 0, 1 or 2. For example, page
                 // SHEET_KENMIN6 + 2 gives branchIndex 2.
-                int branchIndex = curPageNumber - (int)SheetIndex.SHEET_KENMIN6;
+                int branchIndex = curPageNumber - ((int)SheetIndex.SKenmin6 + 1);
 
                 // This starts as null but is always assigned by one of the two branches below
                 // before use.
@@ -1707,7 +1707,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1), (isTokyo ? 1 : 0));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)), (isTokyo ? 1 : 0));
 
                         // The bitmap is sized from the image chosen with the Tokyo flag, so the
                         // two layouts may work in different pixel sizes.
@@ -1738,7 +1738,7 @@ namespace DaltaVex
                     else
                     {
                         // 画像から印刷
-                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1), (isTokyo ? 1 : 0));
+                        Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)), (isTokyo ? 1 : 0));
 
                         Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                         Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1750,7 +1750,7 @@ namespace DaltaVex
                 }
 
             }
-            else if (curPageNumber == ((int)SheetIndex.SHEET_KENMIN6 + 3))
+            else if (curPageNumber == (((int)SheetIndex.SKenmin6 + 1) + 3))
             {
                 // 東京23区
                 SheetKenmin6_tokyo pp = new SheetKenmin6_tokyo(this);
@@ -1768,7 +1768,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1779,7 +1779,7 @@ namespace DaltaVex
                 }
 
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_KENMIN6_9)
+            else if (curPageNumber == ((int)SheetIndex.SKenmin6_9 + 1))
             {
                 // 表面
                 SheetKenmin6_9 pp = new SheetKenmin6_9();
@@ -1793,7 +1793,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1803,7 +1803,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_KENMIN6_14)
+            else if (curPageNumber == ((int)SheetIndex.SKenmin6_14 + 1))
             {
                 // 表面
                 SheetKenmin6_14 pp = new SheetKenmin6_14();
@@ -1817,7 +1817,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1827,7 +1827,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_KENMIN10_1)
+            else if (curPageNumber == ((int)SheetIndex.SKenmin10_1 + 1))
             {
                 // 表面
                 SheetKenmin10_1 pp = new SheetKenmin10_1();
@@ -1841,7 +1841,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1851,7 +1851,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_TOKYO6_4_3)
+            else if (curPageNumber == ((int)SheetIndex.STokyo6_4_3 + 1))
             {
                 // 表面
                 SheetTokyo6_4_3 pp = new SheetTokyo6_4_3();
@@ -1866,7 +1866,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1876,10 +1876,10 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if ((int)SheetIndex.SHEET_SHIMIN20 <= curPageNumber && curPageNumber <= ((int)SheetIndex.SHEET_SHIMIN20 + 2))
+            else if (((int)SheetIndex.SShimin20 + 1) <= curPageNumber && curPageNumber <= (((int)SheetIndex.SShimin20 + 1) + 2))
             {
                 // 表面
-                int branchIndex = curPageNumber - (int)SheetIndex.SHEET_SHIMIN20;
+                int branchIndex = curPageNumber - ((int)SheetIndex.SShimin20 + 1);
                 // This uses the same page-to-office mapping as the KENMIN6 range. SHEET_SHIMIN20
                 // is the head office, and SHEET_SHIMIN20 + 1 and + 2 read datSShimin20_branchs[0]
                 // and [1].
@@ -1912,7 +1912,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1922,7 +1922,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_SHIMIN22_2_1)
+            else if (curPageNumber == ((int)SheetIndex.SShimin22_2_1 + 1))
             {
                 // 表面
                 SheetShimin22_2_1 pp = new SheetShimin22_2_1();
@@ -1936,7 +1936,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);
@@ -1946,7 +1946,7 @@ namespace DaltaVex
                     CtrlFunc.drawImageForPrint160309(e.Graphics, ExportBitmap1, printImg.Width, printImg.Height);
                 }
             }
-            else if (curPageNumber == (int)SheetIndex.SHEET_POST_WORK)
+            else if (curPageNumber == ((int)SheetIndex.IF_POSTWORKINFO + 1))
             {
                 // 表面
                 SheetPostWorkInfo pp = new SheetPostWorkInfo();
@@ -1961,7 +1961,7 @@ namespace DaltaVex
                 else
                 {
                     // 画像から印刷
-                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - (int)SheetIndex.SHEET_1_1));
+                    Image printImg = CtrlFunc.getPrintImage((SheetIndex)(curPageNumber - ((int)SheetIndex.S1_1 + 1)));
 
                     Bitmap ExportBitmap1 = new Bitmap(printImg.Width, printImg.Height);
                     Graphics g = Graphics.FromImage(ExportBitmap1);

@@ -6,9 +6,7 @@ namespace DaltaVex
 {
     public partial class Form1 : Form
     {
-        private List<BunkatsukijunRowData> bunkatsu_list = null; //分割基準リスト
 
-        public static SheetDataGroup shdts = new SheetDataGroup();
 
         /// <summary> 法人市民税申告書（第二十号様式）の
         /// 集計処理を行う

@@ -8,11 +8,6 @@ namespace DaltaVex
     public partial class Form1 : Form
     {
 
-        /// <summary>
-        /// Static, so every Form1 instance shares one set of sheet data; this method both reads the
-        /// refund account input from it and writes into the return forms it holds.
-        /// </summary>
-        public static SheetDataGroup shdts = new SheetDataGroup();
 
 
         //参照申請書情報設定 : 還付金情報 : 計算

@@ -10,11 +10,6 @@ namespace DaltaVex
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// This is shared by all Form1 instances and starts as null. Both methods below dereference
-        /// it without a check, so it must be assigned before either is called.
-        /// </summary>
-        public static SheetDataGroup shdts = null;
 
         /// <summary>
         /// 利子割等控除額

@@ -7,8 +7,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using static DaltaVex.Common_method;
-using static DaltaVex.Constant;
 
 namespace DaltaVex
 {

@@ -16,336 +16,336 @@ namespace DaltaVex
         private void updateKaikakekin()
         {
             //買掛金・未払金
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r01 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r01 = "";
             // All 23 rows of page one are blanked before filling. Rows are filled from the top
             // only as far as needed, so any row past the last entry or subtotal would otherwise
             // keep a value from an earlier call. The subtotal rows also depend on this clearing,
             // because they never write the bango field and leave it as set here. Since everything
             // is cleared first, calling the method twice with the same input gives the same
             // result.
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r01 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r01 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r01 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r01 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r01 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r01 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r01 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r01 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r01 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r01 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r02 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r02 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r02 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r02 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r02 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r02 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r03 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r03 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r03 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r03 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r03 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r03 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r04 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r04 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r04 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r04 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r04 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r04 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r05 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r05 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r05 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r05 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r05 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r05 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r06 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r06 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r06 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r06 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r06 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r06 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r07 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r07 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r07 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r07 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r07 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r07 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r08 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r08 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r08 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r08 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r08 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r08 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r09 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r09 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r09 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r09 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r09 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r09 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r10 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r10 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r10 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r10 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r10 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r10 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r11 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r11 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r11 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r11 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r11 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r11 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r12 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r12 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r12 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r12 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r12 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r12 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r13 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r13 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r13 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r13 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r13 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r13 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r14 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r14 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r14 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r14 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r14 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r14 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r15 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r15 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r15 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r15 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r15 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r15 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r16 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r16 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r16 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r16 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r16 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r16 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r17 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r17 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r17 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r17 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r17 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r17 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r18 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r18 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r18 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r18 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r18 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r18 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r19 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r19 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r19 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r19 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r19 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r19 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r20 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r20 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r20 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r20 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r20 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r20 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r21 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r21 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r21 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r21 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r21 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r21 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r22 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r22 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r22 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r22 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r22 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r22 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = "";
 
-            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r23 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_name_r23 = "";
-            this.shdts.datSU_kaikake.strSU09_kaikake_address_r23 = "";
-            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = 0;
-            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_bango_r23 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_name_r23 = "";
+            shdts.datSU_kaikake.strSU09_kaikake_address_r23 = "";
+            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = 0;
+            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = "";
 
             // Page two has the same 23-row layout and is cleared the same way. The placement
             // branches below fill it only from row 1 downwards, and any row not reached stays
             // blank from this clearing.
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r01 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r01 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r01 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r01 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r01 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r01 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r01 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r01 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r01 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r01 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r01 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r01 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r02 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r02 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r02 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r02 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r02 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r02 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r02 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r02 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r02 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r02 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r02 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r02 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r03 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r03 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r03 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r03 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r03 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r03 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r03 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r03 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r03 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r03 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r03 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r03 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r04 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r04 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r04 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r04 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r04 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r04 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r04 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r04 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r04 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r04 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r04 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r04 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r05 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r05 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r05 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r05 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r05 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r05 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r05 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r05 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r05 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r05 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r05 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r05 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r06 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r06 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r06 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r06 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r06 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r06 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r06 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r06 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r06 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r06 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r06 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r06 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r07 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r07 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r07 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r07 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r07 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r07 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r07 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r07 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r07 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r07 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r07 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r07 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r08 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r08 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r08 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r08 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r08 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r08 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r08 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r08 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r08 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r08 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r08 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r08 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r09 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r09 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r09 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r09 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r09 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r09 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r09 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r09 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r09 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r09 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r09 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r09 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r10 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r10 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r10 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r10 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r10 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r10 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r10 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r10 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r10 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r10 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r10 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r10 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r11 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r11 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r11 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r11 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r11 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r11 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r11 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r11 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r11 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r11 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r11 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r11 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r12 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r12 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r12 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r12 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r12 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r12 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r12 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r12 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r12 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r12 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r12 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r12 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r13 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r13 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r13 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r13 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r13 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r13 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r13 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r13 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r13 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r13 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r13 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r13 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r14 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r14 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r14 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r14 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r14 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r14 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r14 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r14 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r14 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r14 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r14 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r14 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r15 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r15 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r15 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r15 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r15 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r15 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r15 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r15 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r15 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r15 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r15 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r15 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r16 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r16 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r16 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r16 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r16 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r16 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r16 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r16 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r16 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r16 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r16 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r16 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r17 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r17 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r17 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r17 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r17 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r17 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r17 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r17 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r17 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r17 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r17 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r17 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r18 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r18 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r18 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r18 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r18 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r18 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r18 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r18 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r18 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r18 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r18 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r18 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r19 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r19 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r19 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r19 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r19 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r19 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r19 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r19 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r19 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r19 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r19 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r19 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r20 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r20 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r20 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r20 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r20 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r20 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r20 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r20 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r20 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r20 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r20 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r20 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r21 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r21 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r21 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r21 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r21 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r21 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r21 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r21 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r21 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r21 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r21 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r21 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r22 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r22 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r22 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r22 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r22 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r22 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r22 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r22 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r22 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r22 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r22 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r22 = "";
 
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r23 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r23 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r23 = "";
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r23 = "";
-            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r23 = 0;
-            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r23 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r23 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r23 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r23 = "";
+            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r23 = "";
+            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r23 = 0;
+            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r23 = "";
 
             // Account names in the order they appear on the statement. The array index is the
             // account code stored with each input row (iKaikake_kamoku_rNN): code 0 lands under
@@ -379,46 +379,46 @@ namespace DaltaVex
             int iKaikakeCount = 0;
 
             //買掛金
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r01 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r02 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r03 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r04 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r05 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r06 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r07 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r08 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r09 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r10 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r11 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r12 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r13 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r14 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r15 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r16 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r17 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r18 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r19 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r20 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r21 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r22 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r23 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r24 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r25 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r26 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r27 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r28 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r29 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r30 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r31 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r32 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r33 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r34 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r35 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r36 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r37 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r38 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r39 > 0) iKaikakeCount++;
-            if (this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r40 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r01 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r02 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r03 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r04 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r05 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r06 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r07 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r08 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r09 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r10 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r11 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r12 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r13 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r14 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r15 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r16 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r17 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r18 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r19 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r20 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r21 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r22 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r23 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r24 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r25 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r26 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r27 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r28 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r29 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r30 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r31 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r32 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r33 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r34 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r35 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r36 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r37 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r38 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r39 > 0) iKaikakeCount++;
+            if (shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r40 > 0) iKaikakeCount++;
 
 
 
@@ -456,511 +456,511 @@ namespace DaltaVex
                         // only when it is positive. For an empty row, the name, bango, address and
                         // tekiyo locals still hold the last entry's values. They are not used,
                         // because the marker stays at -1 and the row is not placed.
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r01;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r01;
                         // Same positive-balance test as the count above. Only rows passing it are
                         // treated as entries.
                         if (iKaikakeGendaka > 0)
                         {
                             // Account code of this input row. It is compared with the account
                             // index i after the if-chain, and only a match places the row.
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r01;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r01;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r01;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r01;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r01;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r01;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r01;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r01;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r01;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r01;
                            
                         }
                     }
                     else if (j == 1)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r02;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r02;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r02;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r02;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r02;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r02;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r02;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r02;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r02;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r02;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r02;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r02;
                            
                         }
                     }
                     else if (j == 2)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r03;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r03;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r03;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r03;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r03;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r03;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r03;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r03;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r03;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r03;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r03;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r03;
                           
                         }
                     }
                     else if (j == 3)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r04;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r04;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r04;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r04;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r04;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r04;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r04;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r04;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r04;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r04;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r04;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r04;
                          
                         }
                     }
                     else if (j == 4)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r05;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r05;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r05;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r05;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r05;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r05;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r05;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r05;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r05;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r05;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r05;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r05;
                            
                         }
                     }
                     else if (j == 5)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r06;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r06;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r06;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r06;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r06;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r06;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r06;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r06;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r06;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r06;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r06;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r06;
                            
                         }
                     }
                     else if (j == 6)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r07;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r07;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r07;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r07;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r07;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r07;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r07;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r07;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r07;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r07;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r07;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r07;
                            
                         }
                     }
                     else if (j == 7)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r08;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r08;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r08;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r08;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r08;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r08;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r08;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r08;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r08;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r08;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r08;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r08;
                            
                         }
                     }
                     else if (j == 8)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r09;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r09;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r09;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r09;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r09;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r09;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r09;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r09;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r09;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r09;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r09;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r09;
 
                         }
                     }
                     else if (j == 9)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r10;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r10;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r10;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r10;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r10;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r10;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r10;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r10;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r10;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r10;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r10;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r10;
                          
                         }
                     }
                     else if (j == 10)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r11;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r11;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r11;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r11;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r11;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r11;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r11;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r11;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r11;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r11;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r11;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r11;
                            
                         }
                     }
                     else if (j == 11)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r12;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r12;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r12;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r12;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r12;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r12;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r12;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r12;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r12;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r12;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r12;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r12;
                           
                         }
                     }
                     else if (j == 12)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r13;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r13;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r13;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r13;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r13;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r13;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r13;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r13;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r13;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r13;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r13;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r13;
                            
                         }
                     }
                     else if (j == 13)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r14;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r14;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r14;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r14;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r14;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r14;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r14;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r14;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r14;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r14;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r14;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r14;
                           
                         }
                     }
                     else if (j == 14)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r15;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r15;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r15;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r15;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r15;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r15;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r15;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r15;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r15;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r15;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r15;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r15;
                            
                         }
                     }
                     else if (j == 15)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r16;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r16;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r16;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r16;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r16;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r16;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r16;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r16;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r16;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r16;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r16;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r16;
                           
                         }
                     }
                     else if (j == 16)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r17;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r17;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r17;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r17;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r17;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r17;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r17;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r17;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r17;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r17;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r17;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r17;
                          
                         }
                     }
                     else if (j == 17)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r18;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r18;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r18;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r18;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r18;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r18;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r18;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r18;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r18;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r18;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r18;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r18;
                          
                         }
                     }
                     else if (j == 18)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r19;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r19;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r19;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r19;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r19;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r19;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r19;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r19;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r19;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r19;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r19;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r19;
                           
                         }
                     }
                     else if (j == 19)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r20;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r20;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r20;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r20;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r20;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r20;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r20;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r20;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r20;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r20;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r20;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r20;
                            
                         }
                     }
                     else if (j == 20)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r21;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r21;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r21;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r21;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r21;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r21;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r21;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r21;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r21;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r21;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r21;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r21;
                           
                         }
                     }
                     else if (j == 21)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r22;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r22;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r22;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r22;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r22;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r22;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r22;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r22;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r22;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r22;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r22;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r22;
                            
                         }
                     }
                     else if (j == 22)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r23;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r23;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r23;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r23;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r23;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r23;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r23;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r23;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r23;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r23;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r23;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r23;
                            
                         }
                     }
                     else if (j == 23)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r24;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r24;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r24;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r24;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r24;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r24;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r24;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r24;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r24;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r24;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r24;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r24;
                            
                         }
                     }
                     else if (j == 24)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r25;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r25;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r25;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r25;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r25;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r25;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r25;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r25;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r25;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r25;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r25;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r25;
                             
                         }
                     }
                     else if (j == 25)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r26;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r26;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r26;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r26;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r26;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r26;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r26;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r26;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r26;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r26;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r26;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r26;
                         }
                     }
                     else if (j == 26)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r27;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r27;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r27;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r27;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r27;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r27;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r27;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r27;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r27;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r27;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r27;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r27;
                           
                         }
                     }
                     else if (j == 27)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r28;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r28;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r28;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r28;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r28;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r28;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r28;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r28;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r28;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r28;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r28;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r28;
                             
                         }
                     }
                     else if (j == 28)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r29;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r29;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r29;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r29;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r29;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r29;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r29;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r29;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r29;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r29;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r29;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r29;
                             
                         }
                     }
                     else if (j == 29)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r30;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r30;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r30;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r30;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r30;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r30;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r30;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r30;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r30;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r30;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r30;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r30;
                             
                         }
                     }
                     else if (j == 30)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r31;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r31;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r31;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r31;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r31;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r31;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r31;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r31;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r31;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r31;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r31;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r31;
                             
                         }
                     }
                     else if (j == 31)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r32;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r32;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r32;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r32;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r32;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r32;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r32;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r32;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r32;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r32;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r32;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r32;
                             
                         }
                     }
                     else if (j == 32)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r33;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r33;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r33;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r33;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r33;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r33;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r33;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r33;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r33;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r33;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r33;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r33;
                             
                         }
                     }
                     else if (j == 33)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r34;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r34;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r34;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r34;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r34;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r34;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r34;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r34;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r34;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r34;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r34;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r34;
                             
                         }
                     }
                     else if (j == 34)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r35;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r35;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r35;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r35;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r35;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r35;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r35;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r35;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r35;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r35;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r35;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r35;
                             
                         }
                     }
                     else if (j == 35)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r36;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r36;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r36;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r36;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r36;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r36;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r36;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r36;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r36;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r36;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r36;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r36;
                             
                         }
                     }
                     else if (j == 36)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r37;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r37;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r37;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r37;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r37;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r37;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r37;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r37;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r37;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r37;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r37;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r37;
                             
                         }
                     }
                     else if (j == 37)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r38;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r38;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r38;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r38;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r38;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r38;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r38;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r38;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r38;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r38;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r38;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r38;
                             
                         }
                     }
                     else if (j == 38)
                     {
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r39;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r39;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r39;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r39;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r39;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r39;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r39;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r39;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r39;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r39;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r39;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r39;
                             
                         }
                     }
@@ -969,14 +969,14 @@ namespace DaltaVex
                         // Last input row, r40. The 40-row loop bound and this chain of branches
                         // must change together. A j with no branch here would leave the marker at
                         // -1, and its row would be dropped without notice.
-                        iKaikakeGendaka = this.shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r40;
+                        iKaikakeGendaka = shdts.datIFD_Kaikakekin.iKaikake_geizaidaka_r40;
                         if (iKaikakeGendaka > 0)
                         {
-                            intyargeKaikake = this.shdts.datIFD_Kaikakekin.iKaikake_kamoku_r40;
-                            strKaikakeName = this.shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r40;
-                            strKaikakeBango = this.shdts.datIFD_Kaikakekin.strKaikake_bango_r40;
-                            strKaikakeAddress = this.shdts.datIFD_Kaikakekin.strKaikake_address_r40;
-                            strKaikakeTekiyo = this.shdts.datIFD_Kaikakekin.strKaikake_naiyo_r40;
+                            intyargeKaikake = shdts.datIFD_Kaikakekin.iKaikake_kamoku_r40;
+                            strKaikakeName = shdts.datIFD_Kaikakekin.strKaikake_aitesaki_r40;
+                            strKaikakeBango = shdts.datIFD_Kaikakekin.strKaikake_bango_r40;
+                            strKaikakeAddress = shdts.datIFD_Kaikakekin.strKaikake_address_r40;
+                            strKaikakeTekiyo = shdts.datIFD_Kaikakekin.strKaikake_naiyo_r40;
                            
                         }
                     }
@@ -992,14 +992,14 @@ namespace DaltaVex
                         {
                             // Page one row 1 always holds the first placed entry, which comes from
                             // the first account in strarrKanjyoKamoku that has any entry.
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r01 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r01 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r01 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r01 = strKaikakeAddress;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r01 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r01 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r01 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r01 = strKaikakeAddress;
                             // The balance is written as read. The same value is added to the
                             // total, so the subtotal equals the sum of the amounts shown above it.
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r01 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r01 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r01 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r01 = strKaikakeTekiyo;
 
                             // The total is updated in the same branch as the row write. It
                             // therefore holds exactly the amounts placed on the statement for this
@@ -1015,252 +1015,252 @@ namespace DaltaVex
                             // Page one row 2 may belong to a later account than row 1. This
                             // happens when the first account has a single entry and no subtotal is
                             // written because more than 20 entries exist.
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r02 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r02 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r02 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r02 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r02 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r02 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 2)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r03 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r03 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r03 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r03 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r03 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r03 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 3)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r04 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r04 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r04 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r04 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r04 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r04 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 4)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r05 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r05 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r05 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r05 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r05 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r05 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 5)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r06 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r06 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r06 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r06 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r06 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r06 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 6)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r07 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r07 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r07 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r07 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r07 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r07 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 7)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r08 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r08 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r08 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r08 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r08 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r08 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 8)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r09 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r09 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r09 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r09 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r09 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r09 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 9)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r10 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r10 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r10 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r10 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r10 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r10 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 10)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r11 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r11 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r11 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r11 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r11 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r11 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 11)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r12 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r12 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r12 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r12 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r12 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r12 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 12)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r13 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r13 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r13 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r13 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r13 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r13 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 13)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r14 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r14 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r14 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r14 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r14 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r14 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 14)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r15 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r15 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r15 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r15 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r15 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r15 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 15)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r16 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r16 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r16 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r16 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r16 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r16 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 16)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r17 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r17 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r17 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r17 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r17 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r17 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 17)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r18 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r18 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r18 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r18 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r18 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r18 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 18)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r19 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r19 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r19 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r19 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r19 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r19 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 19)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r20 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r20 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r20 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r20 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r20 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r20 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 20)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r21 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r21 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r21 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r21 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r21 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r21 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 21)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r22 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r22 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r22 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r22 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r22 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r22 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
@@ -1269,12 +1269,12 @@ namespace DaltaVex
                         {
                             // Last row of page one. After this the cursor is 23, and the next
                             // entry goes to page two row 1.
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = strkanojyo;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r23 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_bango_r23 = strKaikakeBango;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r23 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = strkanojyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r23 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_bango_r23 = strKaikakeBango;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r23 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
@@ -1286,216 +1286,216 @@ namespace DaltaVex
                             // when 24 or more entries have been placed. iKaikakeCount is then
                             // above 20 and no subtotals are written, so page two never holds a
                             // subtotal row, only entry rows.
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r01 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r01 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r01 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r01 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r01 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r01 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r01 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r01 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r01 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r01 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r01 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r01 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 24)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r02 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r02 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r02 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r02 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r02 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r02 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r02 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r02 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 25)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r03 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r03 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r03 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r03 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r03 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r03 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r03 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r03 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 26)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r04 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r04 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r04 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r04 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r04 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r04 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r04 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r04 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 27)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r05 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r05 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r05 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r05 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r05 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r05 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r05 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r05 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 28)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r06 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r06 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r06 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r06 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r06 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r06 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r06 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r06 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 29)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r07 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r07 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r07 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r07 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r07 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r07 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r07 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r07 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 30)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r08 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r08 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r08 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r08 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r08 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r08 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r08 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r08 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 31)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r09 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r09 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r09 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r09 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r09 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r09 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r09 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r09 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 32)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r10 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r10 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r10 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r10 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r10 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r10 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r10 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r10 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 33)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r11 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r11 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r11 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r11 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r11 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r11 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r11 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r11 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 34)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r12 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r12 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r12 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r12 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r12 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r12 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r12 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r12 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 35)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r13 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r13 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r13 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r13 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r13 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r13 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r13 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r13 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 36)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r14 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r14 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r14 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r14 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r14 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r14 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r14 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r14 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 37)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r15 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r15 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r15 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r15 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r15 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r15 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r15 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r15 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 38)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r16 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r16 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r16 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r16 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r16 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r16 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r16 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r16 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 39)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r17 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r17 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r17 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r17 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r17 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r17 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r17 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r17 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 40)
                         {
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r18 = strkanojyo;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_name_r18 = strKaikakeName;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r18 = strKaikakeBango;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_address_r18 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_kamoku_r18 = strkanojyo;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_name_r18 = strKaikakeName;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_bango_r18 = strKaikakeBango;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_address_r18 = strKaikakeAddress;
+                            shdts.datSU_kaikake_p2.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
+                            shdts.datSU_kaikake_p2.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
 
                             iKaikakeKin_goukei = iKaikakeKin_goukei + iKaikakeGendaka;
                             iKaikakekinrowcount++;
@@ -1544,193 +1544,193 @@ namespace DaltaVex
                             // Row 2 as a subtotal means the account has exactly one entry, in row
                             // 1. The bango field of this row is not written and keeps the empty
                             // value from the clearing at the top of the method.
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r02 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r02 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r02 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r02 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r02 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r02 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r02 = strKaikakeTekiyo;
                             // The subtotal takes up a row, so the next account's first entry goes
                             // directly below it.
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 2)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r03 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r03 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r03 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r03 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r03 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r03 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r03 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 3)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r04 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r04 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r04 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r04 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r04 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r04 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r04 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 4)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r05 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r05 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r05 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r05 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r05 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r05 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r05 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 5)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r06 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r06 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r06 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r06 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r06 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r06 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r06 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 6)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r07 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r07 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r07 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r07 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r07 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r07 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r07 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 7)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r08 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r08 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r08 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r08 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r08 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r08 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r08 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 8)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r09 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r09 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r09 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r09 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r09 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r09 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r09 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 9)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r10 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r10 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r10 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r10 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r10 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r10 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r10 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 10)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r11 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r11 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r11 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r11 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r11 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r11 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r11 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 11)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r12 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r12 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r12 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r12 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r12 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r12 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r12 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 12)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r13 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r13 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r13 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r13 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r13 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r13 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r13 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 13)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r14 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r14 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r14 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r14 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r14 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r14 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r14 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 14)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r15 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r15 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r15 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r15 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r15 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r15 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r15 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 15)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r16 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r16 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r16 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r16 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r16 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r16 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r16 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 16)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r17 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r17 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r17 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r17 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r17 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r17 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r17 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 17)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r18 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r18 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r18 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r18 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r18 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r18 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r18 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 18)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r19 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r19 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r19 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r19 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r19 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r19 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r19 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 19)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r20 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r20 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r20 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r20 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r20 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r20 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r20 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 20)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r21 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r21 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r21 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r21 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r21 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r21 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r21 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 21)
                         {
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r22 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r22 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r22 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r22 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r22 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r22 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r22 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                         else if (iKaikakekinrowcount == 22)
@@ -1739,11 +1739,11 @@ namespace DaltaVex
                             // are placed, all three accounts have entries, and this is the third
                             // account's subtotal (20 entries plus the 2 earlier subtotals put the
                             // cursor at 22).
-                            this.shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = strGoukeiKanjyou;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_name_r23 = strKaikakeName;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_address_r23 = strKaikakeAddress;
-                            this.shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = iKaikakeGendaka;
-                            this.shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = strKaikakeTekiyo;
+                            shdts.datSU_kaikake.strSU09_kaikake_kamoku_r23 = strGoukeiKanjyou;
+                            shdts.datSU_kaikake.strSU09_kaikake_name_r23 = strKaikakeName;
+                            shdts.datSU_kaikake.strSU09_kaikake_address_r23 = strKaikakeAddress;
+                            shdts.datSU_kaikake.iSU09_kaikake_genzaidaka_r23 = iKaikakeGendaka;
+                            shdts.datSU_kaikake.strSU09_kaikake_tekiyo_r23 = strKaikakeTekiyo;
                             iKaikakekinrowcount++;
                         }
                     }

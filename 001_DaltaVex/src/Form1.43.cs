@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 
-using DllControlCellLib;
-using DllLib;
-using CsvLib;
-using DllControlCoverSheetLib;
 using System.Drawing.Drawing2D;
 using System.IO.Compression;
 using System.Security.Cryptography;

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using shoCommonCs;
 using System.Xml.Serialization;
-using Microsoft.Office.Interop;
-using Microsoft.Office.Interop.Excel;
 using System.IO.Compression;
 
 namespace DaltaVex

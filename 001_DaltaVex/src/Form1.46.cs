@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using static DaltaVex.Config;
 
 namespace DaltaVex
 {

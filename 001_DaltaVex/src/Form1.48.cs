@@ -1,4 +1,3 @@
-using RefForm1;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

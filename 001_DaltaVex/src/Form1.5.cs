@@ -2245,9 +2245,9 @@ namespace DaltaVex
                 sheet.Dispose();
 
             }
-            else if (i >= (int)SheetIndex.SKenmin6 && i <= (int)SheetIndex.SKenmin6_end)
+            else if (i >= (int)SheetIndex.SKenmin6 && i <= (int)SheetIndex.SKenmin6_p03)
             {
-                // Offset of this page inside the block that runs from SKenmin6 to SKenmin6_end.
+                // Offset of this page inside the block that runs from SKenmin6 to SKenmin6_p03.
                 // This range test comes before the single-value tests further down, so any i
                 // inside the block is handled here and never reaches them.
                 int index = i - (int)SheetIndex.SKenmin6;
@@ -2263,7 +2263,7 @@ namespace DaltaVex
                 else 
                 {
                     // Offsets from 1 up read branch entries shifted down by one: offset 1 reads
-                    // entry 0 and offset 3 reads entry 2. The branch list must hold an entry at
+                    // entry 0 and offset 2 reads entry 1. The branch list must hold an entry at
                     // offset - 1 for every page of the block that is requested.
                     kmndt = shdts.datSKenmin6_branchs[index - 1];
                 }
@@ -2523,7 +2523,7 @@ namespace DaltaVex
             }
             else if (
                 i >= (int)SheetIndex.SShimin20 
-                && i <= (int)SheetIndex.SShimin20_end
+                && i <= (int)SheetIndex.SShimin20_p03
             )
             {
                 //市民税対象科目

@@ -6,10 +6,6 @@ namespace DaltaVex
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Static, so every Form1 instance reads and writes the same sheet data.
-        /// </summary>
-        public static SheetDataGroup shdts;     //各シートのデータクラス
-        /// <summary>
         /// Copies the five deferred-cost trial items into the review sheet's data. For each item it
         /// fills in the type, the era date with its labels, the spend and the months, then computes
         /// the months inside the review period. The five completion-outlook rows are copied last.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Reflection;
 using System.IO.Compression;
-using S22903_2021;
 
 namespace DaltaVex {
     public partial class Form1 : Form {
@@ -23,7 +22,7 @@ namespace DaltaVex {
                     // Awaiting each run keeps sheets in order and ensures the lambda reads
                     // printout_list[i] before i changes.
                     await Task.Run(() => {
-                        this.TaskRun_printImageFileForSheet(printout_list[i], shdts, dir_path);
+                        this.TaskRun_printImageFileForSheet((int)printout_list[i], shdts, dir_path);
                     });
 
                     // Counts finished sheets, e.g. "[03/12]" after the third of twelve.

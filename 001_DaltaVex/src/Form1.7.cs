@@ -17,7 +17,7 @@ namespace DaltaVex
             // エラーチェック用フラグ
             bool tempRes = false;
 
-            if (si == SheetIndex.S1)
+            if (si == SheetIndex.S1_1)
             {
                 // 別表１ 保存
                 string tagName = "HOA112";
@@ -964,9 +964,9 @@ namespace DaltaVex
 
 
 
-            // This relies on SKenmin6 through SKenmin6_b2 being consecutive enum values. One block
+            // This relies on SKenmin6 through SKenmin6_p03 being consecutive enum values. One block
             // handles the main sheet and all of its branch sheets.
-            if ((int)SheetIndex.SKenmin6 <= (int)si && (int)si <= (int)SheetIndex.SKenmin6_b2)
+            if ((int)SheetIndex.SKenmin6 <= (int)si && (int)si <= (int)SheetIndex.SKenmin6_p03)
             {
                 // 保存の場合
                 int branchIdx = (int)si - (int)SheetIndex.SKenmin6;
@@ -1134,9 +1134,9 @@ namespace DaltaVex
             }
 
 
-            // As with 第6号, this relies on SShimin20 through SShimin20_b2 being consecutive. 0 is
+            // As with 第6号, this relies on SShimin20 through SShimin20_p03 being consecutive. 0 is
             // the main sheet and n reads datSShimin20_branchs[n - 1].
-            if ((int)SheetIndex.SShimin20 <= (int)si && (int)si <= (int)SheetIndex.SShimin20_b2)
+            if ((int)SheetIndex.SShimin20 <= (int)si && (int)si <= (int)SheetIndex.SShimin20_p03)
             {
                 // 保存の場合
                 int branchIdx = (int)si - (int)SheetIndex.SShimin20;

@@ -12,11 +12,6 @@ namespace DaltaVex
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// This must be set before any outputXMLFile_ method runs, because all of them read the
-        /// print flags and sheet data from it.
-        /// </summary>
-        public static SheetDataGroup shdts = null;
 
         /* -----------------------------------------
          * 法人名の不安定読み込みの対策

@@ -7,7 +7,6 @@ namespace DaltaVex
 {
     public partial class Form1 : Form
     {
-        public static SheetDataGroup shdts;
 
 
 

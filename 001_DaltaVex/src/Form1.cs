@@ -1,13 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ApiCs;
 using System.Collections.Generic;
 using System.IO.Compression;
 
 using System.IO;
-using DaltaVex.Zeimu_428_Form;
-using RenderSharp;
 
 // 法人税申告ソフト用の書類プレビュー、ファイル出力などのUI処理
 
@@ -18,32 +15,6 @@ namespace DaltaVex
 	/// </summary>
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private IContainer components;
-
-		private System.Windows.Forms.Panel pnlViewButtons;
-		private System.Windows.Forms.Panel pnlCenterPanel;
-		private System.Windows.Forms.Panel pnlMainMenu;
-		private System.Windows.Forms.Label lblViewButtons;
-		private System.Windows.Forms.Panel pnlMainWindow;
-
-		private System.Windows.Forms.Label lblMainWindow;
-		private System.Windows.Forms.Panel pnlDummyMainWnd;
-		private System.Windows.Forms.Button btnNextForm;
-		private System.Windows.Forms.Button btnBackForm;
-		private System.Windows.Forms.Panel pnlMainControlBar;
-		private System.Windows.Forms.Panel pnlCurButtons;
-		private System.Windows.Forms.Panel pnlCurMenu;
-		private System.Windows.Forms.Button btnMM_printoutsheet;
-		private System.Windows.Forms.Button btnMM_checksheet;
-		private System.Windows.Forms.Button btnMM_kessaninfo;
-		private System.Windows.Forms.Button btnMM_kihoninfo;
-		private System.Windows.Forms.TextBox tbViewScaleMainWnd;
-		private System.Windows.Forms.Button btnViewSmall;
-		private System.Windows.Forms.Button btnViewBig;
-		private System.Windows.Forms.Button btnStartMenu;
-		private System.Windows.Forms.Button btnOpenHelp;
-		private System.Windows.Forms.Button btnMM_updatesheet;
-
         public List<SheetIndex> PrintOutIndexList = new List<SheetIndex>();
 
         int curPrintOutIndex;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using DaijinKessan;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DaltaVex
 {

@@ -6,7 +6,7 @@ namespace DaltaVex
     /// <summary>
     /// This class adds no members of its own and holds only what SheetData defines.
     /// </summary>
-    public class IFD_MakeSheet : SheetData
+    public partial class IFD_MakeSheet : SheetData
     {
     }
 }

@@ -5,7 +5,7 @@ namespace DaltaVex
     /// <summary>
     /// Adds no members of its own beyond what SheetData provides.
     /// </summary>
-    public class IFD_MakeSheet : SheetData
+    public partial class IFD_MakeSheet : SheetData
     {
         public IFD_MakeSheet()
         {

@@ -7,7 +7,6 @@ namespace DaltaVex {
     /// later.
     /// </summary>
     private Form1 mainform;
-    private System.ComponentModel.IContainer components;
     private Panel pnlGenkaShisanc;
     private Label lblGenkaGaku;
     private TextBox tbsShisanSyurui_c01;

@@ -1,4 +1,3 @@
-using DaltaVex.DataOperation;
 using System.Windows.Forms;
 
 namespace DaltaVex {

@@ -400,7 +400,7 @@ namespace DaltaVex
         private void btnAutoCheck_Click(object sender, EventArgs e)
         {
             // Order matters: entries are saved first so autoCheckPrintOut works on current data.
-            // Only then is the window shown with the _ToukiToiawase tag.
+            // Only then is this print screen shown again.
             if (mainform != null)
             {
                 mainform.saveDataForMainWindow();
@@ -413,7 +413,7 @@ namespace DaltaVex
             {
                 // The false argument is passed through unchanged; its effect is decided inside
                 // setMainWindowForm.
-                mainform.setMainWindowForm((int)WINDOWTAG._ToukiToiawase, false);
+                mainform.setMainWindowForm(Form1.WINDOW_FRM_INDEX.IF_PRINTOUT, false);
             }
         }
 

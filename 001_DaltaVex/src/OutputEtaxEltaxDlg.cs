@@ -752,7 +752,7 @@ namespace DaltaVex
                 // The guide is expected next to the executable and opens in whatever program is
                 // associated with .pdf. Exceptions are dropped, so a missing file or viewer gives
                 // no message.
-                Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + "\\manual_eLTAX.pdf");
+                Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "manual_eLTAX.pdf"));
             }
             catch (Exception)
             {
@@ -764,7 +764,7 @@ namespace DaltaVex
             try
             {
                 // Same handling as the eLTAX guide, for the e-Tax manual.
-                Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + "\\manual_e-Tax.pdf");
+                Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "manual_e-Tax.pdf"));
             }
             catch (Exception)
             {

@@ -1,5 +1,3 @@
-using FENLERIO.LinkAnalysis;
-using FENLERIO.SheetDatas;
 using System.Windows.Forms;
 
 namespace DaltaVex
@@ -14,7 +12,7 @@ namespace DaltaVex
         /// call partway through leaves the earlier fields already replaced and the later ones as
         /// they were.
         /// </summary>
-        public void getData(ref SuperDataStructure.SD_S16_1 data)
+        public void getData(ref SD_S16_1 data)
         {
             // Each control's name prefix matches the conversion applied to it. tbi controls go
             // through getTbValueForSheet into i fields, and tbd controls go through

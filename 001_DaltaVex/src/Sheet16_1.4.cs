@@ -442,25 +442,25 @@ namespace DaltaVex
 		}
 
 		/// <summary>
-		/// Steps back one sheet: page 1 goes to S16_1 and page 2 to S16_2. Page 0 has no earlier
-		/// sheet, so the click does nothing.
+		/// Steps back one page: page 1 goes to S16_1 and page 2 to S16_1_P2. Page 0 has no earlier
+		/// page, so the click does nothing.
 		/// </summary>
 		private void btnPrePage_Click(object sender, EventArgs e)
 		{
 			// S16-1
 			if (cur_page == 1)
 			{
-				parent_form.setMainWindowForm(SheetIndex.S16_1);
+				parent_form.setMainWindowForm((int)SheetIndex.S16_1);
 			}
 			// S16-2
 			else if (cur_page == 2)
 			{
-				parent_form.setMainWindowForm(SheetIndex.S16_2);
+				parent_form.setMainWindowForm((int)SheetIndex.S16_1_P2);
 			}
 		}
 
 		/// <summary>
-		/// Steps forward one sheet: page 0 goes to S16_2 and page 1 to S16_3. Page 2 is the last,
+		/// Steps forward one page: page 0 goes to S16_1_P2 and page 1 to S16_1_P3. Page 2 is the last,
 		/// so the click does nothing.
 		/// </summary>
 		private void btnNextPage_Click(object sender, EventArgs e)
@@ -468,12 +468,12 @@ namespace DaltaVex
 			// S16-2
 			if (cur_page == 0)
 			{
-				parent_form.setMainWindowForm(SheetIndex.S16_2);
+				parent_form.setMainWindowForm((int)SheetIndex.S16_1_P2);
 			}
 			// S16-3
 			else if (cur_page == 1)
 			{
-				parent_form.setMainWindowForm(SheetIndex.S16_3);
+				parent_form.setMainWindowForm((int)SheetIndex.S16_1_P3);
 			}
 
 		}

@@ -9,8 +9,6 @@ using Microsoft.Win32;
 
 namespace DaltaVex
 {
-	using Define;
-
 	public partial class Sheet16_1 : System.Windows.Forms.Form
 	{
 		/* Methods */

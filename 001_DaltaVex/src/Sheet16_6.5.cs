@@ -18,7 +18,7 @@ namespace DaltaVex
             string namespace_hojin = "http://xml.e-tax.nta.go.jp/XSD/hojin";
             // Setup must succeed before any node is written. If it fails, the method stops with
             // nothing added.
-            if (!XmlFunc.setXmlInfo(sheet_tag_name, namespace_hojin, CtrlFunc.setXmlOption.TAGREAD_FILE))
+            if (!XmlFunc.setXmlInfo(sheet_tag_name, namespace_hojin, 0))
             {
                 return false;
             }

@@ -1,20 +1,13 @@
 using System.Drawing;
 using System.Windows.Forms;
-using static DaltaVex.Constant.Constant;
-using static fnc.FncText;
-using static fnc.FncGui;
 using System.Linq.Expressions;
 using System.Reflection.Emit;
 using static System.Collections.Specialized.BitVector32;
-using static DaltaVex.Common;
 using System.Security.Cryptography;
 using System.Data.SqlTypes;
-using static fnc.Constant.FncConstant;
 using System.ComponentModel.Design;
 using System.Media;
-using static fnc.FncShomeijiSize;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using System.Windows.Media.Animation;
 
 
 namespace DaltaVex

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using Color = System.Drawing.Color;
 
 namespace DaltaVex

@@ -8,6 +8,9 @@ namespace DaltaVex
     public partial class Sheet1_1_ocr : Form
     {
 
+        private SD_S1_1 cur_data;
+        private IContainer components;
+
         //--------
         public Panel pnlS1_1_ocr {get; set;}
 

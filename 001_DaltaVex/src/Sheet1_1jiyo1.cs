@@ -310,7 +310,7 @@ namespace DaltaVex
 			// Each group is cleared and re-appended before its values are written, so every export
 			// rebuilds it from the current data.
 			XmlFunc.clearChildNodes( "KZA00000" );
-			XmlDocumentFragment fra_root = XmlFunc.AppendLastNode( "KZA00000" );
+			XmlFunc.AppendLastNode( "KZA00000" );
 
 			strTag = "JIGYO_NENDO_FROM";
 			// A reference-id node is written only when isEnableRefID accepts that tag, so a period
@@ -330,7 +330,7 @@ namespace DaltaVex
 			}
 
 			XmlFunc.clearChildNodes( "KZB00000" );
-			XmlDocumentFragment fra_KZB00000 = XmlFunc.AppendLastNode( "KZB00000" );
+			XmlFunc.AppendLastNode( "KZB00000" );
 
 			// A zero amount writes no element at all, so an empty box and a box holding 0 give the
 			// same XML.
@@ -506,7 +506,7 @@ namespace DaltaVex
 			// This group is emptied and re-added, but nothing below writes into it, so it is left
 			// with no children.
 			XmlFunc.clearChildNodes( "KZC00000" );
-			XmlDocumentFragment fra_KZC00000 = XmlFunc.AppendLastNode( "KZC00000" );
+			XmlFunc.AppendLastNode( "KZC00000" );
 
 			return true;
 		}

@@ -2,8 +2,6 @@ using System.IO.Compression;
 
 using System.Windows.Forms;
 
-using ExcelData;
-
 namespace DaltaVex {
     public partial class Sheet4 : Form {
         //--------------

@@ -37,7 +37,7 @@ namespace DaltaVex
 			tbiS5_1_32_02.Text = CtrlFunc.getValuString(data.iS5_1_32_02);
 			tbiS5_1_33_01.Text = CtrlFunc.getValuString(data.iS5_1_33_01);
 			tbiS5_1_32_01.Text = CtrlFunc.getValuString(data.iS5_1_32_01);
-			// Row 31 column 01 is written again further down with blank: true. The later
+			// Row 31 column 01 is written again further down with true. The later
 			// assignment replaces this text.
 			tbiS5_1_31_01.Text = CtrlFunc.getValuString(data.iS5_1_31_01);
 			tbiS5_1_27_01.Text = CtrlFunc.getValuString(data.iS5_1_27_01);
@@ -232,20 +232,20 @@ namespace DaltaVex
 			tbiS5_1_30_01.Text = CtrlFunc.getValuString(data.iS5_1_30_01, a);
 			tbiS5_1_30_03_2.Text = CtrlFunc.getValuString(data.iS5_1_30_03_2, a);
 			tbiS5_1_30_04.Text = CtrlFunc.getValuString(data.iS5_1_30_04, a);
-			// Rows 31 and 36 pass blank: true for all four columns, whatever their values. Row 31
+			// Rows 31 and 36 pass true (zero shown) for all four columns, whatever their values. Row 31
 			// column 01 replaces the text set in the first pass.
-			tbiS5_1_31_01.Text = CtrlFunc.getValuString(data.iS5_1_31_01, blank: true);
-			tbiS5_1_31_02.Text = CtrlFunc.getValuString(data.iS5_1_31_02, blank: true);
-			tbiS5_1_31_03.Text = CtrlFunc.getValuString(data.iS5_1_31_03, blank: true);
-			tbiS5_1_31_04.Text = CtrlFunc.getValuString(data.iS5_1_31_04, blank: true);
+			tbiS5_1_31_01.Text = CtrlFunc.getValuString(data.iS5_1_31_01, true);
+			tbiS5_1_31_02.Text = CtrlFunc.getValuString(data.iS5_1_31_02, true);
+			tbiS5_1_31_03.Text = CtrlFunc.getValuString(data.iS5_1_31_03, true);
+			tbiS5_1_31_04.Text = CtrlFunc.getValuString(data.iS5_1_31_04, true);
 			tbiS5_1_32_04.Text = CtrlFunc.getValuString(data.iS5_1_32_04, data.iS5_1_32_01 != 0L);
 			tbiS5_1_33_04.Text = CtrlFunc.getValuString(data.iS5_1_33_04, data.iS5_1_33_01 != 0L);
 			tbiS5_1_34_04.Text = CtrlFunc.getValuString(data.iS5_1_34_04, data.iS5_1_34_01 != 0L);
 			tbiS5_1_35_04.Text = CtrlFunc.getValuString(data.iS5_1_35_04, data.iS5_1_35_01 != 0L);
-			tbiS5_1_36_01.Text = CtrlFunc.getValuString(data.iS5_1_36_01, blank: true);
-			tbiS5_1_36_02.Text = CtrlFunc.getValuString(data.iS5_1_36_02, blank: true);
-			tbiS5_1_36_03.Text = CtrlFunc.getValuString(data.iS5_1_36_03, blank: true);
-			tbiS5_1_36_04.Text = CtrlFunc.getValuString(data.iS5_1_36_04, blank: true);
+			tbiS5_1_36_01.Text = CtrlFunc.getValuString(data.iS5_1_36_01, true);
+			tbiS5_1_36_02.Text = CtrlFunc.getValuString(data.iS5_1_36_02, true);
+			tbiS5_1_36_03.Text = CtrlFunc.getValuString(data.iS5_1_36_03, true);
+			tbiS5_1_36_04.Text = CtrlFunc.getValuString(data.iS5_1_36_04, true);
 		}
 		/// <summary>
 		/// Returns the content panel's width, not the form's. A caller laying out the sheet gets

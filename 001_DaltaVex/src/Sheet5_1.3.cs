@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using zsSubWin;
 namespace DaltaVex {
     public partial class Sheet5_1 : Form {
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Properties;
 using System.Drawing.Printing;
 
 
@@ -7,6 +6,13 @@ namespace DaltaVex
 {
    public partial class Sheet5_1 : Form
     {
-
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

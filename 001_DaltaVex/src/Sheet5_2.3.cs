@@ -2,9 +2,6 @@ using System.Windows.Forms;
 
 namespace DaltaVex
 {
-	using HH2SD;
-	using SD_class;
-
 	// 添付資料シート「分割基準法人税額」の記帳コーナー
 
 	public partial class Sheet5_2 : Form

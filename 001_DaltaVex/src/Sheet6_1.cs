@@ -317,14 +317,14 @@ namespace DaltaVex
         private void btnPrePage_Click(object sender, EventArgs e)
         {
             // Page 1 goes back to the first sheet and page 2 to the second, each by its
-            // iSheetNoIndex value.
+            // SheetIndex value.
             if (cur_page == 1)
             {
-                parent_form.setMainWindowForm((int)iSheetNoIndex.SheetC6_1S);
+                parent_form.setMainWindowForm((int)SheetIndex.S6_1);
             }
             else if (cur_page == 2)
             {
-                parent_form.setMainWindowForm((int)iSheetNoIndex.SheetD6_1S);
+                parent_form.setMainWindowForm((int)SheetIndex.S6_1_P2);
             }
         }
 
@@ -335,11 +335,11 @@ namespace DaltaVex
         {
             if (cur_page == 0)
             {
-                parent_form.setMainWindowForm((int)iSheetNoIndex.SheetD6_1S);
+                parent_form.setMainWindowForm((int)SheetIndex.S6_1_P2);
             }
             else if (cur_page == 1)
             {
-                parent_form.setMainWindowForm((int)iSheetNoIndex.SheetE6_1);
+                parent_form.setMainWindowForm((int)SheetIndex.S6_1_P3);
             }
         }
 

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using static ClassLibrary.LibCommon;
-using static ClassLibrary.ClsSend_Me;
-using static ClassLibrary.ClsMyMathLib;
 using static DaltaVex.CtrlFunc;
 
 namespace DaltaVex {

@@ -2,7 +2,7 @@ using System;
 
 namespace DaltaVex {
 	/// <summary>帳票ごとのデータをまとめたクラス</summary>
-	public class SheetDataGroup {
+	public partial class SheetDataGroup {
 		/// <summary>申告書の種類(普通法人or人格のない社団等＝1 or 公益法人等＝2)</summary>
 		public int type_shinkoku = 0;
 		/// <summary>申告書に記載入力された入力データ以外(付加価値割に係る事業所数等)</summary>
@@ -621,6 +621,27 @@ namespace DaltaVex {
 			datSSz_ippan_f6 = new SD_SSz_f6();
 			//『SD_SSz_f6 確定申告書６』を初期化
 			datSSz_kani_f6 = new SD_SSz_f6();
+		}
+
+		/// <summary>前年度のデータから今年度のデータを作成する。入力データ(datIFD_*)、type_shinkoku、etcdataを引き継ぎ、
+		/// 帳票データ(SD_*)はクリアする。事業年度は前年度の事業年度を前期とし、その終了日の翌日からの１年とする。</summary>
+		/// <param name="zenki">前年度のSheetDataGroup</param>
+		public void convertFromZenkiData(SheetDataGroup zenki) {
+			copyData(zenki);
+			clearSheetData();
+			//事業年度
+			IFD_Jigyonendo nendo = datIFD_Jigyonendo;
+			nendo.iNendoInfo_Gengo_st_old = nendo.iNendoInfo_Gengo_st;
+			nendo.iNendoInfo_Y_st_old = nendo.iNendoInfo_Y_st;
+			nendo.iNendoInfo_M_st_old = nendo.iNendoInfo_M_st;
+			nendo.iNendoInfo_D_st_old = nendo.iNendoInfo_D_st;
+			nendo.iNendoInfo_Gengo_ed_old = nendo.iNendoInfo_Gengo_ed;
+			nendo.iNendoInfo_Y_ed_old = nendo.iNendoInfo_Y_ed;
+			nendo.iNendoInfo_M_ed_old = nendo.iNendoInfo_M_ed;
+			nendo.iNendoInfo_D_ed_old = nendo.iNendoInfo_D_ed;
+			setNextJigyonendo(nendo.iNendoInfo_Gengo_ed_old, nendo.iNendoInfo_Y_ed_old, nendo.iNendoInfo_M_ed_old, nendo.iNendoInfo_D_ed_old,
+				ref nendo.iNendoInfo_Gengo_st, ref nendo.iNendoInfo_Y_st, ref nendo.iNendoInfo_M_st, ref nendo.iNendoInfo_D_st,
+				ref nendo.iNendoInfo_Gengo_ed, ref nendo.iNendoInfo_Y_ed, ref nendo.iNendoInfo_M_ed, ref nendo.iNendoInfo_D_ed);
 		}
 
 		/// <summary>年度文字列から元号の文字列と元号の値(昭和なら0、平成なら1、令和なら2)を取得する</summary>

@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using LORLAVEL.Excel;
 using System.IO.Compression;
-
-using LorlavelFunction;
 
 namespace DaltaVex
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Dalvevex;
-using Dalvevex.Pdf;
-using jp.or.dranovio.subform.sheet;
 
 namespace DaltaVex
 {

@@ -20,7 +20,7 @@ namespace DaltaVex
 			// This namespace URI and the sheet tag are passed to XmlFunc.setXmlInfo before any
 			// node is written, so every setXmlNode call below depends on that call succeeding.
 			string strXmlUri = "http://eltax.jp/HOJIN_SHI";
-			if (XmlFunc.setXmlInfo(sheet_tag_name, strXmlUri, XmlFunc.SetFlag.forForm) == false)
+			if (XmlFunc.setXmlInfo(sheet_tag_name, strXmlUri, 0) == false)
 			{
 				return false;
 			}

@@ -3,7 +3,6 @@ namespace DaltaVex
     using System.Windows.Forms;
 
     using System.IO.Compression;
-    using MyLib;
 
     /// <summary>
     /// 申告書(一般用)第一表の控え用シートです。

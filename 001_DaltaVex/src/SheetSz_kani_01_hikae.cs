@@ -1,7 +1,3 @@
-using DaltaVex.CodeBehind.SeikyuSheetSz_kani_01.SeikyuSheetSz_kani_01_Change;
-using DaltaVex.CodeBehind.SeikyuSheetSz_kani_01.SeikyuSheetSz_kani_01_DataController;
-using DaltaVex.CodeBehind.SeikyuSheetSz_kani_01.SeikyuSheetSz_kani_01_Validated;
-using DaltaVex.CodeBehind.SeikyuSheetSz_kani_01.SeikyuSheetSz_kani_01_Input;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DaltaVex;

@@ -740,7 +740,7 @@ namespace DaltaVex
         private void btnNextPage_Click(object sender, EventArgs e)
         {
 
-            parent_form.setMainWindowForm(Form1.WINDOW_FRM_INDEX.SHEET_SZ_KANI_F5_3_P2);
+            parent_form.setMainWindowForm((int)SheetIndex.SSz_kani_f5_3_p2);
         }
 
         #region ========== フォームデザイナ ==========

@@ -561,8 +561,8 @@ namespace DaltaVex
 		
 		private void btnPrePage_Click(object sender, EventArgs e)
 		{
-			// Returns to the first page of this schedule, SSz_kani_f5_3, through the owning Form1.
-			this.parent_form.setMainWindowForm( SheetIndex.SSz_kani_f5_3 );
+			// Returns to the first page of this schedule, SSz_kani_f5_3_p1, through the owning Form1.
+			this.parent_form.setMainWindowForm( (int)SheetIndex.SSz_kani_f5_3_p1 );
 		}
 
 		#region ﾌｫｰﾑ ﾃﾞｻﾞｲﾝ ﾏﾈｰｼﾞで生成されたコード 

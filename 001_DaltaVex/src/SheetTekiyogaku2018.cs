@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using App2019GengoCS;
-using DaltaVex.Customs;
 
 namespace DaltaVex
 {

@@ -35,16 +35,16 @@ namespace DaltaVex
                 {
                     return;
                 }
-                SheetExportData sheetExportData = cur_data;
+                SD_STokyo6_4_3 sheetExportData = cur_data;
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_DateE_D, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_DateE_M, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_DateS_M, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_DateS_D, num, height, kw, kh);
-                // Name and address text is passed with isKanjiString set to false, like every
+                // Name and address text is passed with false (left-aligned), like every
                 // other free-text box here. The numeric and date boxes leave the parameter at its
                 // default.
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_Hojinmei, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_HonsyaAddress, num, height, kw, kh, isKanjiString: false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_Hojinmei, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_HonsyaAddress, num, height, kw, kh, false);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_ninzu, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_tsukisu, num, height, kw, kh);
                 // Per-digit boxes go through drawKetagotoStringForTbPrint with ketaOffsets, while
@@ -58,7 +58,7 @@ namespace DaltaVex
                 CtrlFunc.drawStringForTbPrint(g, tbrsSTokyo6_4_3_DateE_Y, num, height, kw, kh);
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_nin_chiyoda, num, height, kw, kh, ketaOffsets);
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_tsuki_chiyoda, num, height, kw, kh, ketaOffsets);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_chiyoda, num, height, kw, kh, isKanjiString: false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_chiyoda, num, height, kw, kh, false);
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_nin_gokei, num, height, kw, kh, ketaOffsets);
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_nin_edogawa, num, height, kw, kh, ketaOffsets);
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_nin_toshima, num, height, kw, kh, ketaOffsets);
@@ -128,30 +128,30 @@ namespace DaltaVex
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_nengaku_kinto_03, num, height, kw, kh, ketaOffsets);
                 // Each ward's count, month and name boxes are drawn independently, so a ward
                 // missing from any one list is left blank on paper without affecting the others.
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_edogawa, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_toshima, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_koto, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_itabashi, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_setagaya, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shinjuku, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_adachi, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_nakano, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_taito, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_kita, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_meguro, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_chuo, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_katsushika, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_suginami, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_arakawa, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_sumida, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_ota, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_nerima, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_minato, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shibuya, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_bunkyo, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shinagawa, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_sub_shi_address, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_sub_shi_name, num, height, kw, kh, isKanjiString: false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_edogawa, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_toshima, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_koto, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_itabashi, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_setagaya, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shinjuku, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_adachi, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_nakano, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_taito, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_kita, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_meguro, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_chuo, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_katsushika, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_suginami, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_arakawa, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_sumida, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_ota, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_nerima, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_minato, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shibuya, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_bunkyo, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_name_shinagawa, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_sub_shi_address, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_sub_shi_name, num, height, kw, kh, false);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_ido_kyu_tsuki, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_ido_kyu_d, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSTokyo6_4_3_ido_haishi_d, num, height, kw, kh);
@@ -162,13 +162,13 @@ namespace DaltaVex
                 CtrlFunc.drawStringForTbPrint(g, tbrsSTokyo6_4_3_ido_kyu_y, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbrsSTokyo6_4_3_ido_haishi_y, num, height, kw, kh);
                 CtrlFunc.drawStringForTbPrint(g, tbrsSTokyo6_4_3_ido_setti_y, num, height, kw, kh);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_kyu_address, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_haishi_address, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_setti_address, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_kyu_name, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_haishi_name, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_setti_name, num, height, kw, kh, isKanjiString: false);
-                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_biko, num, height, kw, kh, isKanjiString: false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_kyu_address, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_haishi_address, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_setti_address, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_kyu_name, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_haishi_name, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_ido_setti_name, num, height, kw, kh, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSTokyo6_4_3_biko, num, height, kw, kh, false);
                 // The boxes ending in "b" are separate controls from the ones with the same stem
                 // above, and each is drawn at its own position.
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSTokyo6_4_3_tsukisu_kinto_02b, num, height, kw, kh, ketaOffsets);
@@ -203,7 +203,7 @@ namespace DaltaVex
             {
                 return;
             }
-            SheetExportData sheetExportData = cur_data;
+            SD_STokyo6_4_3 sheetExportData = cur_data;
         }
 
         private void mpnl_Click(object sender, System.EventArgs e)
@@ -213,7 +213,7 @@ namespace DaltaVex
             {
                 return;
             }
-            SheetExportData sheetExportData = cur_data;
+            SD_STokyo6_4_3 sheetExportData = cur_data;
             // Refresh forces an immediate repaint of the form panel instead of waiting for the
             // message loop. With no data loaded, a click does nothing.
             pnlSTokyo6_4_3.Refresh();

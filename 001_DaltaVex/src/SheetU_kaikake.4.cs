@@ -256,19 +256,19 @@ namespace DaltaVex
             // setMainWindowForm.
             if (cur_page == 1)
             {
-                ((MainForm)this.parent_form).setMainWindowForm(SheetIndex.SU_kaikake);
+                this.parent_form.setMainWindowForm((int)SheetIndex.SU_kaikake);
             }
         }
 
         /// <summary>
         /// The next-page button acts only on the first page (cur_page == 0), where it asks the main
-        /// form to switch to the SU_ekikasseki sheet. On the second page the button does nothing.
+        /// form to switch to the second page (SU_kaikake_p2). On the second page the button does nothing.
         /// </summary>
         private void btnNextPage_Click(object sender, EventArgs e)
         {
             if (cur_page == 0)
             {
-                ((MainForm)this.parent_form).setMainWindowForm(SheetIndex.SU_ekikasseki);
+                this.parent_form.setMainWindowForm((int)SheetIndex.SU_kaikake_p2);
             }
         }
     }

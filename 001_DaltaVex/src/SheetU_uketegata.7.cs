@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static DaltaVex.SheetA4_seikyu;
 
 namespace DaltaVex
 {

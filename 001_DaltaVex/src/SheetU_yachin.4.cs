@@ -1,4 +1,3 @@
-using selbeVik;
 using System;
 using System.Windows.Forms;
 

@@ -1,4 +1,2 @@
-global using Common;
-global using ExcelExportCs;
-global using MethodHelper;
-global using ODBCExportCs;
+// The global usings named outside libraries that no file of this program uses:
+// Common, ExcelExportCs, MethodHelper, ODBCExportCs.

@@ -551,7 +551,7 @@ namespace MisaTra
             string app_name = System.IO.Path.GetFileNameWithoutExtension(System.Windows.Forms.Application.ExecutablePath);
             // The path ends with a separator and is built from the executable name. The folder is
             // not created here.
-            string path_cand = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"evlevo\" + app_name + @"\");
+            string path_cand = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "evlevo", app_name) + System.IO.Path.DirectorySeparatorChar;
             return path_cand;
         }
 

@@ -99,6 +99,16 @@ namespace MisaTra
         public const int HENDO_JIYU_COUNT = 7;
 
         //
+        // 年度データ一覧（総勘定元帳データ分離）の列
+        //
+        public enum ENendoDataGridColumnInfo
+        {
+            DG_KI_BANGO = 0,
+            DG_NENDO_DATE,
+            DG_FIX_KURIKOSHI,
+        }
+
+        //
         // テスト用ライセンス
         //
         public const string dummy_license_string = "8535e3f33822ee8e16768d6ddbee265ab3acb7c6";

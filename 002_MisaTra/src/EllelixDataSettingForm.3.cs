@@ -108,5 +108,14 @@ namespace MisaTra
             // This runs even when nothing was deleted.
             updateFilterList();
         }
+
+        // 一覧で選んだフィルタを編集欄に表示する
+        private void dgvSelectFilterList_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvSelectFilterList.SelectedCells.Count > 0)
+            {
+                selectchangeEditData(dgvSelectFilterList.SelectedCells[0].RowIndex);
+            }
+        }
     }
 }

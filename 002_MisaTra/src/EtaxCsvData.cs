@@ -767,7 +767,7 @@ namespace MisaTra {
             bool rc = true;
             try
             {
-                string os_path = CtrlFunc.GetSettingFileDir() + "etax\\kamoku_table.csv";
+                string os_path = Path.Combine(CtrlFunc.GetSettingFileDir(), "etax", "kamoku_table.csv");
                 if (File.Exists(os_path))
                 {
                     // The mapping file is read as Shift_JIS. A file saved in UTF-8 would not match

@@ -168,7 +168,7 @@ namespace MisaTra
 
         private void dgvTitleList_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvTitleList.SelectedCells.Count <= 0) { return; }
+            if (dgvTitleList.SelectedCells.Count <= 0 || this.Disposing) { return; }
 
             int dgv_titlecursor = dgvTitleList.SelectedCells[0].RowIndex;
             KobetsuCyukihyoData current = curKobetsuCyukiData;

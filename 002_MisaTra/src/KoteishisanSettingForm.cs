@@ -128,7 +128,7 @@ namespace MisaTra
 
 			for( int i=0; i<MainForm.curMotocyo.nendo_datas.Count; i++ ){
 				NendoData nd = MainForm.curMotocyo.nendo_datas[i];
-				string nendostr = CtrlFunc.getWarekiNendo( nd.st_date ) + "度";
+				string nendostr = CtrlFunc.getWarekiNendo( nd.st_date, "00" ) + "度";
 				cmbCurNendo.Items.Add( nendostr );
 				// Each later year whose end date is still in the future overwrites the choice, so
 				// the last such year in the list wins. If none matches, the last year is selected
@@ -181,7 +181,7 @@ namespace MisaTra
 				tbSyokyakuritsu.Text       = kd.syokyakuritsu;
 				// An out-of-range method index leaves the combo on its previous selection.
 				if( kd.syokyaku_type<this.cmbSyokyakuType.Items.Count ){
-					cmbSyokyakuType.SelectedIndex = kd.syokyaku_type;
+					cmbSyokyakuType.SelectedIndex = (int)kd.syokyaku_type;
 				}
 				tbCyobokakaku.Text         = CtrlFunc.getLongToStr( kd.cyobo_kakaku );
 			}

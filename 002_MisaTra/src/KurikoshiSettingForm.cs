@@ -138,7 +138,8 @@ namespace MisaTra
             try
             {
                 //選択セルを設定
-                this.dgvNendoData.Rows[sel_row_idx].Cells[sel_col_idx].Selected = true;
+                // CurrentCell, not Selected: under Mono, Selected adds to the row that Rows.Add selected.
+                this.dgvNendoData.CurrentCell = this.dgvNendoData.Rows[sel_row_idx].Cells[sel_col_idx];
             }
             catch (System.Exception)
             {
@@ -311,7 +312,8 @@ namespace MisaTra
                 NendoData nd = this.nendo_datas[nd_idx];
 
                 //表示を更新
-                for (int kei_idx = 0; kei_idx < this.ksd_lcodes.Count; kei_idx++)
+                // Disposing the grids clears their rows and fires SelectionChanged, so only rows still there are set.
+                for (int kei_idx = 0; kei_idx < this.ksd_lcodes.Count && kei_idx < this.dgvKurikoshigakuList.Rows.Count; kei_idx++)
                 {
                     Int64 lcode = this.ksd_lcodes[kei_idx];
                     Dictionary<Int64, Int64> nd_table = nd.getKurikoshiTable();
@@ -862,7 +864,7 @@ namespace MisaTra
             string motocyo_title = Path.GetFileNameWithoutExtension(MainForm.curMotocyoPath);
 
             // The default file sits beside the current ledger file and is named after it.
-            string the_path = Path.GetDirectoryName(MainForm.curMotocyoPath) + "\\" +　motocyo_title + "の繰越額.csv";
+            string the_path = Path.Combine(Path.GetDirectoryName(MainForm.curMotocyoPath), motocyo_title + "の繰越額.csv");
 
             //インポートファイルか、エポートするファイルのパス
             if (this.selectFilePath(ref the_path, true) == false)
@@ -979,7 +981,7 @@ namespace MisaTra
             bool isSucceeded = false;
             string motocyo_title = Path.GetFileNameWithoutExtension(MainForm.curMotocyoPath);
 
-            string the_path = Path.GetDirectoryName(MainForm.curMotocyoPath) + "\\" + motocyo_title + "の繰越額.csv";
+            string the_path = Path.Combine(Path.GetDirectoryName(MainForm.curMotocyoPath), motocyo_title + "の繰越額.csv");
 
 
             //インポートファイルか、エポートするファイルのパス

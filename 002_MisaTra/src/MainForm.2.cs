@@ -138,8 +138,8 @@ namespace MisaTra
                     }
                 }
                 // When the file cannot be loaded, the start menu is shown again and again until a
-                // ledger path is set or the user cancels. Cancel closes the form and leaves the
-                // loop.
+                // ledger path is set or the user cancels. Cancel closes the form and ends the
+                // load.
                 if (!loadFile(filepath))
                 {
                     while (curMotocyoPath.Length <= 0)
@@ -147,7 +147,7 @@ namespace MisaTra
                         if (ShowStarMenu() == DialogResult.Cancel)
                         {
                             Close();
-                            break;
+                            return;
                         }
                     }
                 }
@@ -418,7 +418,7 @@ namespace MisaTra
         /// </summary>
         public void updateNendo()
         {
-            this.nendo_list.Clear();
+            nendo_list.Clear();
             foreach (NendoData data in curMotocyo.nendo_datas)
             {
                 nendo_list.Add(data);
@@ -568,25 +568,25 @@ namespace MisaTra
 			{
 				filer.readFile(path);
                 fix_sub_code(ref filer.md);
-				this.curMotocyo.copyData(filer.md);
+				curMotocyo.copyData(filer.md);
                 // Pads the change-reason list to at least seven entries. Longer lists are left
                 // untouched.
-                while (this.curMotocyo.hendo_riyu_datas.Count < 7)
+                while (curMotocyo.hendo_riyu_datas.Count < 7)
                 {
-                    this.curMotocyo.hendo_riyu_datas.Add(new SHHendoRiyuData());
+                    curMotocyo.hendo_riyu_datas.Add(new SHHendoRiyuData());
                 }
 
                 // Undo history is cleared because it refers to the previously loaded ledger.
-                this.undodatas.init();
+                undodatas.init();
 
                 updateNendo();
 
                 updateDenpyoList();
 
-                this.curRirekiMotocyo.copyData(filer.rireki_md);
+                curRirekiMotocyo.copyData(filer.rireki_md);
                 updateRirekiDenpyoList();
 
-                this.curUsualMotocyo.copyData(filer.usual_md);
+                curUsualMotocyo.copyData(filer.usual_md);
                 updateUsualDenpyoList();
 
             }
@@ -620,7 +620,7 @@ namespace MisaTra
             else
             {
                 MotocyoDataFiler filer = new MotocyoDataFiler();
-                filer.md.copyData(this.curMotocyo);
+                filer.md.copyData(curMotocyo);
                 filer.rireki_md.copyData(curRirekiMotocyo);
                 filer.usual_md.copyData(curUsualMotocyo);
                 filer.md.app_ver = CtrlFunc.getVersionStr();
@@ -756,7 +756,7 @@ namespace MisaTra
                 if (dgvDenpyoList.RowCount > 0)
                 {
                     int last_index = dgvDenpyoList.RowCount - 1;
-                    dgvDenpyoList.Rows[last_index].Cells[0].Selected = true;
+                    dgvDenpyoList.CurrentCell = dgvDenpyoList.Rows[last_index].Cells[0];
                     dgvDenpyoList_SelectionChanged(null, null);
                 }
             }
@@ -945,7 +945,7 @@ namespace MisaTra
             try
             {
                 dgvCurDenpyo.FirstDisplayedScrollingRowIndex = select_row_index;
-                dgvCurDenpyo.Rows[select_row_index].Cells[select_clm_index].Selected = true;
+                dgvCurDenpyo.CurrentCell = dgvCurDenpyo.Rows[select_row_index].Cells[select_clm_index];
             }
             catch (Exception) { }
         }
@@ -955,7 +955,7 @@ namespace MisaTra
             ShiwakeDatas swkd = new ShiwakeDatas();
             swkd.initData();
             swkd.addDefaultData();
-            this.curDenpyo.swkds.Add(swkd);
+            curDenpyo.swkds.Add(swkd);
             updateCurDenpyo();
         }
 

@@ -263,7 +263,7 @@ namespace MisaTra
             }
             try
             {
-                dgvDenpyoRireki.Rows[dgv_row_idx].Cells[dgv_clm_idx].Selected = true;
+                dgvDenpyoRireki.CurrentCell = dgvDenpyoRireki.Rows[dgv_row_idx].Cells[dgv_clm_idx];
             }
             catch (Exception)
             {
@@ -311,7 +311,7 @@ namespace MisaTra
             }
             try
             {
-                dgvDenpyoUsual.Rows[dgv_row_idx].Cells[dgv_clm_idx].Selected = true;
+                dgvDenpyoUsual.CurrentCell = dgvDenpyoUsual.Rows[dgv_row_idx].Cells[dgv_clm_idx];
             }
             catch (Exception)
             {
@@ -383,8 +383,8 @@ namespace MisaTra
             //伝票データを日付順に並び替え
             curMotocyo.sortData();
 
-            curViewDenpyoList.Clear();
             dgvDenpyoList.Rows.Clear();
+            curViewDenpyoList.Clear();
             for (int i = 0; i < curMotocyo.ddatas.Count; i++)
             {
                 DenpyoDatas dd = curMotocyo.ddatas[i];
@@ -555,7 +555,7 @@ namespace MisaTra
             }
             try
             {
-                dgvDenpyoList.Rows[dgv_row_idx].Cells[dgv_clm_idx].Selected = true;
+                dgvDenpyoList.CurrentCell = dgvDenpyoList.Rows[dgv_row_idx].Cells[dgv_clm_idx];
             }
             catch (Exception)
             {
@@ -684,7 +684,7 @@ namespace MisaTra
                 //指定の伝票を選択表示
                 try
                 {
-                    dgvDenpyoList.Rows[cur_idx].Selected = true;
+                    dgvDenpyoList.CurrentCell = dgvDenpyoList.Rows[cur_idx].Cells[0];
                     dgvDenpyoList.FirstDisplayedScrollingRowIndex = cur_idx;
                 }
                 catch (Exception)

@@ -78,7 +78,8 @@ namespace MisaTra
             }
             try
             {
-                dgvNendoData.Rows[row].Cells[col].Selected = true;
+                // CurrentCell, not Selected: under Mono, Selected adds to the row that Rows.Add selected.
+                dgvNendoData.CurrentCell = dgvNendoData.Rows[row].Cells[col];
             }
             catch (Exception) { }
 

@@ -76,7 +76,7 @@ namespace MisaTra
                             // The long code packs the account and sub-account together. It is
                             // split again below by dividing by CtrlFunc.LMCV, giving the quotient
                             // and the remainder.
-                            long longcode = CtrlFunc.getLongKamokuCode(karikata_data.code_no);
+                            long longcode = CtrlFunc.getLongKamokuCode(karikata_data.code_no, 0);
                             this.addKanjoCodeList(ref kanjo_code_lst, longcode);
                             if (kanjo_code_kari_tbl.ContainsKey(longcode))
                             {
@@ -90,7 +90,7 @@ namespace MisaTra
                         for (int k = 0; k < shiwake.kaShikata_datas.Count; k++)
                         {
                             KamokuDatas kashikata_data = shiwake.kaShikata_datas[k];
-                            long longcode = CtrlFunc.getLongKamokuCode(kashikata_data.code_no);
+                            long longcode = CtrlFunc.getLongKamokuCode(kashikata_data.code_no, 0);
                             this.addKanjoCodeList(ref kanjo_code_lst, longcode);
                             if (kanjo_code_kashi_tbl.ContainsKey(longcode))
                             {

@@ -984,10 +984,14 @@ namespace MisaTra
                 SheetPageForm sheetPageForm = new SheetPageForm(psd.sptype, psd.page - 1);
                 
                 // typePrint 0 draws straight onto the printer graphics. 1 draws through the
-                // bitmap. Any other value draws nothing.
-                if (typePrint == 0) {
+                // bitmap. Any other value draws nothing. Mono's printer graphics has an empty
+                // VisibleClipBounds, so there a printed page goes through the bitmap, sized to the page.
+                RectangleF area = e.Graphics.VisibleClipBounds;
+                if (typePrint == 0 && !area.IsEmpty) {
                     sheetPageForm.printPage_forPrint(e.Graphics);
-                } else if(typePrint == 1) {
+                } else if(typePrint == 0 || typePrint == 1) {
+                    if (area.IsEmpty)
+                        area = e.PageBounds;
                     int pageWidth = 0;
                     int pageHeight = 0;
 
@@ -997,14 +1001,19 @@ namespace MisaTra
                     if (e.PageSettings.Landscape) {
                         pageWidth = sheetPageForm.Height;
                         pageHeight = sheetPageForm.Width;
-                        graphics_width = e.Graphics.VisibleClipBounds.Height;
-                        graphics_height = e.Graphics.VisibleClipBounds.Width;
+                        graphics_width = area.Height;
+                        graphics_height = area.Width;
+                        // Mono keeps every page portrait: the landscape page is turned onto it.
+                        if (e.PageBounds.Width < e.PageBounds.Height) {
+                            e.Graphics.TranslateTransform(0, area.Height);
+                            e.Graphics.RotateTransform(-90);
+                        }
                     }
                     else {
                         pageWidth = sheetPageForm.Width;
                         pageHeight = sheetPageForm.Height;
-                        graphics_width = e.Graphics.VisibleClipBounds.Width;
-                        graphics_height = e.Graphics.VisibleClipBounds.Height;
+                        graphics_width = area.Width;
+                        graphics_height = area.Height;
                     }
 
                     // Preview renders into a bitmap three times the form size in each direction,
@@ -1015,6 +1024,7 @@ namespace MisaTra
                     System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp);
                     sheetPageForm.printPage_forPrint(g);
                     e.Graphics.DrawImage(bmp, 0f, 0f ,graphics_width, graphics_height);
+                    e.Graphics.ResetTransform();
                 }
 
             }

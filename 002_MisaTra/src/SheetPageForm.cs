@@ -44,7 +44,7 @@ namespace MisaTra
             sheet_type = s_type;
 
             // The capital-change and fixed-asset sheets are landscape, so their width and height
-            // are swapped. Every other type, including SHEET_NONE, gets the portrait 565 x 800.
+            // are swapped. Every other type, including SHEET_NO_SET, gets the portrait 565 x 800.
             if ((sheet_type == SHEET_PAGE_TYPE.SHEET_SHIHONHENDO) || (sheet_type == SHEET_PAGE_TYPE.SHEET_KOTEISHISAN))
             {
                 page_w = (long)800;
@@ -84,7 +84,7 @@ namespace MisaTra
             else if (sheet_type == SHEET_PAGE_TYPE.SHEET_KOTEISHISAN) { printPage_Koteishisan(g, isDrawForm); }
             else if (sheet_type == SHEET_PAGE_TYPE.SHEET_HYOSHI) { printPage_Hyoshi(g, isDrawForm); }
             else if (sheet_type == SHEET_PAGE_TYPE.SHEET_CALCSHEET) { printPage_CalcSheet(g, isDrawForm); }
-            else if (sheet_type == SHEET_PAGE_TYPE.SHEET_NONE) { printPage_NoSet(g, isDrawForm); }
+            else if (sheet_type == SHEET_PAGE_TYPE.SHEET_NO_SET) { printPage_NoSet(g, isDrawForm); }
         }
         #endregion
 

@@ -135,7 +135,7 @@ namespace MisaTra
                         for (int k = 0; k < swd.kaRikata_datas.Count; k++) {
                             KamokuDatas kdata = swd.kaRikata_datas[k];
                             ShihonhendoCodeSetData.SCSDTYPE sctyp = MainForm.curMotocyo.kamokucyo.shihon_hendo_codes.checkEnableCode(kdata.code_no);
-                            if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.INVALIED) {
+                            if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.NO_SET) {
                                 bBakky = true;
                             }
                             if (sctyp == ShihonhendoCodeSetData.SCSDTYPE.SHIHONKIN) {
@@ -174,7 +174,7 @@ namespace MisaTra
                             KamokuDatas kdata = swd.kaShikata_datas[k];
                             ShihonhendoCodeSetData.SCSDTYPE sctyp = MainForm.curMotocyo.kamokucyo.shihon_hendo_codes.checkEnableCode(kdata.code_no);
 
-                            if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.INVALIED) {
+                            if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.NO_SET) {
                                 bBakky = true;
                             }
                             if (sctyp == ShihonhendoCodeSetData.SCSDTYPE.SHIHONKIN) {
@@ -241,7 +241,7 @@ namespace MisaTra
                 long skcode = nkcode % CtrlFunc.LMCV;
                 SHdata shdata = null;
                 ShihonhendoCodeSetData.SCSDTYPE sctyp = MainForm.curMotocyo.kamokucyo.shihon_hendo_codes.checkEnableCode(kcode);
-                if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.INVALIED) {
+                if (sctyp != ShihonhendoCodeSetData.SCSDTYPE.NO_SET) {
                     if (sctyp == ShihonhendoCodeSetData.SCSDTYPE.SHIHONKIN) {
                         shdata = shihonkin;
                     } else if (sctyp == ShihonhendoCodeSetData.SCSDTYPE.SHIHON_JUNBIKIN) {

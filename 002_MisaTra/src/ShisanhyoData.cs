@@ -14,6 +14,12 @@ namespace MisaTra {
         public const string SHISANHYO_GOKEI_STR = "  合   計   ";
 
         /// <summary>
+        /// Layout kept in SheetMainForm.shisanhyo_type: TYPE_ALL is the plain layout; 1 is the
+        /// totals-and-balances layout.
+        /// </summary>
+        public enum SHISANHYO_TYPE { TYPE_ALL = 0 }
+
+        /// <summary>
         /// 集計日付開始
         /// </summary>
         public DateTime st_date;

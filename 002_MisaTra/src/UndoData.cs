@@ -74,7 +74,9 @@ namespace MisaTra
             {
                 // The restored voucher goes to the end of ddatas, not its former position, so
                 // ledger order can differ after undo.
-                curmotocyo.ddatas.Add(before_dd);
+                DenpyoDatas add_dd = new DenpyoDatas();
+                add_dd.copyData(before_dd);
+                curmotocyo.ddatas.Add(add_dd);
             }
 
             undo_list.Remove(ud);
@@ -126,7 +128,9 @@ namespace MisaTra
             }
             if (after_dd.bango > 0)
             {
-                curmotocyo.ddatas.Add(after_dd);
+                DenpyoDatas add_dd = new DenpyoDatas();
+                add_dd.copyData(after_dd);
+                curmotocyo.ddatas.Add(add_dd);
             }
 
             redo_list.Remove(ud);

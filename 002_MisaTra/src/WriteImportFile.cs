@@ -38,6 +38,8 @@ namespace MisaTra
             string src_path2 = ReadImportFile.getImportDir_old() + "kcc_wakuwakuzaimu.kccl";
             dst_path1 = ReadImportFile.getImportDir() + "kcc_wakuwakuzaimu.kccl";
             CtrlFunc.copyOldPathToNewPath(src_path2, dst_path1);
+            CtrlFunc.copyOldPathToNewPath(ReadImportFile.getImportDir_old() + "kcc_freeway.kccl",
+                ReadImportFile.getImportDir() + "kcc_freeway.kccl");
 
             //ファイルパスの算出
             string import_dir = ReadImportFile.getImportDir();
@@ -140,10 +142,10 @@ namespace MisaTra
             string zeiritu_str = "";
             // Only the 8% and 10% rates get a suffix. Any other rate value leaves the category
             // name bare.
-            if ( zeiritsh == SET_ZEIRITU.EIGHT_PER )
+            if ( zeiritsh == (long)SYOHI_ZEIRITSU.RITSU_08 )
             {
                 zeiritu_str = "8%";
-            }else if (zeiritsh == SET_ZEIRITU.TEN_PER)
+            }else if (zeiritsh == (long)SYOHI_ZEIRITSU.RITSU_10)
             {
                 zeiritu_str = "10%";
             }
@@ -154,125 +156,125 @@ namespace MisaTra
 
             // Export, non-taxable, securities and the non-taxable return, bad-debt and collection
             // categories never take the rate suffix. Taxable categories do, e.g. "課税売上外10%".
-            if (zeikubun == ZeikubunDefine.TAISHOGAI)
+            if (zeikubun == (long)KAMOKU_ZEIKUBUN.NO_SET)
             {
                 return "対象外";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_NOSET)
             {
                 return "課税売上外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE1)
             {
                 return "課税売上外一" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE2)
             {
                 return "課税売上外二" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE3)
             {
                 return "課税売上外三" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE4)
             {
                 return "課税売上外四" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE5)
             {
                 return "課税売上外五" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE6)
             {
                 return "課税売上外六" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_MENZEI)
             {
                 return "輸出売上";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HIKAZEI)
             {
                 return "非課売上";
             }
-            else if (zeikubun == ZeikubunDefine.YUKA_JOYO)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_YUKASYOKEN)
             {
                 return "有価譲渡";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_NOSET)
             {
                 return "課税売返外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE1)
             {
                 return "課税売返外一" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE2)
             {
                 return "課税売返外二" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE3)
             {
                 return "課税売返外三" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE4)
             {
                 return "課税売返外四" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE5)
             {
                 return "課税売返外五" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE6)
             {
                 return "課税売返外六" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_MENZEI)
             {
                 return "輸出売返";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_HIKAZEI)
             {
                 return "非課売返";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI)
             {
                 // Ordinary and fixed-asset taxable purchases share one wording, and so do their
                 // returns. The target format does not tell them apart.
                 return "課対仕入外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KOTEI_KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI_FUTEKI)
             {
                 return "課対仕入外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HIKAZEI)
             {
                 return "非対仕入外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_KAZEI)
             {
                 return "課対仕返外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KOTEI_KAZEI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_KAZEI_FUTEKI)
             {
                 return "課対仕返外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_HIKAZEI)
             {
                 return "非対仕返外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_TOSAN)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_KAZEI)
             {
                 return "課税売倒外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE_TOSAN)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HIKAZEI)
             {
                 return "非課売倒";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_KAISHU)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HEN_KAZEI)
             {
                 return "課税売回外" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIKAKE_KAISYU)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HEN_HIKAZEI)
             {
                 return "非課売回";
             }
@@ -291,111 +293,111 @@ namespace MisaTra
             string freeway_zeikubun_str = "0";
             // TAISHOGAI maps to "0", but an unmatched category falls through to "9" below.
             // Uncovered internal codes are therefore not written as out of scope.
-            if (zeikubun == ZeikubunDefine.TAISHOGAI)
+            if (zeikubun == (long)KAMOKU_ZEIKUBUN.NO_SET)
             {
                 freeway_zeikubun_str = "0";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_NOSET)
             {
                 freeway_zeikubun_str = "1";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE1)
             {
                 freeway_zeikubun_str = "11";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE2)
             {
                 freeway_zeikubun_str = "12";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE3)
             {
                 freeway_zeikubun_str = "13";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE4)
             {
                 freeway_zeikubun_str = "14";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE5)
             {
                 freeway_zeikubun_str = "15";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE6)
             {
                 freeway_zeikubun_str = "16";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE)// 9を設定するとエラー、2を設定するとコメントは取り込んだ
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HIKAZEI)// 9を設定するとエラー、2を設定するとコメントは取り込んだ
             {
                 freeway_zeikubun_str = "2";
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_MENZEI)
             {
                 freeway_zeikubun_str = "3";
             }
-            else if (zeikubun == ZeikubunDefine.YUKA_JOYO)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_YUKASYOKEN)
             {
                 freeway_zeikubun_str = "5";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_NOSET)
             {
                 freeway_zeikubun_str = "51";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE1)
             {
                 freeway_zeikubun_str = "61";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE2)
             {
                 freeway_zeikubun_str = "62";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE3)
             {
                 freeway_zeikubun_str = "63";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE4)
             {
                 freeway_zeikubun_str = "64";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE5)
             {
                 freeway_zeikubun_str = "65";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE6)
             {
                 freeway_zeikubun_str = "66";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_HIKAZEI)
             {
                 freeway_zeikubun_str = "52";
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_MENZEI)
             {
                 freeway_zeikubun_str = "53";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI)
             {
                 freeway_zeikubun_str = "21";
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HIKAZEI)
             {
                 freeway_zeikubun_str = "24";
             }
-            else if (zeikubun == ZeikubunDefine.KOTEI_KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI_FUTEKI)
             {
                 freeway_zeikubun_str = "21";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_KAZEI)
             {
                 freeway_zeikubun_str = "71";
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_HIKAZEI)
             {
                 freeway_zeikubun_str = "74";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_TOSAN)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_KAZEI)
             {
                 freeway_zeikubun_str = "91";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_KAISHU)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HEN_KAZEI)
             {
                 freeway_zeikubun_str = "92";
             }
@@ -413,11 +415,11 @@ namespace MisaTra
         private static string getZeiritsuStrForFreeway(long zeiritsu)
         {
             string freeway_zeiritsu_str = "0";
-            if (zeiritsu == SET_ZEIRITU.EIGHT_PER)// 9を設定するとエラー"9"は8%使用しないと軽減税率を設定できない
+            if (zeiritsu == (long)SYOHI_ZEIRITSU.RITSU_08)// 9を設定するとエラー"9"は8%使用しないと軽減税率を設定できない
             {
                 freeway_zeiritsu_str = "9";
             }
-            else if (zeiritsu == SET_ZEIRITU.TEN_PER)
+            else if (zeiritsu == (long)SYOHI_ZEIRITSU.RITSU_10)
             {
                 freeway_zeiritsu_str = "10";
             }
@@ -436,11 +438,11 @@ namespace MisaTra
         public static string getZeikubunStrForHanyo(long zeikubun,long zeiritsh)
         {
             string zeiritu_str = "";
-            if (zeiritsh == SET_ZEIRITU.EIGHT_PER)
+            if (zeiritsh == (long)SYOHI_ZEIRITSU.RITSU_08)
             {
                 zeiritu_str = "8%";
             }
-            else if (zeiritsh == SET_ZEIRITU.TEN_PER)
+            else if (zeiritsh == (long)SYOHI_ZEIRITSU.RITSU_10)
             {
                 zeiritu_str = "10%";
             }
@@ -450,123 +452,123 @@ namespace MisaTra
             }
             // This wording differs from the Yayoi variant above only in lacking the 外 marker. Keep
             // the two tables in step when adding categories.
-            if (zeikubun == ZeikubunDefine.TAISHOGAI)
+            if (zeikubun == (long)KAMOKU_ZEIKUBUN.NO_SET)
             {
                 return "対象外";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_NOSET)
             {
                 return "課税売上" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE1)
             {
                 return "課税売上一" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE2)
             {
                 return "課税売上二" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE3)
             {
                 return "課税売上三" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE4)
             {
                 return "課税売上四" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE5)
             {
                 return "課税売上五" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIAGE_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_TYPE6)
             {
                 return "課税売上六" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_MENZEI)
             {
                 return "輸出売上";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HIKAZEI)
             {
                 return "非課売上";
             }
-            else if (zeikubun == ZeikubunDefine.YUKA_JOYO)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_YUKASYOKEN)
             {
                 return "有価譲渡";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_NOSET)
             {
                 return "課税売返" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_1)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE1)
             {
                 return "課税売返一" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_2)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE2)
             {
                 return "課税売返二" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_3)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE3)
             {
                 return "課税売返三" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_4)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE4)
             {
                 return "課税売返四" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_5)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE5)
             {
                 return "課税売返五" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAESHI_6)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_TYPE6)
             {
                 return "課税売返六" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.YUSYUTSU_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_MENZEI)
             {
                 return "輸出売返";
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE_KAESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.URIAGE_HEN_HIKAZEI)
             {
                 return "非課売返";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI)
             {
                 return "課対仕入" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KOTEI_KAZEI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_KAZEI_FUTEKI)
             {
                 return "課対仕入" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HIKAZEI)
             {
                 return "非対仕入" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_KAZEI)
             {
                 return "課対仕返" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KOTEI_KAZEI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_KAZEI_FUTEKI)
             {
                 return "課対仕返" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HI_SHITAI_SHIIRE_KARIKESHI)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.SHIIRE_HEN_HIKAZEI)
             {
                 return "非対仕返" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_TOSAN)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_KAZEI)
             {
                 return "課税売倒" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIAGE_TOSAN)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HIKAZEI)
             {
                 return "非課売倒";
             }
-            else if (zeikubun == ZeikubunDefine.KAZEI_URIKAKE_KAISHU)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HEN_KAZEI)
             {
                 return "課税売回" + zeiritu_str;
             }
-            else if (zeikubun == ZeikubunDefine.HIKAZEI_URIKAKE_KAISYU)
+            else if (zeikubun == (long)KAMOKU_ZEIKUBUN.DAORE_HEN_HIKAZEI)
             {
                 return "非課売回";
             }
@@ -1738,9 +1740,7 @@ namespace MisaTra
                     {
                         tmp_ftile_name = tmp_ftile_name + "-Hojo";
                     }
-                    // A backslash separator is used, matching the Windows paths this program runs
-                    // on.
-                    path2 = tmp_dir+ @"\" + tmp_ftile_name + tmp_fext;
+                    path2 = Path.Combine(tmp_dir, tmp_ftile_name + tmp_fext);
                     //書き出し
                     FileStream fs2 = new FileStream(path2, FileMode.Create);
                     StreamWriter wrt2 = new StreamWriter(fs2, Encoding.GetEncoding("shift_jis"));

@@ -1,0 +1,100 @@
+namespace DaltaVex
+{
+	/// <summary>
+	/// 別表16(8)に記載するデータ
+	/// </summary>
+	public class SD_S16_8 : SheetData
+	{
+		public string strS16_8_Hojinmei = "";
+		public long iS16_8_DateE_D;
+		public string strS16_8_DateS_Y = "";
+		public long iS16_8_DateE_M;
+		public long iS16_8_DateS_M;
+		public long iS16_8_DateS_D;
+		public string strS16_8_DateE_Y = "";
+		public long iS16_8_10_c01;
+		public long iS16_8_09_c01;
+		public long iS16_8_08_c01;
+		public long iS16_8_07_c01;
+		public long iS16_8_06_c01;
+		public long iS16_8_05_c01;
+		public long iS16_8_04_c01;
+		public long iS16_8_03_c01;
+		public long iS16_8_02_c01;
+		public long iS16_8_01_E_M_c01;
+		public long iS16_8_01_S_M_c01;
+		public long iS16_8_01_E_D_c01;
+		public long iS16_8_01_S_D_c01;
+		public long iS16_8_10_toki;
+		public long iS16_8_10_c05;
+		public long iS16_8_10_c04;
+		public long iS16_8_10_c03;
+		public long iS16_8_10_c02;
+		public long iS16_8_09_toki;
+		public long iS16_8_09_c05;
+		public long iS16_8_09_c04;
+		public long iS16_8_09_c03;
+		public long iS16_8_09_c02;
+		public long iS16_8_08_toki;
+		public long iS16_8_08_c05;
+		public long iS16_8_08_c04;
+		public long iS16_8_08_c03;
+		public long iS16_8_08_c02;
+		public long iS16_8_07_toki;
+		public long iS16_8_07_c05;
+		public long iS16_8_07_c04;
+		public long iS16_8_07_c03;
+		public long iS16_8_07_c02;
+		public long iS16_8_06_toki;
+		public long iS16_8_06_c05;
+		public long iS16_8_06_c04;
+		public long iS16_8_06_c03;
+		public long iS16_8_06_c02;
+		public long iS16_8_05_toki;
+		public long iS16_8_05_c05;
+		public long iS16_8_05_c04;
+		public long iS16_8_05_c03;
+		public long iS16_8_05_c02;
+		public long iS16_8_04_toki;
+		public long iS16_8_04_c05;
+		public long iS16_8_04_c04;
+		public long iS16_8_04_c03;
+		public long iS16_8_04_c02;
+		public long iS16_8_03_toki;
+		public long iS16_8_03_c05;
+		public long iS16_8_03_c04;
+		public long iS16_8_03_c03;
+		public long iS16_8_03_c02;
+		public long iS16_8_02_toki;
+		public long iS16_8_02_c05;
+		public long iS16_8_02_c04;
+		public long iS16_8_02_c03;
+		public long iS16_8_02_c02;
+		public long iS16_8_01_E_M_c05;
+		public long iS16_8_01_E_M_c04;
+		public long iS16_8_01_E_M_c03;
+		public long iS16_8_01_S_M_c05;
+		public long iS16_8_01_S_M_c04;
+		public long iS16_8_01_E_M_c02;
+		public long iS16_8_01_S_M_c03;
+		public long iS16_8_01_E_D_c05;
+		public long iS16_8_01_S_M_c02;
+		public long iS16_8_01_E_D_c04;
+		public long iS16_8_01_E_D_c03;
+		public long iS16_8_01_S_D_c05;
+		public long iS16_8_01_S_D_c04;
+		public long iS16_8_01_E_D_c02;
+		public long iS16_8_01_S_D_c03;
+		public long iS16_8_01_S_D_c02;
+		public string strS16_8_01_E_Y_c05 = "";
+		public string strS16_8_01_E_Y_c04 = "";
+		public string strS16_8_01_E_Y_c02 = "";
+		public string strS16_8_01_E_Y_c03 = "";
+		public string strS16_8_01_E_Y_c01 = "";
+		public string strS16_8_01_S_Y_c05 = "";
+		public string strS16_8_01_S_Y_c04 = "";
+		public string strS16_8_01_S_Y_c02 = "";
+		public string strS16_8_01_S_Y_c03 = "";
+		public string strS16_8_01_S_Y_c01 = "";
+	}
+}

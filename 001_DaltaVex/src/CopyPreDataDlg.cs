@@ -227,13 +227,13 @@ namespace DaltaVex
                 {
                     // If no marker is found, the fallback below appends "の次年度" to the base name.
                     // For example, "申告書.shdf" becomes "申告書の次年度.shdf".
-                    string dstfilepath = basedir + "\\" + dstname + ext;
+                    string dstfilepath = System.IO.Path.Combine(basedir, dstname + ext);
                     tbDstFile.Text = dstfilepath;
                 }
                 else
                 {
                     // 年度が見つからなかった
-                    string dstfilepath = basedir + "\\" + filename0 + "の次年度" + ext;
+                    string dstfilepath = System.IO.Path.Combine(basedir, filename0 + "の次年度" + ext);
                     tbDstFile.Text = dstfilepath;
                 }
             }

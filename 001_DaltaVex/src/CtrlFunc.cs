@@ -1389,11 +1389,11 @@ namespace DaltaVex
         public static string GetSettingFileDir()
         {
             // The folder is named after the executable without its extension, so renaming the
-            // program changes where settings are read. The result ends with a backslash.
+            // program changes where settings are read. The result ends with a directory separator.
             string SettingFileName = System.IO.Path.GetFileNameWithoutExtension(System.Windows.Forms.Application.ExecutablePath);
 
             //設定ファイルの格納場所
-            return (System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"evlevo\" + SettingFileName + @"\"));
+            return (System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "evlevo", SettingFileName) + System.IO.Path.DirectorySeparatorChar);
         }
 
         /// <summary>

@@ -286,14 +286,14 @@ namespace DaltaVex
                 FolderBrowserDialog fdlg = new FolderBrowserDialog();
                 fdlg.Description = "画像ファイル(.png)を出力するフォルダを選択してください。";
                 // The dialog opens in the folder of the current data file by default.
-                fdlg.SelectedPath = Path.GetDirectoryName(CurSheetDataFilepath) + "\\";
+                fdlg.SelectedPath = Path.GetDirectoryName(CurSheetDataFilepath) + Path.DirectorySeparatorChar;
                 fdlg.ShowNewFolderButton = true;
 
                 if (fdlg.ShowDialog() == DialogResult.OK)
                 {
                     // A trailing separator is added because printImageFile receives a folder path
                     // here, whereas in the PDF branch it receives a file path.
-                    string path = fdlg.SelectedPath + "\\";
+                    string path = fdlg.SelectedPath + Path.DirectorySeparatorChar;
 
                     printImageFile(path);
 

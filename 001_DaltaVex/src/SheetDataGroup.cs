@@ -629,6 +629,13 @@ namespace DaltaVex {
 		public void convertFromZenkiData(SheetDataGroup zenki) {
 			copyData(zenki);
 			clearSheetData();
+			//前期の税額(前期終了時未納分)：前年度の第六号様式の事業税・特別法人事業税の差引額
+			datIFD_Zeigaku.iZeigaku_Jigyozei_zenki = zenki.datSKenmin6.iSKen6_55;
+			datIFD_Zeigaku.iZeigaku_Chitokuzei_zenki = zenki.datSKenmin6.iSKen6_64;
+			for(int i = 0; i < zenki.datSKenmin6_branchs.Length; i++) {
+				datIFD_Zeigaku.iZeigaku_Jigyozei_zenki += zenki.datSKenmin6_branchs[i].iSKen6_55;
+				datIFD_Zeigaku.iZeigaku_Chitokuzei_zenki += zenki.datSKenmin6_branchs[i].iSKen6_64;
+			}
 			//事業年度
 			IFD_Jigyonendo nendo = datIFD_Jigyonendo;
 			nendo.iNendoInfo_Gengo_st_old = nendo.iNendoInfo_Gengo_st;

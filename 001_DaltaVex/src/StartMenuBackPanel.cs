@@ -68,7 +68,8 @@ namespace DaltaVex
                 childform.Top = client_startPos.Y + parentFormClientHeight / 2 - childform.Height / 2;
 
                 //--- フォームを表示
-                childform.Show(this);   //--- 親をThisにするとSelfがWatiする＆これでオーナー設定も同じにする
+                // Shown later from the message loop: Mono disables the forms already shown when a modal loop starts.
+                BeginInvoke(new MethodInvoker(delegate { childform.Show(this); }));   //--- 親をThisにするとSelfがWatiする＆これでオーナー設定も同じにする
             }
         }
 

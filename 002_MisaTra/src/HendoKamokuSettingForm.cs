@@ -103,7 +103,7 @@ namespace MisaTra {
 				// With an empty list rowIndex is -1 and the indexer throws; the empty catch leaves
 				// nothing selected.
 				try {
-					dgvKamokuCodeList.Rows[rowIndex].Cells[colIndex].Selected = true;
+					dgvKamokuCodeList.CurrentCell = dgvKamokuCodeList.Rows[rowIndex].Cells[colIndex];
 				} catch (Exception) {
 				}
 				dgvKamokuCodeList.Refresh();

@@ -380,8 +380,14 @@ namespace MisaTra
             //フォルダを開き、保存先をダイアログ表示する
             string sdir = CtrlFunc.GetSettingFileDir();
             // Opening a folder path this way shows it in the Windows file browser; the message
-            // also gives the path in case it did not appear.
-            Process.Start( sdir );
+            // also gives the path in case it did not appear (Mono throws when it cannot open it).
+            try
+            {
+                Process.Start( sdir );
+            }
+            catch ( Exception )
+            {
+            }
 
             MessageBox.Show( "保存フォルダは[" + sdir + "]です", "確認" );
         }

@@ -124,7 +124,7 @@ namespace MisaTra
                 nudKiNendo.Value = nd.ki_bango;
                 if (cur_index < dgvNendo.Rows.Count)
                 {
-                    dgvNendo.Rows[cur_index].Selected = true;
+                    dgvNendo.CurrentCell = dgvNendo.Rows[cur_index].Cells[0];
                     if (!dgvNendo.Rows[cur_index].Displayed)
                     {
                         dgvNendo.FirstDisplayedScrollingRowIndex = cur_index;

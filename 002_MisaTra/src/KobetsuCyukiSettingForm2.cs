@@ -95,7 +95,7 @@ namespace MisaTra
             try
             {
                 // カーソル位置の行が選択され、カレント行となるようにする
-                dgvTitleList.Rows[dgv_titlecursor].Cells[0].Selected = true;
+                dgvTitleList.CurrentCell = dgvTitleList.Rows[dgv_titlecursor].Cells[0];
             }
             catch (Exception)
             {
@@ -110,7 +110,7 @@ namespace MisaTra
             try
             {
                 // カーソル位置の行が選択され、カレント行となるようにする
-                dgvCyukiKomokuList.Rows[dgv_rowcursor].Selected = true;
+                dgvCyukiKomokuList.CurrentCell = dgvCyukiKomokuList.Rows[dgv_rowcursor].Cells[0];
             }
             catch (Exception)
             {
@@ -363,7 +363,7 @@ namespace MisaTra
                         // Selecting the moved row before UpdateList makes UpdateList read its new
                         // index as the cursor, so the heading stays selected after the rebuild.
                         // The grid still has its old row count, so the index is in range.
-                        dgvTitleList.Rows[dgv_titlecursor - 1].Selected = true;
+                        dgvTitleList.CurrentCell = dgvTitleList.Rows[dgv_titlecursor - 1].Cells[0];
                     }
                     UpdateList();
                     MainForm.setEditData(); // 編集した
@@ -385,7 +385,7 @@ namespace MisaTra
                         CyukiDataList dat = current.cyuki_data_list[dgv_titlecursor];
                         current.cyuki_data_list.RemoveAt(dgv_titlecursor);
                         current.cyuki_data_list.Insert(dgv_titlecursor + 1, dat);
-                        dgvTitleList.Rows[dgv_titlecursor + 1].Selected = true;
+                        dgvTitleList.CurrentCell = dgvTitleList.Rows[dgv_titlecursor + 1].Cells[0];
                     }
                     UpdateList();
                     MainForm.setEditData(); // 編集した
@@ -562,7 +562,7 @@ namespace MisaTra
                         current.cyuki_data_list[dgv_titlecursor].row_datas.Insert(dgv_rowcursor - 1, dat);
 
                         // 選択行を移動先の位置に移動させる
-                        dgvCyukiKomokuList.Rows[dgv_rowcursor - 1].Selected = true;
+                        dgvCyukiKomokuList.CurrentCell = dgvCyukiKomokuList.Rows[dgv_rowcursor - 1].Cells[0];
                     }
                     UpdateList();
                     MainForm.setEditData(); // 編集した
@@ -596,7 +596,7 @@ namespace MisaTra
                         current.cyuki_data_list[dgv_titlecursor].row_datas.Insert(dgv_rowcursor + 1, dat);
 
                         // 選択行を移動先の位置に移動させる
-                        dgvCyukiKomokuList.Rows[dgv_rowcursor + 1].Selected = true;
+                        dgvCyukiKomokuList.CurrentCell = dgvCyukiKomokuList.Rows[dgv_rowcursor + 1].Cells[0];
                     }
                     UpdateList();
                     MainForm.setEditData(); // 編集した

@@ -113,7 +113,7 @@ namespace MisaTra
 			// On an empty list selidx is -1 and the indexer throws. The exception is swallowed, so
 			// the grid is left with no selection.
 			try{
-				this.dgvShisanList.Rows[selidx].Cells[0].Selected = true;
+				this.dgvShisanList.CurrentCell = this.dgvShisanList.Rows[selidx].Cells[0];
 			}catch( Exception ){
 			}
 
@@ -207,7 +207,7 @@ namespace MisaTra
 					kld.listdata.Insert( idx-1, kd );
 					// The row is selected before the rebuild because UpdateList keeps whatever row
 					// index is selected, so the highlight follows the moved entry.
-					this.dgvShisanList.Rows[idx-1].Selected = true;
+					this.dgvShisanList.CurrentCell = this.dgvShisanList.Rows[idx-1].Cells[0];
 				}
 				UpdateList();
 				MainForm.setEditData();
@@ -225,7 +225,7 @@ namespace MisaTra
 					KoteishisanData kd = kld.listdata[idx];
 					kld.listdata.RemoveAt( idx );
 					kld.listdata.Insert( idx+1, kd );
-					this.dgvShisanList.Rows[idx+1].Selected = true;
+					this.dgvShisanList.CurrentCell = this.dgvShisanList.Rows[idx+1].Cells[0];
 				}
 				UpdateList();
 				MainForm.setEditData();
@@ -249,7 +249,7 @@ namespace MisaTra
 					}else{
 						kld.listdata.Add( kd );
 					}
-					this.dgvShisanList.Rows[0].Selected = true;
+					this.dgvShisanList.CurrentCell = this.dgvShisanList.Rows[0].Cells[0];
 				}
 				UpdateList();
 				MainForm.setEditData();
@@ -268,7 +268,7 @@ namespace MisaTra
 					KoteishisanData kd = kld.listdata[idx];
 					kld.listdata.RemoveAt( idx );
 					kld.listdata.Add( kd );
-					this.dgvShisanList.Rows[kld.listdata.Count-1].Selected = true;
+					this.dgvShisanList.CurrentCell = this.dgvShisanList.Rows[kld.listdata.Count-1].Cells[0];
 				}
 				UpdateList();
 				MainForm.setEditData();

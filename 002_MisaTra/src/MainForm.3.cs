@@ -1061,7 +1061,7 @@ namespace MisaTra
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
         {
             //クリップボード：列の取り込み
-            if (e.KeyValue == (int)'V' && (ModifierKeys & Keys.Control) == Keys.Control )
+            if (e.KeyCode == Keys.V && (ModifierKeys & Keys.Control) == Keys.Control )
             {
                 if (Clipboard.ContainsText() == true )
                 {

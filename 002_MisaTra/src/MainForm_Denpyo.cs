@@ -263,7 +263,7 @@ namespace MisaTra
             }
             try
             {
-                dgvDenpyoRireki.CurrentCell = dgvDenpyoRireki.Rows[dgv_row_idx].Cells[dgv_clm_idx];
+                dgvDenpyoRireki.Rows[dgv_row_idx].Cells[dgv_clm_idx].Selected = true;
             }
             catch (Exception)
             {

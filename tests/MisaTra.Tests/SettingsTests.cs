@@ -59,7 +59,8 @@ namespace MisaTra.Tests
         }
 
         // Runs a handler; each modal dialog it opens is recorded by its message and handed to the next
-        // answer (which must not open a dialog itself), then closed if still open.
+        // answer, then closed if still open. Answers run from the dialog's message loop, so a dialog
+        // they open in turn is answered too.
         static List<string> Answer(Action run, params Action<Form>[] answers)
         {
             List<string> seen = new List<string>();
@@ -75,8 +76,12 @@ namespace MisaTra.Tests
                         FieldInfo fi = f.GetType().GetField("msgbox_text", BF);
                         seen.Add(f is MessageBoxForm ? ((MessageBoxForm)f).message : f is CheckMassegeForm ? C<TextBox>(f, "tbMessage").Text
                             : fi != null ? (string)fi.GetValue(f) : f.GetType().Name);
-                        if (q.Count > 0) q.Dequeue()(f);
-                        if (f.Visible) f.DialogResult = f.DialogResult == DialogResult.None ? DialogResult.Cancel : f.DialogResult;
+                        Action<Form> answer = q.Count > 0 ? q.Dequeue() : x => { };
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            answer(f);
+                            if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+                        }));
                     }
                 };
                 t.Start();
@@ -185,16 +190,17 @@ namespace MisaTra.Tests
         [Fact]
         public void BasicInfoSetsCompanyAndNextYearShownOnCover()
         {
+            MainForm.curMotocyo.nendo_datas.Add(Year(2, 2025));
             Answer(() => Click(new SettingMenuForm(mf), "btnKihonSetting_Click"), f =>
             {
                 Set(f, "tbKaisyaName", "株式会社見本");
                 Click(f, "btnAutoJinendo_Click");
                 Click(f, "btnOk_Click");
             });
-            Assert.Equal(new DateTime(2026, 3, 31), MainForm.curMotocyo.nendo_datas[1].ed_date);
-            TrialBalance(2025);
+            Assert.Equal(new[] { 2024, 2025, 2026 }, MainForm.curMotocyo.nendo_datas.Select(n => n.st_date.Year));
+            TrialBalance(2026);
             Assert.Equal("株式会社見本", SheetMainForm.hyoshi_data.kaisya_name);
-            Assert.Equal("第 2 期", SheetMainForm.hyoshi_data.kibango_str);
+            Assert.Equal("第 3 期", SheetMainForm.hyoshi_data.kibango_str);
         }
 
         [Fact]
@@ -202,6 +208,7 @@ namespace MisaTra.Tests
         {
             Account(111, "普通預金", 9990);
             MainForm.curMotocyo.nendo_datas.Add(Year(2, 2025));
+            Answer(() => Click(new SettingMenuForm(mf), "btnSettingKurikoshi_Click")); // opened and closed untouched
             Answer(() => Click(new SettingMenuForm(mf), "btnSettingKurikoshi_Click"), f =>
             {
                 Pick(f, "dgvNendoData", 1);
@@ -259,6 +266,7 @@ namespace MisaTra.Tests
             });
             Answer(() => Click(sm, "btnKobetsucyuki_Click"), f =>
             {
+                Pick(f, "dgvTitleList", 1);
                 Set(f, "tbTitle", "重要な会計方針");
                 Click(f, "btnAddTitle_Click");
                 Set(f, "tbCyukiKomoku", "棚卸資産");
@@ -268,7 +276,8 @@ namespace MisaTra.Tests
             TrialBalance(2024);
             KoteishisanData kd = SheetMainForm.koteishisan_data.page_datas[0].shisan_list.listdata.Single();
             Assert.Equal("営業車/2000000/1667000", kd.name + "/" + kd.syutoku_kakaku + "/" + kd.cyobo_kakaku);
-            CyukiDataList note = SheetMainForm.kobetsucyuki_data.curKobetsuCyukiData.cyuki_data_list.Single(c => c.title == "重要な会計方針");
+            CyukiDataList note = SheetMainForm.kobetsucyuki_data.curKobetsuCyukiData.cyuki_data_list[1];
+            Assert.Equal("重要な会計方針", note.title);
             Assert.Equal("棚卸資産:最終仕入原価法", note.row_datas.Single().komoku + ":" + note.row_datas[0].value);
         }
 

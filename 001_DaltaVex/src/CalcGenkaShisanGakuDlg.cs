@@ -146,8 +146,8 @@ namespace DaltaVex
 					num7 = Math.Abs(num7);
 					tbiShisanKagaku.Text = num7.ToString();
 				}
-				long num8 = CtrlFunc.ConvertLong(tbiShisanZenTaiyonen.Text);
-				long num9 = CtrlFunc.ConvertLong(tbiShisanZenShiyonen.Text);
+				long num8 = CtrlFunc.getTbValueForSheet(tbiShisanZenTaiyonen);
+				long num9 = CtrlFunc.getTbValueForSheet(tbiShisanZenShiyonen);
 				// num10 is the running book value and num11 the accumulated depreciation. Both
 				// start from the full cost and move by the same amount each row.
 				long num10 = num7;

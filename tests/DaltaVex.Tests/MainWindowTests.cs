@@ -77,7 +77,7 @@ namespace DaltaVex.Tests
             Form1 f = Start();
             string a = Path.Combine(dir, "a.shdf");
             f.loadSheetDataFile(a);
-            Form1.shdts.datIFD_Kaisya.strKaisyaInfoName = "A社";
+            Get<TextBox>(Screen(f), "tbsKaisyaInfoName").Text = "A社";
             f.loadSheetDataFile(Path.Combine(dir, "b.shdf"));   // a.shdf is saved as it is left
             Assert.Equal("", Form1.shdts.datIFD_Kaisya.strKaisyaInfoName);
 
@@ -114,6 +114,7 @@ namespace DaltaVex.Tests
             SheetDataFiler zenki = new SheetDataFiler();
             IFD_Jigyonendo n = zenki.shdts.datIFD_Jigyonendo;
             n.iNendoInfo_Gengo_st = 2; n.iNendoInfo_Y_st = 5; n.iNendoInfo_M_st = 4; n.iNendoInfo_D_st = 1;
+            n.iNendoInfo_Gengo_ed = 2; n.iNendoInfo_Y_ed = 6; n.iNendoInfo_M_ed = 3; n.iNendoInfo_D_ed = 31;
             zenki.saveFile(src);
 
             CopyPreDataDlg dlg = new CopyPreDataDlg();
@@ -175,12 +176,12 @@ namespace DaltaVex.Tests
             try
             {
                 Form1 f = Start();
-                f.Location = new Point(40, 30);
                 AppSettingDlg dlg = new AppSettingDlg(f);
                 dlg.Show(f);
                 Get<TextBox>(dlg, "tbOffsetXString").Text = "3";
                 Get<TextBox>(dlg, "tbPdfImageQuality").Text = "80";
                 Call(dlg, "btnOk_Click", dlg, EventArgs.Empty);
+                f.Location = new Point(40, 30);
                 Call(f, "Form1_FormClosed", f, new FormClosedEventArgs(CloseReason.UserClosing));
 
                 CtrlFunc.offset_x_string = 0;
@@ -189,7 +190,8 @@ namespace DaltaVex.Tests
                 Assert.Equal(3, CtrlFunc.offset_x_string);
                 Assert.Equal(80, CtrlFunc.pdf_image_quality);
                 Assert.Equal(new Point(40, 30), f.Location);
-                Assert.True(File.Exists(Path.Combine(CtrlFunc.GetSettingFileDir(), Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".setting")));
+                string exe = Path.GetFileNameWithoutExtension(Application.ExecutablePath);
+                Assert.True(File.Exists(Path.Combine(dir, "evlevo", exe, exe + ".setting")));
             }
             finally
             {

@@ -14,6 +14,7 @@ namespace MisaTra.Tests
         static readonly DateTime St = new DateTime(2024, 4, 1), Ed = new DateTime(2025, 3, 31);
         readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly MainForm mf = new MainForm();
+        readonly SettingData oldSetting = MainForm.settingdata;
         long no = 1;
 
         // A ledger opened as the program opens it: last year set up the company and made a profit of
@@ -62,7 +63,8 @@ namespace MisaTra.Tests
         public void Dispose()
         {
             mf.Dispose();
-            MainForm.settingdata = new SettingData();
+            MainForm.settingdata = oldSetting;
+            SheetMainForm.shisanhyo_hojokamoku_type = 0;
             Directory.Delete(dir, true);
         }
 

@@ -245,7 +245,7 @@ namespace DaltaVex
 
             if (isExistR01)
             {
-                tmp_zan = shdts.datS7_1.iS7_1_01;	//値を設定
+                tmp_zan = shdts.datS7_1.iS7_1_02;	//値を設定
 
                 // The strict comparison sends an exact match to the else branch. That branch uses
                 // the whole remainder and sets it to 0, which gives the same figures as the if

@@ -665,6 +665,7 @@ namespace DaltaVex
             }
             // Ten loss rows, r01 to r10, walked in the same order and with the same 小計 rule as the
             // income rows above.
+            w_iWK = 0;
             for (int w_iRow = 0; w_iRow < 10; w_iRow++)
             {
                 if (w_iRow == 0)

@@ -12,6 +12,7 @@ namespace DaltaVex
 {
 	public partial class Form1 : Form
 	{
+		private Bitmap print_page_bmp;
 		private void pd_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			_ = e.Graphics.DpiX;
@@ -20,7 +21,24 @@ namespace DaltaVex
 			{
 				// Wait blocks until this page is drawn; a drawing failure surfaces here and goes
 				// to the catch below. The task gets a one-based sheet number.
-				Task.Run(() => TaskRun_pd_PrintPage((int)PrintOutIndexList[curPrintOutIndex] + 1, shdts, e)).Wait();
+				// Mono's printer Graphics reports an empty VisibleClipBounds, which the sheets are sized
+				// by: there the page is drawn on a bitmap of the page's size that then goes to the printer.
+				// The bitmap is kept in print_page_bmp until the next page, as the printer reads it
+				// only when the page ends.
+				PrintPageEventArgs pe = e;
+				print_page_bmp = null;
+				if (e.Graphics.VisibleClipBounds.IsEmpty)
+				{
+					print_page_bmp = new Bitmap(e.PageBounds.Width * 3, e.PageBounds.Height * 3);
+					Graphics page_g = Graphics.FromImage(print_page_bmp);
+					page_g.ScaleTransform(3, 3);
+					pe = new PrintPageEventArgs(page_g, e.MarginBounds, e.PageBounds, e.PageSettings);
+				}
+				Task.Run(() => TaskRun_pd_PrintPage((int)PrintOutIndexList[curPrintOutIndex] + 1, shdts, pe)).Wait();
+				if (print_page_bmp != null)
+				{
+					e.Graphics.DrawImage(print_page_bmp, e.PageBounds);
+				}
 
 				curPrintOutIndex++;
 				if (curPrintOutIndex >= PrintOutIndexList.Count)

@@ -449,7 +449,7 @@ namespace DaltaVex
                                     // Existing output is never overwritten. "out.xml" becomes
                                     // "out(0001).xml", then "out(0002).xml", and so on, taking the
                                     // first free number up to 9999.
-                                    output_xml_path = output_xml_directory + @"\" + output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension;
+                                    output_xml_path = Path.Combine(output_xml_directory, output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension);
                                     if (!System.IO.File.Exists(output_xml_path))
                                     {
                                         break;
@@ -566,7 +566,7 @@ namespace DaltaVex
                             string output_xml_extension = System.IO.Path.GetExtension(output_xml_path);
                             for (int i = 1; i < 10000; i++)
                             {
-                                output_xml_path = output_xml_directory + @"\" + output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension;
+                                output_xml_path = Path.Combine(output_xml_directory, output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension);
                                 if (!System.IO.File.Exists(output_xml_path))
                                 {
                                     break;
@@ -704,7 +704,7 @@ namespace DaltaVex
                             string output_xml_extension = System.IO.Path.GetExtension(output_xml_path);
                             for (int i = 1; i < 10000; i++)
                             {
-                                output_xml_path = output_xml_directory + @"\" + output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension;
+                                output_xml_path = Path.Combine(output_xml_directory, output_xml_file + "(" + i.ToString("0000") + ")" + output_xml_extension);
                                 if (!System.IO.File.Exists(output_xml_path))
                                 {
                                     break;

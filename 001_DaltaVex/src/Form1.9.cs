@@ -144,7 +144,7 @@ namespace DaltaVex
                         // is used, so "out.xml" becomes "out(0001).xml", then "out(0002).xml".
                         for (int i = 1; i < 10000; i++)
                         {
-                            output_xml_path = dir1 + @"\" + name1 + "(" + i.ToString("0000") + ")" + ext1;
+                            output_xml_path = Path.Combine(dir1, name1 + "(" + i.ToString("0000") + ")" + ext1);
                             if (!File.Exists(output_xml_path))
                             {
                                 break;

@@ -156,8 +156,10 @@ namespace MisaTra
             }
             else
             {
-                this.WindowState = FormWindowState.Minimized;
+                // ShowInTaskbar remakes the window, so it is set before minimizing: under Mono a window
+                // remade minimized here never reports being shown, and Load waits for ever.
                 this.ShowInTaskbar = false;
+                this.WindowState = FormWindowState.Minimized;
             }
 
             updateEnableMonthButtonLabel();

@@ -115,6 +115,7 @@ namespace DaltaVex
 		private System.Windows.Forms.Button btnSSzIp01_02;
 		private System.Windows.Forms.Button btnSSzKn01_02;
 		private System.Windows.Forms.Button btnS1_1jiyo1;
+		private System.Windows.Forms.Button btnChkSheetRecalc;
 
 		/// <summary>
 		/// Index of the form last reported through setViewButtons. It is -1 until then, so every
@@ -646,6 +647,7 @@ namespace DaltaVex
 			this.btnSSzKn01_02 = new System.Windows.Forms.Button();
 			this.btnSSzKn01 = new System.Windows.Forms.Button();
 			this.btnS1_1jiyo1 = new System.Windows.Forms.Button();
+			this.btnChkSheetRecalc = new System.Windows.Forms.Button();
 			this.tpSheetBtnChihozei.SuspendLayout();
 			this.pnlSheetChihozei.SuspendLayout();
 			this.tpSheetBtnJigogaikyo.SuspendLayout();
@@ -2004,9 +2006,19 @@ namespace DaltaVex
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.DarkGray;
-			this.ClientSize = new System.Drawing.Size(128, 590);
+			// 
+			// btnChkSheetRecalc
+			// 
+			this.btnChkSheetRecalc.Location = new System.Drawing.Point(11, 594);
+			this.btnChkSheetRecalc.Name = "btnChkSheetRecalc";
+			this.btnChkSheetRecalc.Size = new System.Drawing.Size(106, 25);
+			this.btnChkSheetRecalc.Text = "再計算";
+			this.btnChkSheetRecalc.Click += new System.EventHandler(this.btnChkSheetRecalc_Click);
+			this.AutoScroll = true;
+			this.ClientSize = new System.Drawing.Size(128, 624);
 			this.ControlBox = false;
 			this.Controls.Add(this.tabcSheetButtons);
+			this.Controls.Add(this.btnChkSheetRecalc);
 			this.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DaltaVex;
@@ -28,6 +30,21 @@ namespace DaltaVex.Tests
             f.setMainWindowForm(idx, false);
             Panel p = (Panel)typeof(Form1).GetField("pnlMainWindow", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
             return p.Controls[0];
+        }
+
+        static object Get(object o, string field)
+        {
+            return o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        static string Temp()
+        {
+            return Path.Combine(Path.GetTempPath(), "dv-local-" + Guid.NewGuid().ToString("N") + ".shdf");
         }
 
         static long Row(object d, string row, string sign = "△")
@@ -76,6 +93,39 @@ namespace DaltaVex.Tests
             return f;
         }
 
+        // Each consumption-tax, overview and local-tax return opens from its button on the check
+        // panel; what is typed on it is in the file after saving and shows again when it is opened.
+        [Fact]
+        public void EachReturn_OpensFromItsButton_KeepsWhatIsTyped()
+        {
+            string path = Temp();
+            Form1 f = NewForm();
+            f.setMainWindowForm(0, false);
+            Dictionary<int, string> typed = new Dictionary<int, string>();
+            foreach (FieldInfo b in typeof(OppnlChecksheet).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(Button)))
+            {
+                object panel = ((Panel)Get(f, "pnlViewButtons")).Controls[0];
+                typeof(OppnlChecksheet).GetMethod("btn_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { b.GetValue(panel), EventArgs.Empty });
+                int idx = (int)Get(f, "cur_form_idx");
+                if (idx <= 40 || idx == 58 || idx == 59 || typed.ContainsKey(idx))
+                    continue;
+                TextBox tb = All(((Panel)Get(f, "pnlMainWindow")).Controls[0]).OfType<TextBox>().First(t => t.Enabled && !t.ReadOnly && !t.Name.StartsWith("tbd"));
+                tb.Text = tb.MaxLength == 1 ? "7" : "123";
+                typed[idx] = tb.Name + " " + tb.Text;
+            }
+            Assert.Equal(25, typed.Count);
+            f.saveDataForMainWindow();
+            f.saveSheetData(path);
+            Form1.shdts = new SheetDataGroup();
+            Assert.True(f.loadSheetDataFile(path));
+            File.Delete(path);
+            foreach (KeyValuePair<int, string> t in typed)
+            {
+                string name = t.Value.Split(' ')[0];
+                Assert.Equal(t.Key + " " + t.Value, t.Key + " " + name + " " + All(Shown(f, t.Key)).First(c => c.Name == name).Text.Replace(",", ""));
+            }
+        }
+
         [Fact]
         public void TwoPrefectures_TaxSplitByStaffMonths()
         {
@@ -119,7 +169,7 @@ namespace DaltaVex.Tests
         }
 
         [Fact]
-        public void TypedDeduction_IsRecalculatedAndKeptInTheFile()
+        public void UpdateTheReturns_UsesTypedDeduction_FillsPostWork_KeepsTheEntry()
         {
             Form1 f = NewForm();
             Form1.shdts.datIFD_EtcInfo.dEtcInfo_Shiminritsu = 6.0;
@@ -132,7 +182,11 @@ namespace DaltaVex.Tests
             // The update button saves the shown sheet first.
             f.doInputDataCalcSheets(true);
             Assert.Equal((tax - 1234) / 100, Form1.shdts.datSShimin20.iSShimin20_10);
-            string path = Path.Combine(Path.GetTempPath(), "dv-local-" + Guid.NewGuid().ToString("N") + ".shdf");
+            // The post-work sheet books the provision for this year's taxes.
+            Control post = Shown(f, 74);
+            Assert.True(Form1.shdts.datS5_2.iS5_2_32 > 0);
+            Assert.Equal("法人税等 " + CtrlFunc.getValuString(Form1.shdts.datS5_2.iS5_2_32), post.Controls.Find("tbsPostWorkSwkKariKamoku", true)[0].Text + " " + post.Controls.Find("tbsPostWorkSwkKariGaku", true)[0].Text);
+            string path = Temp();
             try
             {
                 f.saveSheetData(path);

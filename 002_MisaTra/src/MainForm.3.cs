@@ -813,7 +813,7 @@ namespace MisaTra
             //マニュアルの表示
             try
             {
-                System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName( Application.ExecutablePath ) + "\\manual.pdf");                 
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(System.IO.Path.GetDirectoryName( Application.ExecutablePath ), "manual.pdf"));                 
             }
             catch ( System.Exception )
             {

@@ -58,7 +58,8 @@ namespace DaltaVex.Tests
             return CtrlFunc.getValueForKetaSujiString(k[0], k[1], k[2], k[3], k[4], k[5], k[6], k[7], k[8], k[9], k[10], sign);
         }
 
-        // Corporate tax 2,000,000; head office in Osaka (6 staff), branch 2 in another town (4 staff for 6 months).
+        // Corporate tax 2,000,000; head office in Osaka (6 staff), a branch (4 staff for 6 months) in
+        // the prefecture branchPref, in the head office's town or not.
         static Form1 TwoOffices(int branchPref, bool sameTown)
         {
             Form1 f = NewForm();

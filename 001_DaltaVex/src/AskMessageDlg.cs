@@ -52,7 +52,7 @@ namespace DaltaVex
             btn3.Text = cancel_text;
             btn2.Visible = (no_text.Length > 0);
             btn3.Visible = (cancel_text.Length > 0);
-            btn1.DialogResult = btn2.Visible ? DialogResult.Yes : DialogResult.OK;
+            btn1.DialogResult = (no_text.Length > 0) ? DialogResult.Yes : DialogResult.OK;
         }
 
         private void AskMessageDlg_FormClosed(object sender, FormClosedEventArgs e)

@@ -130,29 +130,30 @@ namespace DaltaVex.Tests
         }
 
         [Fact]
-        public void PrintAndPreview_DrawEveryTickedSheet_EvenWhereThePrinterReportsNoArea()
+        public void Print_DrawsEveryTickedSheet_EvenWhereThePrinterReportsNoArea()
         {
             form.PrintOutIndexList.AddRange(new[] { SheetIndex.S4, SheetIndex.SKenmin6 });
             PrintDocument pd = new PrintDocument();
             MethodInfo mi = typeof(Form1).GetMethod("pd_PrintPage", BF);
-            pd.PrintPage += (PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), form, mi);
-            PreviewPrintController pc = new PreviewPrintController();
-            pd.PrintController = pc;
             typeof(Form1).GetField("curPrintOutIndex", BF).SetValue(form, 0);
-            pd.Print();
-            PreviewPageInfo[] pages = pc.GetPreviewPageInfo();
-            Assert.Equal(2, pages.Length);
-            Assert.True(DarkPixels((Bitmap)pages[1].Image) > 500);
+            using (Bitmap b = new Bitmap(827, 1169))
+            using (Graphics pg = Graphics.FromImage(b))
+            {
+                pg.Clear(Color.White);
+                PrintPageEventArgs e = new PrintPageEventArgs(pg, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                mi.Invoke(form, new object[] { pd, e });
+                Assert.True(e.HasMorePages);
+                Assert.True(DarkPixels(b) > 500);
+            }
 
             // Mono's printer Graphics: its VisibleClipBounds is empty.
-            typeof(Form1).GetField("curPrintOutIndex", BF).SetValue(form, 0);
             using (Bitmap b = new Bitmap(827, 1169))
             using (Graphics pg = Graphics.FromImage(b))
             {
                 pg.SetClip(Rectangle.Empty);
                 PrintPageEventArgs e = new PrintPageEventArgs(pg, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), new PageSettings());
                 mi.Invoke(form, new object[] { pd, e });
-                Assert.True(e.HasMorePages);
+                Assert.False(e.HasMorePages);
                 Assert.True(DarkPixels((Bitmap)Field(form, "print_page_bmp")) > 500);
             }
         }

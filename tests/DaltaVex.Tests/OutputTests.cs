@@ -217,12 +217,13 @@ namespace DaltaVex.Tests
         [Fact]
         public void Hojinzei_FirstTwoAmountsOfSheet1_AndNumberedAgainOnTheNextRun()
         {
-            g.datIFD_PrintOut.bS1_1 = g.datIFD_PrintOut.bS4 = true;
-            XmlDocument d = Output("h.xtx", "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/hojin\"><IT><NOZEISHA_NM/></IT><HOA112/><HOA420/></DATA>",
+            g.datIFD_PrintOut.bS1_1 = g.datIFD_PrintOut.bS2 = g.datIFD_PrintOut.bS4 = true;
+            XmlDocument d = Output("h.xtx", "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/hojin\"><IT><NOZEISHA_NM/></IT><HOA112/><HOA201/><HOA420/></DATA>",
                 p => form.outputXMLFile_Hojinzei(p, p), 2);
             Assert.Equal("5000000", Text(d, "HOA112/BGB00000/BGB00010"));
             Assert.Equal("1160000", Text(d, "HOA112/BGB00000/BGB00020"));
             Assert.Null(Text(d, "HOA112/BGB00000/BGB00030"));
+            Assert.Equal("", Text(d, "HOA201"));
             Assert.Equal("", Text(d, "HOA420"));
         }
 

@@ -7,7 +7,7 @@ need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb)
 command -v xauth >/dev/null || need+=(xauth)
-fc-list 2>/dev/null | grep -qi ipagothic || need+=(fonts-ipafont-gothic)
+fc-list 2>/dev/null | grep -i ipagothic >/dev/null || need+=(fonts-ipafont-gothic)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi

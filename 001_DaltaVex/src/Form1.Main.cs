@@ -15,7 +15,6 @@ namespace DaltaVex
         /// </summary>
         public static class WINDOW_FRM_INDEX
         {
-            public const int SHEET_SZ_KANI_F5_3_P2 = (int)SheetIndex.SSz_kani_f5_3_p2;
             public const int IF_PRINTOUT = 1037;        // 作成書類印刷
         }
 
@@ -687,6 +686,7 @@ namespace DaltaVex
             setNendoDateKeta(ref shdts.datS1_1.iS1_1_DateE_Y_02, ref shdts.datS1_1.iS1_1_DateE_Y_01, ref shdts.datS1_1.iS1_1_DateE_M_02, ref shdts.datS1_1.iS1_1_DateE_M_01, ref shdts.datS1_1.iS1_1_DateE_D_02, ref shdts.datS1_1.iS1_1_DateE_D_01, ye, me, de);
             setNendoDate(ref shdts.datS1_1jiyo.strS1_1jiyo_DateS_Y, ref shdts.datS1_1jiyo.iS1_1jiyo_DateS_M, ref shdts.datS1_1jiyo.iS1_1jiyo_DateS_D, y_st, ms, ds);
             setNendoDate(ref shdts.datS1_1jiyo.strS1_1jiyo_DateE_Y, ref shdts.datS1_1jiyo.iS1_1jiyo_DateE_M, ref shdts.datS1_1jiyo.iS1_1jiyo_DateE_D, y_ed, me, de);
+            shdts.datS1_1jiyo.iS1_1jiyo_48_tukisu = this.calcTokiTsukisuKirisute();
             setNendoDate(ref shdts.datS1_1jiyo1.strS1_1jiyo1_DateS_Y, ref shdts.datS1_1jiyo1.iS1_1jiyo1_DateS_M, ref shdts.datS1_1jiyo1.iS1_1jiyo1_DateS_D, y_st, ms, ds);
             setNendoDate(ref shdts.datS1_1jiyo1.strS1_1jiyo1_DateE_Y, ref shdts.datS1_1jiyo1.iS1_1jiyo1_DateE_M, ref shdts.datS1_1jiyo1.iS1_1jiyo1_DateE_D, y_ed, me, de);
             setNendoDate(ref shdts.datS2.strS2_DateS_Y, ref shdts.datS2.iS2_DateS_M, ref shdts.datS2.iS2_DateS_D, y_st, ms, ds);

@@ -2009,7 +2009,7 @@ namespace DaltaVex
 			// 
 			// btnChkSheetRecalc
 			// 
-			this.btnChkSheetRecalc.Location = new System.Drawing.Point(11, 594);
+			this.btnChkSheetRecalc.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.btnChkSheetRecalc.Name = "btnChkSheetRecalc";
 			this.btnChkSheetRecalc.Size = new System.Drawing.Size(106, 25);
 			this.btnChkSheetRecalc.Text = "再計算";

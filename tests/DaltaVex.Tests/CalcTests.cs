@@ -10,7 +10,7 @@ namespace DaltaVex.Tests
     public class CalcTests
     {
         static readonly string[] Kani = { "calcSum_SSz_kani_fuhyo", "calcSum_SSz_kani_02", "calcSum_SSz_kani_01" };
-        static readonly string[] Kenmin = { "setJigyosyoInfo", "setBunkatsukijunRowData", "calcSum_SKenmin10_kihoninfo", "calcSum_STokyo6_4_3", "calcSum_SKenmin6" };
+        static readonly string[] Kenmin = { "updateNendoInfo_Jigyonendo", "setJigyosyoInfo", "setBunkatsukijunRowData", "calcSum_SKenmin10_kihoninfo", "calcSum_STokyo6_4_3", "calcSum_SKenmin6" };
 
         static Form1 NewForm()
         {
@@ -162,7 +162,6 @@ namespace DaltaVex.Tests
             Form1 f = NewForm();
             SetRow(Form1.shdts.datS1_1, "strS1_1_10", 2000000);
             Form1.shdts.datS4.iS4_38b_01 = 10000000;
-            Form1.shdts.datS1_1jiyo.iS1_1jiyo_48_tukisu = 12;
             IFD_EtcInfo e = Form1.shdts.datIFD_EtcInfo;
             e.dEtcInfo_Kenminritsu = 1.0;
             e.dEtcInfo_Shiminritsu = 6.0;

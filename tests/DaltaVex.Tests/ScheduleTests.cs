@@ -189,14 +189,15 @@ namespace DaltaVex.Tests
             n.iNendoInfo_Gengo_ed = gengoEd; n.iNendoInfo_Y_ed = yEd; n.iNendoInfo_M_ed = 3; n.iNendoInfo_D_ed = 31;
         }
 
-        // A company with the given profit before tax, capital 10,000,000 and a 12-month year.
+        // A company with the given profit before tax, capital 10,000,000 and a year from 令和5/4/1 of
+        // 12 months, or of 6 months (to 9/30).
         static Form1 Company(long profit, int months = 12)
         {
             Form1 f = NewForm();
             Nendo();
+            if (months == 6) { D.datIFD_Jigyonendo.iNendoInfo_Y_ed = 5; D.datIFD_Jigyonendo.iNendoInfo_M_ed = 9; D.datIFD_Jigyonendo.iNendoInfo_D_ed = 30; }
             D.datIFD_Kessan.iKessan_Rieki = profit;
             D.datIFD_Kaisya.iKaisyaShihonkin = 10000000;
-            D.datS1_1jiyo.iS1_1jiyo_48_tukisu = months;
             return f;
         }
 
@@ -223,7 +224,7 @@ namespace DaltaVex.Tests
         }
 
         // Profit -> Sheet4 income -> Sheet1_1 tax at 15% up to 8,000,000 and 23.2% above (the band
-        // prorated by the months), local corporate tax 10.3% cut to hundreds, and the
+        // prorated by the months the update counts from the year), local corporate tax 10.3% cut to hundreds, and the
         // incentive statement's 42の3の2 row for the reduced-rate part.
         [Theory]
         [InlineData(12, 1664000, 171300)]
@@ -232,6 +233,7 @@ namespace DaltaVex.Tests
         {
             Form1 f = Company(10000000, months);
             Update(f);
+            Assert.Equal(months, D.datS1_1jiyo.iS1_1jiyo_48_tukisu);
             Assert.Equal(10000000, D.datS4.iS4_48_01);
             Assert.Equal(10000000, Row(D.datS1_1, "strS1_1_01"));
             Assert.Equal(tax, Row(D.datS1_1, "strS1_1_02"));

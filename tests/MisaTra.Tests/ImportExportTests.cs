@@ -349,6 +349,37 @@ namespace MisaTra.Tests
             Assert.Contains("地代家賃   50000", d.output_confirm_str);
         }
 
+        // DaltaVexRenkeiDlg, shown by MainForm_Shown in run_mode 1 without arguments: a missing ledger is
+        // refused; a saved ledger and a day of its year give the .hhimport, saved from the confirm dialog.
+        [Fact]
+        public void LinkDialogWritesHhimportOfTheYearOfTheDay()
+        {
+            Sample();
+            Assert.True(mf.saveCurData());
+            string path = Path.Combine(dir, "link.hhimport");
+            using (DaltaVexRenkeiDlg dlg = new DaltaVexRenkeiDlg(mf))
+            {
+                dlg.Show();
+                SettingsTests.Set(dlg, "tbNikaFile", Path.Combine(dir, "none.nika"));
+                Assert.Equal(new[] { "総勘定元帳ファイルが見つかりませんでした。" }, SettingsTests.Answer(() => SettingsTests.Click(dlg, "btnRun_Click")));
+                SettingsTests.Set(dlg, "tbNikaFile", Path.Combine(dir, "book.nika"));
+                SettingsTests.C<System.Windows.Forms.DateTimePicker>(dlg, "dtpKijunDate").Value = new DateTime(2024, 10, 1);
+                System.Collections.Generic.List<string> seen = SettingsTests.Answer(() => SettingsTests.Click(dlg, "btnRun_Click"),
+                    f => ((System.Windows.Forms.Button)f.Controls.Find("btnYes", true)[0]).PerformClick(),
+                    f =>
+                    {
+                        f.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Text.EndsWith(".hhimport")).Text = path;
+                        f.AcceptButton.PerformClick();
+                    });
+                Assert.Equal(new[] { "EllelixDataConfirmDlg", "DialogForm", "ファイル出力完了" }, seen);
+            }
+            Assert.True(File.Exists(path));
+            DaltaVex.ImportDataFiler back = new DaltaVex.ImportDataFiler();
+            back.readFile(path);
+            Assert.Equal("テスト株式会社", back.import_data.kaisya_name);
+            Assert.Equal(10000 - 3000 - 50000, back.import_data.eigyo_soneki);
+        }
+
         // KakushinDataOutputForm.btnOutput_Click: the .khimport for a personal ledger.
         [Fact]
         public void ExportsKhimport()

@@ -202,6 +202,39 @@ namespace MisaTra.Tests
             }
         }
 
+        // 変動事由 (SheetMainForm's add-info menu -> HendoJiyuSettingForm): a reason named and set on this
+        // year's capital increase; after 更新 the statement's row of that reason holds the increase.
+        [Fact]
+        public void ChangeReasonSetOnVoucherHoldsItsAmountOnEquityStatement()
+        {
+            MainForm.curMotocyo.kamokucyo.shihon_hendo_codes.shihonkin.Add(3110);
+            Denpyo(MainForm.curMotocyo, St.AddMonths(4), Kd(1120, 1, 500000), Kd(3110, 0, 500000));
+            MainForm.curSheetMainStDate = St;
+            MainForm.curSheetMainEdDate = Ed;
+            using (SheetMainForm f = new SheetMainForm(SHEET_PAGE_TYPE.SHEET_TAISYAKUHYO))
+            {
+                f.Show();
+                SettingsTests.Click(f, "btnShihonhendo_Click");
+                Assert.Equal(500000, SheetMainForm.shihonhendo_data.hendo_mitei_row_data.shihonkin);
+                Assert.Equal(new[] { "HendoJiyuSettingForm" }, SettingsTests.Answer(() =>
+                {
+                    SettingsTests.Click(f, "btnAddInfo_Click");
+                    ((Button)f.Controls.Find("btnShihonHendo", true)[0]).PerformClick();
+                }, h =>
+                {
+                    SettingsTests.Set(h, "tbHendoJiyu", "新株の発行");
+                    SettingsTests.Click(h, "btnSetJiyuNaiyo_Click");
+                    SettingsTests.C<ComboBox>(h, "cmbHendoJiyu").SelectedIndex = 0;
+                    SettingsTests.Click(h, "btnSetJiyuForDenpyo_Click");
+                }));
+                SettingsTests.Click(f, "btnUpdate_Click");
+                Assert.Equal("新株の発行", MainForm.curMotocyo.hendo_riyu_datas[0].hendo_jiyu);
+                Assert.Equal(500000, SheetMainForm.shihonhendo_data.hendo_rows[0].shihonkin);
+                Assert.Equal(0, SheetMainForm.shihonhendo_data.hendo_mitei_row_data.shihonkin);
+                f.Close();
+            }
+        }
+
         // The page drawn for print or preview (SheetMainForm.TaskRun_pd_PrintPage) carries the
         // unregistered mark over the whole sheet, the screen page does not.
         [Fact]

@@ -44,9 +44,9 @@ namespace MisaTra.Tests
             return nd;
         }
 
-        static T C<T>(object o, string name) { return (T)o.GetType().GetField(name, BF).GetValue(o); }
-        static void Set(object o, string name, string text) { C<Control>(o, name).Text = text; }
-        static void Click(object o, string handler) { o.GetType().GetMethod(handler, BF).Invoke(o, new object[] { null, EventArgs.Empty }); }
+        internal static T C<T>(object o, string name) { return (T)o.GetType().GetField(name, BF).GetValue(o); }
+        internal static void Set(object o, string name, string text) { C<Control>(o, name).Text = text; }
+        internal static void Click(object o, string handler) { o.GetType().GetMethod(handler, BF).Invoke(o, new object[] { null, EventArgs.Empty }); }
         static T Shown<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
         // A mouse click on a grid row, as Mono's DataGridView handles it.
         static void Pick(object f, string grid, int row)
@@ -61,7 +61,7 @@ namespace MisaTra.Tests
         // Runs a handler; each modal dialog it opens is recorded by its message and handed to the next
         // answer, then closed if still open. Answers run from the dialog's message loop, so a dialog
         // they open in turn is answered too.
-        static List<string> Answer(Action run, params Action<Form>[] answers)
+        internal static List<string> Answer(Action run, params Action<Form>[] answers)
         {
             List<string> seen = new List<string>();
             HashSet<Form> done = new HashSet<Form>();

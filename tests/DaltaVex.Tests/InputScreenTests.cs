@@ -113,6 +113,49 @@ namespace DaltaVex.Tests
             f.Close();
         }
 
+        // 減償（額）'s reference button saves the screen and opens the cost dialog on entry 01 as 定額法:
+        // 1,000,000 yen, 5 years (rate 0.2), in use from October with the year ending in March.
+        [Fact]
+        public void StraightLineDialog_LimitsPerYear_LeaveOneYen()
+        {
+            Form1 f = Start("g.shdf");
+            Open(f, 1014).Controls.Find("tbiNendoInfo_M_ed", true)[0].Text = "3";
+            Control s = Open(f, 1005);
+            ((ComboBox)s.Controls.Find("cmbShisanSyutokuGengo_c01", true)[0]).SelectedIndex = 2;
+            string[] boxes = { "SyutokuY", "SyutokuM", "SyutokuD", "ShiyoM", "Taiyonen", "Kagaku" };
+            string[] typed = { "1", "10", "1", "10", "5", "1000000" };
+            for (int i = 0; i < 6; i++)
+                s.Controls.Find("tbiShisan" + boxes[i] + "_c01", true)[0].Text = typed[i];
+
+            string[][] rows = null;
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (o, e) =>
+            {
+                foreach (Form dlg in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToArray())
+                    if (!(dlg is CalcGenkaShisanGakuDlg))
+                        dlg.Close();    // an error message: closed, not waited for
+                    else if (rows == null)
+                    {
+                        rows = new string[0][];
+                        // Run from the dialog's own loop, so the timer goes on and can close a message.
+                        dlg.BeginInvoke((Action)(() =>
+                        {
+                            ((Button)Get(dlg, "btnDoCalculation")).PerformClick();
+                            rows = ((DataGridView)Get(dlg, "dgvGenkagaku")).Rows.Cast<DataGridViewRow>()
+                                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value).ToArray()).ToArray();
+                            dlg.Close();
+                        }));
+                    }
+            };
+            t.Start();
+            ((Button)s.Controls.Find("btnShowCalcGenkaGakuDlg", true)[0]).PerformClick();
+            t.Stop();
+
+            Assert.Equal(new[] { "100,000", "200,000", "200,000", "200,000", "200,000", "99,999" }, rows.Select(r => r[1]));
+            Assert.Equal(new[] { "6", "99,999", "999,999", "1" }, rows[5]);    // year, limit, total, book value
+            f.Close();
+        }
+
         // "Update the returns" checks the year first (InFormMakeSheet shows what this returns).
         [Fact]
         public void ImpossibleOrEmptyDate_IsReported()

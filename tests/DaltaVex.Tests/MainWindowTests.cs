@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DaltaVex;
@@ -105,6 +106,37 @@ namespace DaltaVex.Tests
             name.Text = "終了時";
             Call(f, "Form1_FormClosing", f, new FormClosingEventArgs(CloseReason.UserClosing, false));
             Assert.Equal("終了時", saved());
+        }
+
+        // (3) 申告書更新's clear button, its question answered Yes: the returns are emptied, the input stays.
+        [Fact]
+        public void ClearSheetData_EmptiesTheReturns_KeepsTheInput()
+        {
+            Form1 f = Start();
+            f.loadSheetDataFile(Path.Combine(dir, "c.shdf"));
+            Get<TextBox>(Screen(f), "tbsKaisyaInfoName").Text = "テスト株式会社";
+            f.setMainWindowForm(1036);
+            f.doInputDataCalcSheets();
+            Assert.Equal("テスト株式会社", Form1.shdts.datS1_1.strS1_1_Hojinmei);
+
+            string asked = null;
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToArray())
+                {
+                    t.Stop();
+                    asked = box.Text;
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            t.Start();
+            Call(Screen(f), "btnClearSheetData_Click", null, EventArgs.Empty);
+            t.Stop();
+
+            Assert.Equal("確認", asked);
+            Assert.Equal("", Form1.shdts.datS1_1.strS1_1_Hojinmei);
+            Assert.Equal("テスト株式会社", Form1.shdts.datIFD_Kaisya.strKaisyaInfoName);
         }
 
         [Fact]

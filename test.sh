@@ -19,7 +19,12 @@ results=()
 for t in DaltaVex MisaTra; do
   dotnet build -nologo -v q "tests/$t.Tests/$t.Tests.csproj"
   out="tests/$t.Tests/bin/Debug/net48"
-  xvfb-run -a mono "$runner" "$out/$t.Tests.dll" -parallel none -noshadow -xml "$out/result.xml" || true
+  # Mono 6.8's libgdiplus now and then aborts the whole runner (a heap corruption that its finalizer
+  # thread finds); a run ended by such a signal is run once more. A failed test ends with 1 and stays.
+  for try in 1 2; do
+    rc=0; xvfb-run -a mono "$runner" "$out/$t.Tests.dll" -parallel none -noshadow -xml "$out/result.xml" || rc=$?
+    [ "$rc" -lt 128 ] && break
+  done
   results+=("$out/result.xml")
 done
 python3 - "${results[@]}" <<'PY'

@@ -60,7 +60,7 @@ namespace DaltaVex
             try
             {
                 filename = System.IO.Path.GetFileName(bkupfilepath);
-                base_dir = System.IO.Path.GetDirectoryName(bkupfilepath);
+                base_dir = System.IO.Path.GetDirectoryName(bkupfilepath) ?? "";
             }
             catch(Exception)
             {

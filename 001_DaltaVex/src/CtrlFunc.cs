@@ -2706,6 +2706,7 @@ namespace DaltaVex
                 {
                     tmpstr = tmpstr.Substring(0, pos);
                 }
+                pos = -1;
 
 
                 // These era codes are 3, 4 and 5, unlike the 0 to 2 index used by getNendo and

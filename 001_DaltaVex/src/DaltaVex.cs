@@ -355,15 +355,15 @@ namespace DaltaVex
 
     /// <summary>
     /// Payables schedule with 23 balance rows, r01 to r23, plus two rows each for unpaid bonuses
-    /// and unpaid dividends. Of all these amounts, only the stored payables total decides whether
-    /// the schedule prints.
+    /// and unpaid dividends. The stored payables total and every row balance decide whether the
+    /// schedule prints.
     /// </summary>
     public class SD_SU_kaikake : DaltaVex.SheetData
     {
         public long iSU09_kaikake_genzaidaka_r01= 0;
         /// <summary>
-        /// Total of the payables rows. isEnablePrintoutData reads only this field, so it has to be
-        /// recomputed after the rows change, or the print decision will use the old value.
+        /// Total of the payables rows. It is stored, not computed, so it has to be recomputed after
+        /// the rows change.
         /// </summary>
         public long iSU09_kaikake_genzaidaka_kei= 0;
         public long iSU09_kaikake_genzaidaka_r12= 0;
@@ -390,7 +390,7 @@ namespace DaltaVex
         public long iSU09_kaikake_genzaidaka_r13= 0;
         /// <summary>
         /// There are two bonus rows and two dividend rows, r01 and r02. Their balances are not part
-        /// of the payables total, and they do not affect the print decision.
+        /// of the payables total, but a non-zero balance still makes the schedule printable.
         /// </summary>
         public long iSU09_mibaraishoyo_genzaidaka_r02= 0;
         public long iSU09_mibaraihaito_genzaidaka_r02= 0;
@@ -537,17 +537,31 @@ namespace DaltaVex
         //***********************************************************************************************
         public bool isEnablePrintoutData()
         {
-            // Despite the comment above, this checks neither the row count nor the text. It reads
-            // only the stored total. Rows of 1000 and -1000 give a total of 0, so the method
-            // returns false even though both rows have data. A negative total also returns false,
-            // and so does a total that was never recomputed after its rows were filled.
+            // Returns true when the stored total is positive, or when any payables, unpaid bonus
+            // or unpaid dividend row holds a non-zero balance.
             if (this.iSU09_kaikake_genzaidaka_kei > 0)
             {
                 return true;
             }
-            // This is reached when the total is zero or below. The unpaid bonus and dividend
-            // balances are never looked at, so a schedule holding only those amounts still reports
-            // that it has nothing to print.
+            // This is reached when the total is zero or below. Each row balance is then checked.
+            long[] amounts = {
+                this.iSU09_kaikake_genzaidaka_r01, this.iSU09_kaikake_genzaidaka_r02, this.iSU09_kaikake_genzaidaka_r03,
+                this.iSU09_kaikake_genzaidaka_r04, this.iSU09_kaikake_genzaidaka_r05, this.iSU09_kaikake_genzaidaka_r06,
+                this.iSU09_kaikake_genzaidaka_r07, this.iSU09_kaikake_genzaidaka_r08, this.iSU09_kaikake_genzaidaka_r09,
+                this.iSU09_kaikake_genzaidaka_r10, this.iSU09_kaikake_genzaidaka_r11, this.iSU09_kaikake_genzaidaka_r12,
+                this.iSU09_kaikake_genzaidaka_r13, this.iSU09_kaikake_genzaidaka_r14, this.iSU09_kaikake_genzaidaka_r15,
+                this.iSU09_kaikake_genzaidaka_r16, this.iSU09_kaikake_genzaidaka_r17, this.iSU09_kaikake_genzaidaka_r18,
+                this.iSU09_kaikake_genzaidaka_r19, this.iSU09_kaikake_genzaidaka_r20, this.iSU09_kaikake_genzaidaka_r21,
+                this.iSU09_kaikake_genzaidaka_r22, this.iSU09_kaikake_genzaidaka_r23,
+                this.iSU09_mibaraishoyo_genzaidaka_r01, this.iSU09_mibaraishoyo_genzaidaka_r02,
+                this.iSU09_mibaraihaito_genzaidaka_r01, this.iSU09_mibaraihaito_genzaidaka_r02 };
+            foreach (long amount in amounts)
+            {
+                if (amount != 0)
+                {
+                    return true;
+                }
+            }
             return false;
         }
 

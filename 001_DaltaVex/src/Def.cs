@@ -243,7 +243,7 @@ namespace DaltaVex
         /// unit.
         /// </summary>
         public static double ZEIRITSU_H2610_HozeiUnder800 = 15.00;
-        public static double ZEIRITSU_H2610_HozeiOver800 = 23.9;
+        public static double ZEIRITSU_H2610_HozeiOver800 = 25.5;
         public static double ZEIRITSU_H2610_JigyozeiUnder400 = 3.4;
         public static double ZEIRITSU_H2610_JigyozeiOver400 = 5.1;
         public static double ZEIRITSU_H2610_JigyozeiOver800 = 6.7;

@@ -20,7 +20,7 @@ namespace DaltaVex
         public void setImportContents(string contents)
         {
             //改行コードはWindows系のみに統一
-            contents = contents.Replace("\r\n", System.Environment.NewLine);
+            contents = contents.Replace("\r\n", "\n");
             contents = contents.Replace("\n", System.Environment.NewLine);
 
             //表示のクリア

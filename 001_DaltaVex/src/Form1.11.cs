@@ -235,7 +235,7 @@ namespace DaltaVex {
                             }
                         }
                         else if (!(this.checkIsTokyo(jigyosyo_idx) && !this.checkIsTokyoTokubetsuku(jigyosyo_idx))) {
-                            if (f_jigyosyo_jugyoinsu > 50) {
+                            if (sub_jugyoinsu > 50) {
                                 shdts.datSTokyo6_4_3.iSTokyo6_4_3_tsukisu_kinto_06 = sub_tsukisu;
                                 shdts.datSTokyo6_4_3.iSTokyo6_4_3_kusu_kinto_06++;
                                 shdts.datSTokyo6_4_3.iSTokyo6_4_3_nengaku_kinto_06 = sub_shi_kingaku;

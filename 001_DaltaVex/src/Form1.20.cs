@@ -214,6 +214,8 @@ namespace DaltaVex
 					}
 				}
 
+				if (iTokikadoNissu_w > iTokikadoKiriage) { iTokikadoNissu_w = iTokikadoKiriage; }
+
 				long ib19_08 = 0;
 				ib19_08 = (mTargetDateAdMonth_w + 12 - iToukiPrice + 1);
 				if (ib19_08 > 12) { ib19_08 = ib19_08 - 12; }

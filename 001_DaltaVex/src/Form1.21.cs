@@ -176,14 +176,14 @@ namespace DaltaVex
                         getsu_index = getsu_index_tmp;
                     }
                 }
-                if (start_index_getsu >= 0 && getsu_index < 0) {
+                if (start_index >= 0 && start_index_getsu >= 0 && getsu_index < 0) {
                     wareki_str = ".";
                     int getsu_index_ = str_shiyokaishi.IndexOf(wareki_str, start_index_getsu);
                     if (getsu_index_ >= 0) {
                         getsu_index = getsu_index_;
                     }
                 }
-                if (start_index_getsu >= 0 && getsu_index < 0) {
+                if (start_index >= 0 && start_index_getsu >= 0 && getsu_index < 0) {
                     wareki_str = "・";
                     int getsu_index_ = str_shiyokaishi.IndexOf(wareki_str, start_index_getsu);
                     if (getsu_index_ >= 0) {

@@ -323,6 +323,9 @@ namespace DaltaVex
                     }
                 }
 
+                // A short fiscal year cannot hold the asset for more months than it has.
+                if (nendoEndTsukisu > zentaiTsuki) { nendoEndTsukisu = zentaiTsuki; }
+
                 long nendoStartTsukisu = 0;
                 // nendoStartTsukisu depends only on the months, not the years. It counts from the
                 // acquisition month through the closing month, wrapped into 1 to 12. With closing

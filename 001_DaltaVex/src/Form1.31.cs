@@ -327,7 +327,7 @@ namespace DaltaVex
             shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_kei = shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r01 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r02 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r03
                 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r04 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r05 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r06 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_r07;
 
-            shdts.datSKenmin10_1.iSKen10_1_jigyozei_shihon_u_kei = shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r01 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r02 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r03
+            shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_kei = shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r01 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r02 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r03
                 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r04 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r05 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r06 + shdts.datSKenmin10_1.iSKen10_1_jigyozei_syunyu_u_r07;
         }
 

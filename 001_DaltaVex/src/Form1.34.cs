@@ -626,9 +626,9 @@ namespace DaltaVex
             )
         {
             //src_valueをround_valueで割ってから四捨五入し、round_value倍して元の単位に戻す
-            long result = (long)(System.Math.Round((double)src_value / (double)round_value)) * round_value;
-            // Math.Round with no mode argument rounds exact halves to the even neighbour, so 2500
-            // with 1000 gives 2000 while 3500 gives 4000. Values above 2^53 lose precision in the
+            long result = (long)(System.Math.Round((double)src_value / (double)round_value, MidpointRounding.AwayFromZero)) * round_value;
+            // Exact halves round away from zero, so 2500 with 1000 gives 3000 and 3500 gives
+            // 4000. Values above 2^53 lose precision in the
             // conversion to double.
             return result;
         }

@@ -277,7 +277,8 @@ namespace DaltaVex
                     shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_a = shdts.datIFD_SyohizeiIppan.iShzeiIpShiire_z08k * 624 / 10800;          // ⑰のa 計算
                     // ⑰ takes only the purchases listed for taxable sales. Common-use purchases go
                     // to ⑱ and are prorated there.
-                    shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_b = shdts.datIFD_SyohizeiIppan.iShzeiIpShiire_z10 * 78 / 1100;             // ⑰のb 計算
+                    shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_b = shdts.datIFD_SyohizeiIppan.iShzeiIpShiire_z10 * 78 / 1100
+                                                              + shdts.datIFD_SyohizeiIppan.iShzeiIpShiireToku_z10 * 78 / 1000;     // ⑰のb 計算
 
                     shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_c = shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_a
                                                               + shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_17_b;         // ⑰ 合計 計算

@@ -382,6 +382,9 @@ namespace DaltaVex
                             if (shdts.datIFD_Kariukekin.iKariuke_syakaihoken > 0)
                             {
                                 strkariukekamoku = "預り金";
+                                strname = "社内";
+                                strbango = "";
+                                straddress = "";
                                 strkankei = "";
                                 lngkingaku = shdts.datIFD_Kariukekin.iKariuke_syakaihoken;
                                 strnaiyo = "社会保険料";

@@ -762,9 +762,14 @@ namespace DaltaVex
             string wkStr3 = shdts.datIFD_JigyoGaikyo2.strGaikyoGyomu03;
 
             // When all three side-business names are empty, only r01 is set, to "なし", and no rate
-            // is written. Otherwise only the non-empty rows are assigned. A blank row is not
-            // cleared, so it keeps whatever value the target already holds, including a "なし" left
-            // from an earlier run.
+            // is written. Otherwise only the non-empty rows are assigned. All three rows and rates
+            // are emptied first, so a blank row stays empty.
+            shdts.datSGaikyo2.strSGaikyo2_11_kengyo_r01 = "";
+            shdts.datSGaikyo2.strSGaikyo2_11_kengyo_r02 = "";
+            shdts.datSGaikyo2.strSGaikyo2_11_kengyo_r03 = "";
+            shdts.datSGaikyo2.iSGaikyo2_11_kengyo_rate_r01 = 0;
+            shdts.datSGaikyo2.iSGaikyo2_11_kengyo_rate_r02 = 0;
+            shdts.datSGaikyo2.iSGaikyo2_11_kengyo_rate_r03 = 0;
             if (wkStr1.Length <= 0 && wkStr2.Length <= 0 && wkStr3.Length <= 0)
             {
                 shdts.datSGaikyo2.strSGaikyo2_11_kengyo_r01 = "なし";

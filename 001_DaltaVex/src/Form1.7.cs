@@ -169,11 +169,12 @@ namespace DaltaVex
                     Sheet6_1 obj = new Sheet6_1(this);
                     obj.setData(shdts.datS6_1);
                     tempRes = obj.setXmlData(tagName, 0);
-                    // Index 1 is filled from the _p2 data and index 2 from the _p3 data, as far as
-                    // pageCnt reaches.
+                    // Index 1 is filled from the _p2 data, or from the _p3 data when only that page
+                    // has printable data. Index 2 takes the _p3 data when both pages are present.
                     if (pageCnt >= 1)
                     {
-                        obj.setData(shdts.datS6_1_p2);
+                        if (shdts.datS6_1_p2.isEnablePrintoutData()) obj.setData(shdts.datS6_1_p2);
+                        else obj.setData(shdts.datS6_1_p3);
                         tempRes = obj.setXmlData(tagName, 1);
                     }
                     if (pageCnt >= 2)

@@ -242,6 +242,9 @@ namespace DaltaVex {
                 tbiJigyosyo_kenzei_kintogaku_p03.Text = strTmpP02KenzeiKintogaku ;
                 tbiJigyosyo_jugyoinsu_p03.Text = strTmpP02Jugyoinsu;
                 tbsJigyosyo_address_p03.Text = strTmpP02Address;
+                string strTmpP02Tsukisu = tbiJigyosyo_tsukisu_p02.Text;
+                tbiJigyosyo_tsukisu_p02.Text = tbiJigyosyo_tsukisu_p03.Text;
+                tbiJigyosyo_tsukisu_p03.Text = strTmpP02Tsukisu;
                 cmbJigyosyo_todofuken_p03.SelectedIndex = strTmpP02Todofuken;
             }
             return;
@@ -312,6 +315,9 @@ namespace DaltaVex {
                 tbiJigyosyo_kenzei_kintogaku_p03.Text = strTmpP02KenzeiKintogaku;
                 tbiJigyosyo_jugyoinsu_p03.Text = strTmpP02Jugyoinsu;
                 tbsJigyosyo_address_p03.Text = strTmpP02Address;
+                string strTmpP02Tsukisu = tbiJigyosyo_tsukisu_p02.Text;
+                tbiJigyosyo_tsukisu_p02.Text = tbiJigyosyo_tsukisu_p03.Text;
+                tbiJigyosyo_tsukisu_p03.Text = strTmpP02Tsukisu;
                 cmbJigyosyo_todofuken_p03.SelectedIndex = strTmpP02Todofuken;
             }
             return;

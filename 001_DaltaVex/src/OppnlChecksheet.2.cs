@@ -649,6 +649,8 @@ namespace DaltaVex {
                 if (cur_form_idx == 33) { flg = true; }
                 if (cur_form_idx == 39) { flg = true; }
                 if (cur_form_idx == 36) { flg = true; }
+            } else if(tabcSheetButtons.SelectedIndex == (int)TabIdxCheckSheet.Syohizei02) {
+                if (40 <= cur_form_idx && cur_form_idx <= 56) { flg = true; }
             } else if(tabcSheetButtons.SelectedIndex == (int)TabIdxCheckSheet.JigyoGaikyo) {
                 if (cur_form_idx == 59) { flg = true; }
                 if (cur_form_idx == 60) { flg = true; }

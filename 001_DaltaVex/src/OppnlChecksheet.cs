@@ -505,6 +505,11 @@ namespace DaltaVex
 				if (cur_form_idx == 37)		is_enable = true;
 			}
 
+			if (tabcSheetButtons.SelectedIndex == 3)
+			{
+				if (41 <= cur_form_idx && cur_form_idx <= 57) is_enable = true;
+			}
+
 			if (tabcSheetButtons.SelectedIndex == 4)
 			{
 				if (cur_form_idx == 60)		is_enable = true;

@@ -4,6 +4,7 @@ namespace DaltaVex
     using System.Collections.Generic;
     using System.Drawing;
     using System.Drawing.Imaging;
+    using System.Globalization;
     using System.IO;
     using System.Linq;
     using System.Text;
@@ -245,8 +246,8 @@ namespace DaltaVex
                 float fmeH = (float)Convert.ToSingle(bitmap.Height * .75);
                 float fmeW = (float)(fmeH * panel_w) / panel_h;//画像に高さを乗算した値/ヘッド高さ = 帳票幅
 
-                tmpStr = tmpStr.Replace("WW", fmeW.ToString());
-                tmpStr = tmpStr.Replace("HH", fmeH.ToString());
+                tmpStr = tmpStr.Replace("WW", fmeW.ToString(CultureInfo.InvariantCulture));
+                tmpStr = tmpStr.Replace("HH", fmeH.ToString(CultureInfo.InvariantCulture));
 
                 this.ary_pdf_file.AddRange(Encoding.ASCII.GetBytes(tmpStr));
 
@@ -322,8 +323,8 @@ namespace DaltaVex
                 tmpStr = pdf_5th_obj_ShowSize;
                 // The image is drawn at 0.75 of its own width, so it fills the MediaBox width only
                 // when the bitmap has the panel's proportions.
-                tmpStr = tmpStr.Replace("WW", Convert.ToSingle(bitmap.Width * .75).ToString());
-                tmpStr = tmpStr.Replace("HH", Convert.ToSingle(bitmap.Height * .75).ToString());
+                tmpStr = tmpStr.Replace("WW", Convert.ToSingle(bitmap.Width * .75).ToString(CultureInfo.InvariantCulture));
+                tmpStr = tmpStr.Replace("HH", Convert.ToSingle(bitmap.Height * .75).ToString(CultureInfo.InvariantCulture));
 
                 tmpByte = Encoding.ASCII.GetBytes(tmpStr);
                 // /Length counts the bytes of the drawing operators; ASCII gives one byte per

@@ -399,9 +399,8 @@ namespace DaltaVex {
 			// Any bare "\n" is turned into Environment.NewLine, because a multiline Windows Forms
 			// TextBox breaks lines only on "\r\n". Without the Replace, such lines would run
 			// together in one row. This is the only string field with a method called on it. A
-			// null value here throws NullReferenceException and leaves every box after this line
-			// unfilled.
-			tbmsS1_1_old_nozeiti_old_hojinname.Text = data.strS1_1_old_nozeiti_old_hojinname.Replace("\n", System.Environment.NewLine);
+			// null value here is treated as an empty string and leaves the box empty.
+			tbmsS1_1_old_nozeiti_old_hojinname.Text = (data.strS1_1_old_nozeiti_old_hojinname ?? "").Replace("\n", System.Environment.NewLine);
 			tbkiS1_1_chiho_kanpu_kei_gai.Text = CtrlFunc.getValuString(data.iS1_1_chiho_kanpu_kei_gai);
 			tbkiS1_1_hozei_kanpu_kei_gai.Text = CtrlFunc.getValuString(data.iS1_1_hozei_kanpu_kei_gai);
 			tbkiS1_1_kesson_kanpu_gai.Text = CtrlFunc.getValuString(data.iS1_1_kesson_kanpu_gai);

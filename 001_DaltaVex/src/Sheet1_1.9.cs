@@ -252,6 +252,7 @@ namespace DaltaVex
       this.mpnlS1_1_Kanpu_Shisyo.Name = "mpnlS1_1_Kanpu_Shisyo";
       this.mpnlS1_1_Kanpu_Shisyo.Size = new System.Drawing.Size(14, 10);
       this.mpnlS1_1_Kanpu_Shisyo.TabIndex = 420;
+      this.mpnlS1_1_Kanpu_Shisyo.Click += new System.EventHandler(this.mpnl_Click);
       // 
       // tbsS1_1_HojinBango_13
       // 

@@ -411,11 +411,10 @@ namespace DaltaVex
             tbrsS1_1_gyosyumoku.Text = data.strS1_1_gyosyumoku;
             tbrsS1_1_syokan.Text = data.strS1_1_syokan;
             // A multiline TextBox breaks lines only on "\r\n", so each bare "\n" in the stored
-            // text is widened to Environment.NewLine. Text that already holds "\r\n" comes out as
-            // "\r\r\n". This is the only string field here that is dereferenced rather than
-            // assigned. A null value therefore throws at this line, and every control below keeps
-            // showing the previous record while cur_data already holds the new one.
-            tbmsS1_1_old_nozeiti_old_hojinname.Text = data.strS1_1_old_nozeiti_old_hojinname.Replace("\n", Environment.NewLine);
+            // text is widened to Environment.NewLine. Text that already holds "\r\n" keeps a
+            // single "\r\n". This is the only string field here that is transformed rather than
+            // assigned. A null value shows as an empty box, as with the other string fields.
+            tbmsS1_1_old_nozeiti_old_hojinname.Text = (data.strS1_1_old_nozeiti_old_hojinname ?? string.Empty).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
 
             // The kanpu and kesson amounts are i-prefixed fields and go through getValuString. The
             // other kanpu entries are strings assigned directly.

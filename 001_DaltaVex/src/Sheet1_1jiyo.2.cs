@@ -272,6 +272,8 @@ namespace DaltaVex
             // QHD00000
             XmlFunc.clearChildNodes("QHD00000");
             XmlFunc.AppendLastNode("QHD00000");
+            XmlFunc.clearChildNodes("QHG00000");
+            XmlFunc.AppendLastNode("QHG00000");
             // 当期分の外国税額
             a = curdat.iS1_1jiyo_gaizeigaku;
             if (a != 0) XmlFunc.setXmlNode(a.ToString(), "QHG00000 QHG00010");

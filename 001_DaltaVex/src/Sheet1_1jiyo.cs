@@ -257,6 +257,8 @@ namespace DaltaVex
             }
             XmlFunc.clearChildNodes("QHD00000");
             XmlFunc.AppendLastNode("QHD00000");
+            XmlFunc.clearChildNodes("QHG00000");
+            XmlFunc.AppendLastNode("QHG00000");
             l = cur_data.iS1_1jiyo_gaizeigaku;
             if (l != 0L)
             {

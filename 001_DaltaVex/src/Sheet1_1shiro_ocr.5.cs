@@ -7,18 +7,17 @@ namespace DaltaVex
  public partial class Sheet1_1shiro_ocr : Form
   {
     /// <summary>
-    /// Paints one page, the blank form plus every field and mark, onto g in a single pass. It
-    /// returns without throwing whatever happens inside.
+    /// Paints one page, the blank form plus every field and mark, onto g in a single pass. If
+    /// any draw call fails, its message is shown.
     /// </summary>
     public void printPage(System.Drawing.Graphics g)
     {
-        // Any exception in the block below is swallowed: drawing stops at the failing call,
-        // whatever was painted before it stays on the page, the remaining fields are left off, and
-        // the caller gets no signal that the page is incomplete.
+        // Any exception in the block below ends drawing at the failing call and its message is
+        // shown: whatever was painted before it stays on the page, the remaining fields are left off.
         try
         {
                 // The lookup result is cast explicitly. A null stays null and is handled at the
-                // end. Any non-image result throws here, and the catch below swallows it, so
+                // end. Any non-image result throws here, and the catch below shows its message, so
                 // nothing at all is printed.
                 Image img = (Image)CtrlFunc.getPrintImage(SheetIndex.S1_1_ocr, 0);
 
@@ -585,7 +584,7 @@ namespace DaltaVex
 
 
             }
-            catch (System.Exception) { }
+            catch (System.Exception ex) { MessageBox.Show(ex.Message); }
 
     }
 

@@ -282,6 +282,8 @@ namespace DaltaVex {
             Value=sd.iS4_31gai_01; if(Value!=0) { XmlFunc.setXmlNode(Value.ToString(),"ARJ10000 ARJ10010"); }
             Value=sd.iS4_31gai_03; if(Value!=0) { XmlFunc.setXmlNode(Value.ToString(),"ARJ10000 ARJ10020"); }
 
+            XmlFunc.clearChildNodes("ARJ20000");
+            XmlFunc.AppendLastNode("ARJ20000");
             Value=sd.iS4_32kumi_01; if(Value!=0) { XmlFunc.setXmlNode(Value.ToString(),"ARJ20000 ARJ20010"); }
             Value=sd.iS4_32kumi_02; if(Value!=0) { XmlFunc.setXmlNode(Value.ToString(),"ARJ20000 ARJ20020"); }
 

@@ -219,11 +219,11 @@ namespace DaltaVex {
                 // already been drawn onto g. This method disposes what getPrintImage returns, so
                 // that image must belong to this call and not be shared elsewhere.
                 printImage.Dispose();
-            } catch (Exception) {
-                // Any exception ends drawing at the failing call, and no message is shown.
+            } catch (Exception ex) {
+                // Any exception ends drawing at the failing call, and its message is shown.
                 // Whatever was drawn before the failure stays on the page, and every field listed
                 // after it is left out.
-                ;
+                MessageBox.Show(ex.Message);
             }
         }
     }

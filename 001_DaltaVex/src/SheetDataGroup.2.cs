@@ -57,9 +57,8 @@ namespace DaltaVex
       {
         try
         {
-          // Parsing follows the current culture, so "1.5" may read as 15 where comma is the
-          // decimal mark.
-          ret_d = System.Convert.ToDouble(retstr);
+          // Parsing uses the invariant culture, so "." is always the decimal mark.
+          ret_d = System.Convert.ToDouble(retstr, System.Globalization.CultureInfo.InvariantCulture);
           retb = true;
         }
         catch (Exception)

@@ -416,6 +416,7 @@ namespace DaltaVex {
             mpnlSKen6_Shiroiro.Name = "mpnlSKen6_Shiroiro";
             mpnlSKen6_Shiroiro.Size = new System.Drawing.Size(24, 10);
             mpnlSKen6_Shiroiro.TabIndex = 167;
+            mpnlSKen6_Shiroiro.Click += new System.EventHandler(mpnl_Click);
             tbsSKen6_HojinBango_12.BackColor = System.Drawing.Color.LightGray;
             tbsSKen6_HojinBango_12.BorderStyle = System.Windows.Forms.BorderStyle.None;
             tbsSKen6_HojinBango_12.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

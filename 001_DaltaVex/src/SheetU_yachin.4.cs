@@ -626,13 +626,13 @@ namespace DaltaVex
             str_temp = CtrlFunc.modify_xml_enable_string(str_temp);
             if (getTaisyoKikan(str_temp, ref lGengoSt, ref yySt, ref mmSt, ref ddSt, ref lGengoEd, ref yyEd, ref mmEd, ref ddEd))
             {
-                if (1 <= yySt && yySt <= 99 && 1 <= mmSt && mmSt <= 12)
+                if (1 <= yySt && yySt <= 99 && 1 <= mmSt && mmSt <= 12 && 1 <= ddSt && ddSt <= 31)
                 {
                     str_temp = "<gen:era>" + lGengoSt.ToString() + "</gen:era>";                   // 元号
                     str_temp += "<gen:yy>" + yySt.ToString() + "</gen:yy><gen:mm>" + mmSt.ToString() + "</gen:mm><gen:dd>" + ddSt.ToString() + "</gen:dd>";  // 時期
                     XmlFunc.setXmlNode(str_temp, "HOB00000 HOB10000>7 HOB16000 HOB16100");
                 }
-                if (1 <= yyEd && yyEd <= 99 && 1 <= mmEd && mmEd <= 12)
+                if (1 <= yyEd && yyEd <= 99 && 1 <= mmEd && mmEd <= 12 && 1 <= ddEd && ddEd <= 31)
                 {
                     str_temp = "<gen:era>" + lGengoEd.ToString() + "</gen:era>";                   // 元号
                     str_temp += "<gen:yy>" + yyEd.ToString() + "</gen:yy><gen:mm>" + mmEd.ToString() + "</gen:mm><gen:dd>" + ddEd.ToString() + "</gen:dd>";  // 時期

@@ -2332,7 +2332,7 @@ namespace DaltaVex
                 }
 
                 // [CQ00183] （特定株式）合計／時価等（期末現在金額）
-                amount = data.iSU06_syoken_kei_zogenkingaku;
+                amount = data.iSU06_syoken_kei_genzaikingaku;
                 // Same zero rule as the rows: a total of 0 is not written.
                 if (amount != 0)
                 {

@@ -254,16 +254,22 @@ namespace DaltaVex {
                         // Removal comes before insertion so the node is moved rather than copied.
                         // InsertAfter and InsertBefore require fastRefNode to be a direct child of
                         // parentRefNode.
+                        var nextSibling = fastNode.NextSibling;
                         parentNode.RemoveChild(fastNode);
 
-                        if (fastRefNode != null) {
-                            if (isNext) {
-                                parentRefNode.InsertAfter(fastNode, fastRefNode);
-                            } else {
-                                parentRefNode.InsertBefore(fastNode, fastRefNode);
+                        try {
+                            if (fastRefNode != null) {
+                                if (isNext) {
+                                    parentRefNode.InsertAfter(fastNode, fastRefNode);
+                                } else {
+                                    parentRefNode.InsertBefore(fastNode, fastRefNode);
+                                }
+                            }else if(parentRefNode != null) {
+                                parentRefNode.AppendChild(fastNode);
                             }
-                        }else if(parentRefNode != null) {
-                            parentRefNode.AppendChild(fastNode);
+                        } catch (System.Exception) {
+                            parentNode.InsertBefore(fastNode, nextSibling);
+                            throw;
                         }
 
                     }
@@ -657,11 +663,12 @@ namespace DaltaVex {
                     __sheet_root_node.ParentNode.InsertAfter(cloneNode, __sheet_root_node);
                 }
 
-            } catch (Exception) {
-
+            } catch (Exception e) {
+                ret_message += e.Message;
+                return false;
             }
 
-            // Returns true whenever the checks above pass, even if an exception was swallowed.
+            // Returns true when the checks above pass and no exception was raised.
             return true;
         }
 

@@ -84,7 +84,7 @@ namespace MisaTra
             saveFileDialog.CheckFileExists = false;
             saveFileDialog.CheckPathExists = false;
             saveFileDialog.AddExtension = true;
-            saveFileDialog.DefaultExt = "*.csv";
+            saveFileDialog.DefaultExt = "csv";
 
             //ファイル選択ダイアログを表示する
             if (saveFileDialog.ShowDialog() == DialogResult.OK) {

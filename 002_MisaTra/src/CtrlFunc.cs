@@ -320,8 +320,8 @@ namespace MisaTra
             int p1_x2 = (int)(w_ctrl_gai * p1_x / parent_w) + img_offset_w;
             int p1_y2 = (int)(h_ctrl_gai * p1_y / parent_h) + img_offset_h;
             
-            int p2_x2 = (int)(w_ctrl_gai * p2_x / parent_w) + img_offset_w;
-            int p2_y2 = (int)(h_ctrl_gai * p2_y / parent_h) + img_offset_h;
+            int p2_x2 = (int)(w_ctrl_gai * p2_x / parent_w);
+            int p2_y2 = (int)(h_ctrl_gai * p2_y / parent_h);
 
             g.FillRectangle(brsh, p1_x2, p1_y2, p2_x2, p2_y2);
             return;

@@ -613,8 +613,8 @@ namespace MisaTra
 					filters = MainForm.curMotocyo.hoshinlink_data.hd_tanaoroshi_r24_filters;
 				}
 
-				// The key list is reset once per planning item, not once per filter. A debit line
-				// already counted by one filter of this item is therefore not counted again by
+				// The key list is reset once per planning item, not once per filter. A debit or credit
+				// line already counted by one filter of this item is therefore not counted again by
 				// another filter of the same item. A different item still counts it.
 				List<string> swkd_uq = new List<string>();
 				swkd_uq.Clear();
@@ -731,8 +731,13 @@ namespace MisaTra
 										// 科目コードが同一コードなら
 										if (skd.isSameCode(fm_code, fs_code)) {
 											// Credit entries with the filter's code are summed
-											// here.
-											sk_kingaku += skd.kingaku;
+											// here, once per planning item.
+											string s_swkd_uq = string.Format("{0:D7}{1:D7}{2:D4}{3:D4}S"
+													, di, swi, rkd_i, skd_i);
+											if (swkd_uq.IndexOf(s_swkd_uq) < 0) {
+												swkd_uq.Add(s_swkd_uq);
+												sk_kingaku += skd.kingaku;
+											}
 										}
 									}
 

@@ -177,8 +177,9 @@ namespace MisaTra {
             ofd.CheckFileExists = true;
             ofd.CheckPathExists = true;
 
-            // Picking the file that is already loaded is ignored, so it is not read again.
-            if(ofd.ShowDialog() == DialogResult.OK && import_data_filepath != ofd.FileName) {
+            // Picking the file that is already loaded is ignored, unless the form is back at file
+            // selection, so it is not read again needlessly.
+            if(ofd.ShowDialog() == DialogResult.OK && (import_data_filepath != ofd.FileName || cur_panel_step == STEP_INDEX.STEP_SELECT_SHIWAKE_FILE)) {
                 setImportFile(ofd.FileName);
             }
 

@@ -101,7 +101,7 @@ namespace MisaTra
             // 
             // dtpStDate
             // 
-            this.dtpStDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpStDate.CustomFormat = "ggyy/MM/dd";
             this.dtpStDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStDate.Location = new System.Drawing.Point(77, 315);
             this.dtpStDate.Name = "dtpStDate";
@@ -111,7 +111,7 @@ namespace MisaTra
             // 
             // dtpEdDate
             // 
-            this.dtpEdDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpEdDate.CustomFormat = "ggyy/MM/dd";
             this.dtpEdDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEdDate.Location = new System.Drawing.Point(206, 315);
             this.dtpEdDate.Name = "dtpEdDate";

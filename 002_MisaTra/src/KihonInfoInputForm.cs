@@ -23,6 +23,7 @@ namespace MisaTra
                 return false;
             }
             this.nendo_list.Sort(NendoData.CompareByKibango);
+            UpdateNendo();
             Int64 max_ki_bango = Int64.MinValue;
             Int64 min_ki_bango = Int64.MaxValue;
             List<Int64> ki_bango_list = new List<Int64>();

@@ -212,7 +212,7 @@ namespace MisaTra
             }
             // If no voucher reached the latest year start, closing is still needed when that year
             // begins on or before calc_st_date.
-            if (calc_st_date <= last_neninod_datas) {
+            if (!bins && last_neninod_datas <= calc_st_date) {
                 resetSonekisyoKurikoshigaku(ref kurikoshi_table, ref kurikoshi_rieki, false);
             }
             kurikoshi_after_kisyu = 0; //今期始より後

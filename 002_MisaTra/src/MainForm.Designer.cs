@@ -273,7 +273,7 @@ namespace MisaTra
             // 
             // dtpkCurDenpyo
             // 
-            dtpkCurDenpyo.CustomFormat = "ggyy/mm/dd";
+            dtpkCurDenpyo.CustomFormat = "ggyy/MM/dd";
             dtpkCurDenpyo.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
             dtpkCurDenpyo.Location = new global::System.Drawing.Point(145, 16);
             dtpkCurDenpyo.Margin = new global::System.Windows.Forms.Padding(3, 4, 3, 4);

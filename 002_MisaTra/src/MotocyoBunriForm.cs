@@ -329,22 +329,6 @@ namespace MisaTra
             new_cdata.ddatas.Clear();
             new_cdata.ddatas.AddRange(bunripath_ddatas);
 
-            // 現在データから分割用データを削除
-            cdata.ddatas.Clear();
-            cdata.ddatas.AddRange(new_ddatas);
-
-            // 現在データから該当年度データを削除
-            if (selected_row < nendo_datas.Count)
-            {
-                // The same selected_row indexes this local copy, cdata.nendo_datas and
-                // new_cdata.nendo_datas. This holds only while the local list mirrors the ledger's
-                // period list entry for entry, as it is built in Load.
-                nendo_datas.RemoveAt(selected_row);
-            }
-            if (selected_row < cdata.nendo_datas.Count)
-            {
-                cdata.nendo_datas.RemoveAt(selected_row);
-            }
             // 分割用データの該当年度データ以外を削除
             if (new_cdata.nendo_datas.Count > 0)
             {
@@ -367,7 +351,32 @@ namespace MisaTra
             // are not filtered by period.
             mdata_filer.rireki_md.copyData(MainForm.curRirekiMotocyo);
             mdata_filer.usual_md.copyData(MainForm.curUsualMotocyo);
-            mdata_filer.saveFile(save_filepath);
+            try
+            {
+                mdata_filer.saveFile(save_filepath);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("ファイルの保存に失敗しました。", "エラー");
+                return;
+            }
+
+            // 現在データから分割用データを削除
+            cdata.ddatas.Clear();
+            cdata.ddatas.AddRange(new_ddatas);
+
+            // 現在データから該当年度データを削除
+            if (selected_row < nendo_datas.Count)
+            {
+                // The same selected_row indexes this local copy, cdata.nendo_datas and
+                // new_cdata.nendo_datas. This holds only while the local list mirrors the ledger's
+                // period list entry for entry, as it is built in Load.
+                nendo_datas.RemoveAt(selected_row);
+            }
+            if (selected_row < cdata.nendo_datas.Count)
+            {
+                cdata.nendo_datas.RemoveAt(selected_row);
+            }
 
             // 現在データの表示更新
             main_form.updateAllForm();

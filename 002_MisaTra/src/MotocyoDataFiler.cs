@@ -26,7 +26,7 @@ namespace MisaTra {
                 try {
                     XmlSerializer xs = new XmlSerializer(this.GetType());
                     // Any read or parse failure is swallowed, leaving the current data unchanged,
-                    // and the stream is not closed in that case.
+                    // and the stream is closed in every case.
                     fs = new FileStream(fileName, FileMode.Open);
 
                     this.copyData((MotocyoDataFiler)xs.Deserialize(fs));
@@ -34,6 +34,8 @@ namespace MisaTra {
                     fs.Close();
                 } catch (Exception) {
 
+                } finally {
+                    if (fs != null) fs.Close();
                 }
 
                 // Version conversion runs on md even if deserialization failed.
@@ -45,7 +47,7 @@ namespace MisaTra {
             FileStream fs = null;
             try {
                 XmlSerializer xs = new XmlSerializer(this.GetType());
-                // FileMode.Create truncates any existing file. Errors are swallowed silently, so a
+                // FileMode.Create truncates any existing file. Errors are passed to the caller, as a
                 // failed save can leave a partial file.
                 fs = new FileStream(fileName, FileMode.Create);
 
@@ -53,7 +55,9 @@ namespace MisaTra {
 
                 fs.Close();
             } catch (Exception) {
-
+                throw;
+            } finally {
+                if (fs != null) fs.Close();
             }
         }
     }

@@ -135,7 +135,7 @@ namespace MisaTra
             // 
             // dtpNendoSt
             // 
-            this.dtpNendoSt.CustomFormat = "ggyy/mm/dd";
+            this.dtpNendoSt.CustomFormat = "ggyy/MM/dd";
             this.dtpNendoSt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpNendoSt.Location = new System.Drawing.Point(194, 218);
             this.dtpNendoSt.Name = "dtpNendoSt";
@@ -154,7 +154,7 @@ namespace MisaTra
             // 
             // dtpNendoEd
             // 
-            this.dtpNendoEd.CustomFormat = "ggyy/mm/dd";
+            this.dtpNendoEd.CustomFormat = "ggyy/MM/dd";
             this.dtpNendoEd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpNendoEd.Location = new System.Drawing.Point(345, 218);
             this.dtpNendoEd.Name = "dtpNendoEd";

@@ -25,10 +25,9 @@ namespace MisaTra
         public string KASHI_KINGAKU = "";
         public string KASHI_ZEIGAKU = "";
         /// <summary>
-        /// TEKIYO is static, so all RowStrData instances share one value, and setting it on one row
-        /// changes it for every row.
+        /// TEKIYO holds this row's own description text.
         /// </summary>
-        public static string TEKIYO = "";
+        public string TEKIYO = "";
 
     }
 

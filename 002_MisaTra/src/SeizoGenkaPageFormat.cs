@@ -90,7 +90,7 @@ namespace MisaTra
 
         /// <summary>
         /// Copies settings from src onto this instance, overwriting the values it assigns.
-        /// gyo_okuri_space is not among the fields copied, so it keeps its current value. A null
+        /// gyo_okuri_space is copied along with the other fields. A null
         /// src throws NullReferenceException on the first assignment.
         /// </summary>
         public void copyData(SeizogenkaPageFormat src)
@@ -112,6 +112,7 @@ namespace MisaTra
 
             this.top_unit_kingaku_ = src.top_unit_kingaku_;
             this.left_unit_kingaku = src.left_unit_kingaku;
+            this.gyo_okuri_space = src.gyo_okuri_space;
 
             this.font_kaisyaname_name = src.font_kaisyaname_name;
             this.font_kaisyaname_size = src.font_kaisyaname_size;

@@ -534,7 +534,7 @@ namespace MisaTra
             if (this.IsMultiSelect)
             {
                 //クリアする
-                for (int i = 0; i < this.dgvSelectKamoku.SelectedRows.Count; i++)
+                for (int i = this.dgvSelectKamoku.SelectedRows.Count - 1; i >= 0; i--)
                 {
                     this.dgvSelectKamoku.SelectedRows[i].Selected = false;
                 }
@@ -694,6 +694,14 @@ namespace MisaTra
             main_kamokucode = 0;
             sub_kamokucode = 0;
             int j = cmbSelectKamokuRireki.SelectedIndex - 1;
+            // Entries with no accounts have no combo item, so step over them.
+            for (int k = 0; k <= j && k < MainForm.filtRirekiList.Count; k++)
+            {
+                if (MainForm.filtRirekiList[MainForm.filtRirekiList.Count - 1 - k].kd_list.Count == 0)
+                {
+                    j++;
+                }
+            }
             // An out-of-range index leaves the form open with both codes at 0.
             if (j < MainForm.filtRirekiList.Count)
             {

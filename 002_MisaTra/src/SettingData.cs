@@ -134,6 +134,8 @@ namespace MisaTra
             Def_S_BS_SHIHON = src.Def_S_BS_SHIHON;
             Def_S_BS_SHIHON_KEI = src.Def_S_BS_SHIHON_KEI;
             Def_S_HH_SHIHON_NAME = src.Def_S_HH_SHIHON_NAME;
+            Def_S_PL_KEI_ZEIMAERIEKI = src.Def_S_PL_KEI_ZEIMAERIEKI;
+            Def_S_PL_KEI_ZEIMAERIEKI_MINUS = src.Def_S_PL_KEI_ZEIMAERIEKI_MINUS;
 
             // This is a reference assignment, unlike the page formats, which copy into their own
             // instances.

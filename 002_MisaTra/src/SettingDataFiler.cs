@@ -73,8 +73,8 @@ namespace MisaTra
         /// </summary>
         public void saveFile(String fileName)
         {
-            // FileMode.Create below truncates an existing file before writing. A failure partway
-            // through can leave a partial file behind, and that error is also swallowed.
+            // The data is written to a temporary file first and only then replaces the existing
+            // file, so a failure partway through leaves the existing file intact. The error is swallowed.
             FileStream fs = null;
             try
             {
@@ -83,13 +83,23 @@ namespace MisaTra
                     new XmlSerializer(this.GetType());
 
                 //書き込むファイルを開く
-                fs = new FileStream(fileName, FileMode.Create);
+                String tmpName = fileName + ".tmp";
+                fs = new FileStream(tmpName, FileMode.Create);
 
                 //シリアル化し、XMLファイルに保存する
                 serializer.Serialize(fs, this);
 
                 //ファイルを閉じる
                 fs.Close();
+
+                if (File.Exists(fileName))
+                {
+                    File.Replace(tmpName, fileName, null);
+                }
+                else
+                {
+                    File.Move(tmpName, fileName);
+                }
             }
             catch (Exception)
             {

@@ -134,7 +134,7 @@ namespace MisaTra
             // 
             // dtpEdDate
             // 
-            this.dtpEdDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpEdDate.CustomFormat = "ggyy/MM/dd";
             this.dtpEdDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEdDate.Location = new System.Drawing.Point(186, 7);
             this.dtpEdDate.Name = "dtpEdDate";
@@ -145,7 +145,7 @@ namespace MisaTra
             // 
             // dtpStDate
             // 
-            this.dtpStDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpStDate.CustomFormat = "ggyy/MM/dd";
             this.dtpStDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStDate.Location = new System.Drawing.Point(40, 7);
             this.dtpStDate.Name = "dtpStDate";

@@ -501,14 +501,13 @@ namespace MisaTra
             liability_folder_point_list[1] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + tw, y); // 右上   
             liability_folder_point_list[2] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w, y + th);     // 左中
             liability_folder_point_list[3] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + tw, y + th); // 右中
-            // Point 6, and x2 at 453, use l_kamoku_w rather than r_kamoku_w to find the amount
-            // column in the right block. This matches r_kamoku_w only when both name columns have
-            // the same width.
-            liability_folder_point_list[6] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + l_kamoku_w, y + th);
+            // Point 6 and x2 place the amount column in the right block just after its name
+            // column, r_kamoku_w wide.
+            liability_folder_point_list[6] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + r_kamoku_w, y + th);
 
             x1 = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + space2_x;
             w1 = r_kamoku_w - space2_x;
-            x2 = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + l_kamoku_w;
+            x2 = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + r_kamoku_w;
             w2 = r_kingaku_w;
             y += th;
             str = Def.S_BS_RYUDO_FUSAI;
@@ -664,7 +663,7 @@ namespace MisaTra
             netasset_folder_point_list[1] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + tw, y); // 右上
             netasset_folder_point_list[2] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w, y + th);     // 左中
             netasset_folder_point_list[3] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + tw, y + th); // 右中
-            netasset_folder_point_list[6] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + l_kamoku_w, y + th);
+            netasset_folder_point_list[6] = new Point(ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + r_kamoku_w, y + th);
             y += th;
             str = Def.S_BS_SHIHON;
             x = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + space_x;
@@ -733,9 +732,8 @@ namespace MisaTra
             tw = r_kamoku_w;
             CtrlFunc.drawText(g, str, font_kamokumidashi, x, y, tw, th, w, h, 0, 0, draw_pos, isDrawForm);
 
-            // Valuation differences are negated like the other net-asset items, but their subtotal
-            // is exported under the fixed-asset ID, not the valuation ID used for the account rows
-            // above.
+            // Valuation differences are negated like the other net-asset items, and their subtotal
+            // is exported under the same valuation ID used for the account rows.
             kglist = MainForm.curMotocyo.kamokucyo.kg_sheet_datas.hyokasagaku_kglist;
             if (kglist.Count() > 0)
             {
@@ -787,7 +785,7 @@ namespace MisaTra
                 y += th;
                 str = Def.S_BS_HYOKASAGAKU_KEI;
                 printKamokuData_Right(g, y, x1, w1, x2, w2, th, str, gyo_gokei, font_kamoku, w, h, 0, 0, isDrawForm);
-                MainForm.etaxcsv_data.addRowData(EtaxCsvData.ECRD_ID.BS_KOTEI_SHISAN, "評価・換算差額等合計", gyo_gokei.ToString());
+                MainForm.etaxcsv_data.addRowData(EtaxCsvData.ECRD_ID.BS_HYOKAKANSAN, "評価・換算差額等合計", gyo_gokei.ToString());
                 gyo_gokei = 0;
             }
             y += th;
@@ -893,7 +891,7 @@ namespace MisaTra
             kingaku = bu_fusai_gokei + bu_junshisan_gokei;
             x = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + space2_x;
             w1 = r_kamoku_w;
-            x2 = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + l_kamoku_w;
+            x2 = ft_taisyakuhyo.left_kamoku + l_kamoku_w + l_kingaku_w + r_kamoku_w;
             w2 = r_kingaku_w;
             printKamokuData(g, y, x, w1, x2, w2, th, str, kingaku, font_kamokumidashi, w, h, 0, 0, isDrawForm);
             MainForm.etaxcsv_data.addRowData(EtaxCsvData.ECRD_ID.BS_KEI_FUSAI_JUNSHISAN, "負債純資産合計", kingaku.ToString());

@@ -139,6 +139,7 @@ namespace MisaTra
 			List<long> dataKamoku3 = new List<long>();
 			List<long> dataKamoku4 = new List<long>();
 			List<long> dataKamoku5 = new List<long>();
+			List<long> dataKamoku6 = new List<long>();
 
 			strkamokulist.Add(getSyohizeiKamokuname(100));
 			strkamokulist.Add(getSyohizeiKamokuname(101));
@@ -399,9 +400,12 @@ namespace MisaTra
 			else if (i == 3) {
 				dataKamoku1 = dataKamoku5;
 			}
+			else {
+				dataKamoku1 = dataKamoku6;
+			}
 
 			long tmpdata;
-			// The totals add up the first three rate columns only. A row whose first column is the
+			// The totals add up the rate columns. A row whose first column is the
 			// heading marker stays the marker.
 			for (i = 0; i < dataKamoku2.Count; i++) {
 				tmpdata = 0;
@@ -412,12 +416,15 @@ namespace MisaTra
 					tmpdata = long.MaxValue;
 				}
 				// The bound checks also stop the total list from adding itself. When it is
-				// dataKamoku3 or 4, it holds exactly i entries at step i, so i < Count is false.
+				// dataKamoku3, 4 or 5, it holds exactly i entries at step i, so i < Count is false.
 				if (i < dataKamoku3.Count && dataKamoku3[i] != long.MaxValue) {
 					tmpdata += dataKamoku3[i];
 				}
 				if (i < dataKamoku4.Count && dataKamoku4[i] != long.MaxValue) {
 					tmpdata += dataKamoku4[i];
+				}
+				if (i < dataKamoku5.Count && dataKamoku5[i] != long.MaxValue) {
+					tmpdata += dataKamoku5[i];
 				}
 				dataKamoku1.Add(tmpdata);
 			}
@@ -531,6 +538,11 @@ namespace MisaTra
 							str = CtrlFunc.getLongToStr(dataKamoku4[n]);
 							CtrlFunc.drawText(g, str, useFont, xKingaku3, ly, wKingakuName, lh, wWIDTH, wHEIGHT, shiftX, shiftY, type, isDrawForm);
 							
+						}
+						if (n < dataKamoku6.Count) {
+							type = CtrlFunc.DRAW_POS_TYPE.RIGHT_CENTER;
+							str = CtrlFunc.getLongToStr(dataKamoku6[n]);
+							CtrlFunc.drawText(g, str, useFont, xKingaku4 + wKingakuName, ly, wKingakuName, lh, wWIDTH, wHEIGHT, shiftX, shiftY, type, isDrawForm);
 						}
 						if (n < dataKamoku5.Count) {
 							type = CtrlFunc.DRAW_POS_TYPE.RIGHT_CENTER;

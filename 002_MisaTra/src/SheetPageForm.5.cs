@@ -292,7 +292,7 @@ namespace MisaTra {
             drawFrameLine(g, fx, fy, fw, fh, myPen, basePageW, basePageH, sx, sy, isDrawForm);
 
             //その他資本剰余金
-            drawStr = Def.S_HH_SHIHON_JOYOKIN;
+            drawStr = Def.S_HH_SHIHON_SONOTA_JOYOKIN;
             y = pf.top_kamoku + hyouR * 2;
             x = pf.left_kamoku + pf.w_kamoku + pf.w_kingaku * 2;
             w = pf.w_kingaku;

@@ -351,9 +351,15 @@ namespace MisaTra
                 ly1 += _ystep;
                 CtrlFunc.drawLine(g, p, lx1, ly1, lx1 + lx2, ly1 + ly2, maxwidth, maxheight, ofx, ofy, isDrawForm);
             }
-            // The pen is disposed here, but the Font objects created at the top of the method are
-            // not.
+            // The pen and the Font objects created at the top of the method are disposed here.
             p.Dispose();
+            shisandata_font.Dispose();
+            shisankingaku_font.Dispose();
+            shisanname_font.Dispose();
+            kaisyaname_font.Dispose();
+            kikan_font.Dispose();
+            page_font.Dispose();
+            doc_title_font.Dispose();
         }
 
         /*
@@ -473,6 +479,11 @@ namespace MisaTra
             CtrlFunc.drawLine(g, p, lx1, ly1, lx1 + lx2, ly1 + ly2, maxwidth, maxheight, ofx, ofy, isDrawForm);
 
             p.Dispose();
+            doc_title_font.Dispose();
+            kaisyaname_font.Dispose();
+            st_sakusei_font.Dispose();
+            ed_sakusei_font.Dispose();
+            kibango_font.Dispose();
         }
 
 
@@ -593,12 +604,11 @@ namespace MisaTra
                     str = fron_name;
                 }
             
-                // The height is measured with the font left over from the previous step before
-                // selFont is switched for this heading. On the first pass that is cyuki_font.
-                int h_max = claclDrawHeight(g,selFont,str,fmt.w_cyuki);
-
                 // moji_type 0 selects the heading font. Any other value uses the plain note font.
                 selFont = (gdatas.moji_type == 0 ? cyuki_title_font : cyuki_font);
+
+                // The height is measured with the same font that draws this heading.
+                int h_max = claclDrawHeight(g,selFont,str,fmt.w_cyuki);
                 _x = fmt.left_cyuki + gdatas.title_pos_offset;
         
                 // The box height comes from measuring the wrapped text, so a long title that wraps
@@ -647,6 +657,11 @@ namespace MisaTra
                 // group's last item.
                 _y += _ystep;
             }
+            doc_title_font.Dispose();
+            kaisyaname_font.Dispose();
+            sakusei_font.Dispose();
+            cyuki_title_font.Dispose();
+            cyuki_font.Dispose();
   
         }
 

@@ -228,6 +228,7 @@ namespace MisaTra
 
 					if (total_data.Length > 0)
 					{
+						bool written = false;
 						try
 						{
 							// FileMode.Create truncates an existing file.
@@ -236,14 +237,15 @@ namespace MisaTra
 							sw.Write(total_data); // データを書込む
 							sw.Close();
 							fs.Close();
+							written = true;
 						}
 						catch (Exception)
 						{
 						}
 
 						// Write exceptions are caught without a message, so the result is judged
-						// only by whether the file exists afterwards.
-						if (System.IO.File.Exists(sfd.FileName))
+						// by whether the write finished.
+						if (written)
 						{
 							sheet_main_form.showMessagePanel("ファイル出力完了");
 						}

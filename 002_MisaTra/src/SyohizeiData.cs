@@ -309,6 +309,8 @@ namespace MisaTra {
                 kd.zei_shiire_henkan = kd.zei_shiire_henkan * -1;
                 kd.zei_shiire_hen_futeki_k1 = kd.zei_shiire_hen_futeki_k1 * -1;
                 kd.zei_shiire_hen_futeki_k2 = kd.zei_shiire_hen_futeki_k2 * -1;
+                kd.zei_shiire_hen_futeki_k3 = kd.zei_shiire_hen_futeki_k3 * -1;
+                kd.shiire_hen_futeki = kd.shiire_hen_futeki * -1;
 
             }
 

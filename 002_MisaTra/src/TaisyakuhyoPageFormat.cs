@@ -156,6 +156,11 @@ namespace MisaTra
             this.left_kikan = src.left_kikan;
             this.top_kamoku = src.top_kamoku;
             this.left_kamoku = src.left_kamoku;
+            this.w_l_kamoku = src.w_l_kamoku;
+            this.w_l_kingaku = src.w_l_kingaku;
+            this.w_r_kamoku = src.w_r_kamoku;
+            this.w_r_kingaku = src.w_r_kingaku;
+            this.w_space = src.w_space;
             this.gyo_okuri_space = src.gyo_okuri_space;
             this.str_size_w_offset = src.str_size_w_offset;
             this.str_size_h_offset = src.str_size_h_offset;

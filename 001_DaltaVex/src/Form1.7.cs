@@ -300,11 +300,12 @@ namespace DaltaVex
                     Sheet16_1 obj = new Sheet16_1(this);
                     obj.setData(shdts.datS16_1);
                     tempRes = obj.setXmlData(tagName, 0);
-                    // Index 1 takes the _p2 data and index 2 the _p3 data, as far as pageCnt
-                    // reaches.
+                    // Index 1 takes the _p2 data, or the _p3 data when only that page has
+                    // printable data. Index 2 takes the _p3 data when both pages are present.
                     if (pageCnt >= 1)
                     {
-                        obj.setData(shdts.datS16_1_p2);
+                        if (shdts.datS16_1_p2.isEnablePrintoutData()) obj.setData(shdts.datS16_1_p2);
+                        else obj.setData(shdts.datS16_1_p3);
                         tempRes = obj.setXmlData(tagName, 1);
                     }
                     if (pageCnt >= 2)
@@ -347,7 +348,8 @@ namespace DaltaVex
                     // index is written.
                     if (pageCnt >= 1)
                     {
-                        obj.setData(shdts.datS16_2_p2);
+                        if (shdts.datS16_2_p2.isEnablePrintoutData()) obj.setData(shdts.datS16_2_p2);
+                        else obj.setData(shdts.datS16_2_p3);
                         tempRes = obj.setXmlData(tagName, 1);
                     }
                     if (pageCnt >= 2)

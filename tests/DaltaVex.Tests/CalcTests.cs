@@ -189,6 +189,18 @@ namespace DaltaVex.Tests
             Assert.Equal(0, d.iSKen6_74);
         }
 
+        // Form 10's capital and revenue columns are totalled each on its own.
+        [Fact]
+        public void Kenmin10_CapitalAndRevenueTotals()
+        {
+            Form1 f = KenminForm();
+            SD_SKenmin10_1 t = Form1.shdts.datSKenmin10_1;
+            t.iSKen10_1_jigyozei_shihon_u_r01 = 3000;
+            t.iSKen10_1_jigyozei_syunyu_u_r01 = 500;
+            Run(f, Kenmin);
+            Assert.Equal(new long[] { 3000, 500 }, new[] { t.iSKen10_1_jigyozei_shihon_u_kei, t.iSKen10_1_jigyozei_syunyu_u_kei });
+        }
+
         [Fact]
         public void Kenmin6_InterimAboveTax_IsRefunded()
         {

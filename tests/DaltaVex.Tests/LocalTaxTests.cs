@@ -225,10 +225,13 @@ namespace DaltaVex.Tests
         [Theory]
         // Half the sales are exempt (ratio 50%). Purchases for taxable sales count in full, common
         // ones by the ratio: 156,000 + 78,000 beats 50% of all 312,000.
-        [InlineData(2200000, 0, 234000, 546000)]
+        [InlineData(2200000, 0, 0, 234000, 546000)]
         // Purchases for exempt sales: the proportional 156,000 beats the itemised 78,000.
-        [InlineData(0, 2200000, 156000, 624000)]
-        public void GeneralMethod_TaxableSalesBelow95Percent(long forTaxable, long forExempt, long deduction, long tax)
+        [InlineData(0, 2200000, 0, 156000, 624000)]
+        // Specific purchases (reverse charge) of 1,000,000 for taxable sales: their 78,000 also
+        // counts in full (312,000), and they raise the taxable base to 11,000,000 (858,000).
+        [InlineData(2200000, 0, 1000000, 312000, 546000)]
+        public void GeneralMethod_TaxableSalesBelow95Percent(long forTaxable, long forExempt, long specific, long deduction, long tax)
         {
             Form1 f = NewForm();
             IFD_SyohizeiIppan sz = Form1.shdts.datIFD_SyohizeiIppan;
@@ -237,6 +240,7 @@ namespace DaltaVex.Tests
             sz.iShzeiIpShiire_z10 = forTaxable;
             sz.iShzeiIpShiireHikazei_z10 = forExempt;
             sz.iShzeiIpShiireKyotsu_z10 = 2200000;
+            sz.iShzeiIpShiireToku_z10 = specific;
             f.doInputDataCalcSheets(false);
             Assert.Equal(50, Form1.shdts.datSSz_ippan_f2_3.iSSz_ip_f2_3_08_c);
             Assert.Equal(new[] { deduction, tax }, new[] { Row(Form1.shdts.datSSz_ippan_01, "strSSz_ippan_01_04"), Row(Form1.shdts.datSSz_ippan_01, "strSSz_ippan_01_09") });

@@ -485,6 +485,7 @@ namespace DaltaVex
             this.mpnlSKen6_Shiroiro.Name = "mpnlSKen6_Shiroiro";
             this.mpnlSKen6_Shiroiro.Size = new Size(24, 10);
             this.mpnlSKen6_Shiroiro.TabIndex = 172;
+            this.mpnlSKen6_Shiroiro.Click += new EventHandler(this.mpnl_Click);
             // 
             // tbsSKen6_HojinBango_12
             // 

@@ -284,5 +284,20 @@ namespace DaltaVex.Tests
             PdfFileMaker pfm = new PdfFileMaker();
             Assert.False(pfm.createSaveFile(Path.Combine(dir, "no", "a.pdf")));
         }
+
+        // A move whose reference is not a child of the node it was found from fails: the node
+        // stays where it was and the failure is in the messages.
+        [Fact]
+        public void InsertRefNode_AFailedMoveKeepsTheNode()
+        {
+            string path = Path.Combine(dir, "r.xtx");
+            File.WriteAllText(path, "<DATA xmlns=\"http://xml.e-tax.nta.go.jp/XSD/hojin\"><HOA420><A>1</A><G><B/></G></HOA420></DATA>");
+            Assert.True(XmlFunc.loadSrcXml(path));
+            Assert.True(XmlFunc.setXmlInfo("HOA420", "http://xml.e-tax.nta.go.jp/XSD/hojin"));
+            XmlFunc.clearMessage();
+            XmlFunc.InsertRefNode("A", "B", true);
+            Assert.Equal("<A>1</A><G><B /></G>", XmlFunc.__sheet_root_node.InnerXml.Replace(" xmlns=\"http://xml.e-tax.nta.go.jp/XSD/hojin\"", ""));
+            Assert.NotEqual("", XmlFunc.getMessage());
+        }
     }
 }

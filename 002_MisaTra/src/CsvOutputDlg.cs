@@ -296,7 +296,7 @@ namespace MisaTra
             // 
             // dtpkStartDate
             // 
-            this.dtpkStartDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpkStartDate.CustomFormat = "ggyy/MM/dd";
             this.dtpkStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpkStartDate.Location = new System.Drawing.Point(16, 31);
             this.dtpkStartDate.Name = "dtpkStartDate";
@@ -307,7 +307,7 @@ namespace MisaTra
             // 
             // dtpkEndDate
             // 
-            this.dtpkEndDate.CustomFormat = "ggyy/mm/dd";
+            this.dtpkEndDate.CustomFormat = "ggyy/MM/dd";
             this.dtpkEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpkEndDate.Location = new System.Drawing.Point(166, 31);
             this.dtpkEndDate.Name = "dtpkEndDate";

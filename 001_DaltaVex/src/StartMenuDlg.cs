@@ -68,7 +68,7 @@ namespace DaltaVex
             opfDlg.CheckFileExists = false;
             opfDlg.CheckPathExists = false;
             opfDlg.AddExtension = true;
-            opfDlg.DefaultExt = "*.shdf";
+            opfDlg.DefaultExt = "shdf";
 
 
             // ダイアログを表示

@@ -333,7 +333,7 @@ namespace DaltaVex
                 fdlg.AddExtension = true;
                 // The suggested file name is the data file's name with its extension changed to
                 // .pdf.
-                fdlg.DefaultExt = "*.pdf";
+                fdlg.DefaultExt = "pdf";
 
                 if (fdlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

@@ -157,7 +157,7 @@ namespace MisaTra
                 kofd.CheckFileExists = false;
                 kofd.CheckPathExists = true;
                 kofd.AddExtension = true;
-                kofd.DefaultExt = "*.khimport";
+                kofd.DefaultExt = "khimport";
             }
             else
             {
@@ -169,7 +169,7 @@ namespace MisaTra
                 kofd.CheckFileExists = false;
                 kofd.CheckPathExists = true;
                 kofd.AddExtension = true;
-                kofd.DefaultExt = "*.hhimport";
+                kofd.DefaultExt = "hhimport";
             }
 
             if (kofd.ShowDialog() == DialogResult.OK)

@@ -349,6 +349,18 @@ namespace MisaTra.Tests
             Assert.Contains("地代家賃   50000", d.output_confirm_str);
         }
 
+        // EllelixDataCalculator: a line taken by two filters of one item counts once, credit as debit.
+        [Fact]
+        public void HhimportCountsALineTakenByTwoFiltersOnce()
+        {
+            Sample();
+            MainForm.curMotocyo.hoshinlink_data.hd_uriagedaka_filters.Add(new CalcSheetFilterData { main_code = 700, tekiyo_search_text = "売" });
+            MainForm.curMotocyo.hoshinlink_data.hd_uriagedaka_filters.Add(new CalcSheetFilterData { main_code = 700, tekiyo_search_text = "上" });
+            DaltaVex.ImportDataFiler ipdf = new DaltaVex.ImportDataFiler();
+            EllelixDataOutputForm.setEllelixImportData(ref ipdf, St, Ed);
+            Assert.Equal(10000, ipdf.import_data.month_uriage[1]);
+        }
+
         // DaltaVexRenkeiDlg, shown by MainForm_Shown in run_mode 1 without arguments: a missing ledger is
         // refused; a saved ledger and a day of its year give the .hhimport, saved from the confirm dialog.
         [Fact]

@@ -128,6 +128,17 @@ namespace MisaTra.Tests
             Assert.Equal(0, bs.Where(kv => kv.Key < 50000).Sum(kv => kv.Value));
         }
 
+        // A range starting inside the year before this year's first voucher still closes last year's
+        // profit into retained earnings (KurikoshiData.calcKurikoshigaku).
+        [Fact]
+        public void RangeStartingBeforeTheYearsFirstVoucherClosesLastYearsProfit()
+        {
+            MainForm.curMotocyo.ddatas.RemoveAll(d => d.date >= St && d.date < St.AddMonths(1));
+            SheetMainForm.makePrintOutData(St.AddMonths(1), Ed);
+            Assert.Equal("0", Row("仕入高")[0]);
+            Assert.Equal("200,000", Row("繰越利益剰余金")[0]);
+        }
+
         [Fact]
         public void GeneralLedgerRunsBalancesAcrossPagesAndIndexesAccounts()
         {

@@ -319,6 +319,22 @@ namespace MisaTra.Tests
             Assert.Single(MainForm.curMotocyo.ddatas);
         }
 
+        // A split whose file cannot be written leaves the current ledger whole.
+        [Fact]
+        public void SplitThatCannotBeSavedKeepsTheYear()
+        {
+            MainForm.curMotocyo.nendo_datas.Add(Year(2, 2025));
+            Voucher(new DateTime(2024, 4, 1), K(9930, 0, 1), K(9990, 0, 1));
+            Voucher(new DateTime(2025, 4, 1), K(9930, 0, 3), K(9990, 0, 3));
+            MotocyoBunriForm mb = Shown(new MotocyoBunriForm(mf));
+            string folder = Path.Combine(dir, "folder.nika");
+            Directory.CreateDirectory(folder);
+            Set(mb, "tbBunkatsuFilepath", folder);
+            Assert.Equal("ファイルの保存に失敗しました。", Answer(() => Click(mb, "btnBunkatsu_Click"), Yes, Yes).Last());
+            Assert.Equal(2, MainForm.curMotocyo.ddatas.Count);
+            Assert.Equal(2, MainForm.curMotocyo.nendo_datas.Count);
+        }
+
         [Fact]
         public void AccountAndMemoReplacedAcrossVouchers()
         {

@@ -625,9 +625,9 @@ namespace MisaTra
                     str = row_datas.komoku;
                     // Item and value text wrap within the note width minus the indent, matching
                     // the indented x used to draw them.
+                    selFont = cyuki_font;
                     int k_max = claclDrawHeight(g, selFont, str, fmt.w_cyuki - fmt.left_cyuki_offset);
 
-                    selFont = cyuki_font;
                     _x = fmt.left_cyuki + fmt.left_cyuki_offset + row_datas.komoku_pos_offset;
                     _h = k_max + str_h_offset;
                     CtrlFunc.drawText(g, str, selFont, _x, _y, _w, _h, maxwidth, maxheight, ofx, ofy, ptype, isDrawForm,true);

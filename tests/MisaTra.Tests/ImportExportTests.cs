@@ -322,6 +322,18 @@ namespace MisaTra.Tests
             Assert.DoesNotContain("売上高", csv);
         }
 
+        // The valuation differences' subtotal belongs to 純資産の部 (left out of this unlicensed CSV), not to 固定資産.
+        [Fact]
+        public void EtaxCsvKeepsValuationTotalOutOfAssets()
+        {
+            MainForm.curMotocyo.kamokucyo.kamokuSetDatas.Add(Kamoku(600, "その他有価証券評価差額金", 1));
+            Group(MainForm.curMotocyo.kamokucyo.kg_sheet_datas.hyokasagaku_kglist, 600, "その他有価証券評価差額金");
+            Add(new DateTime(2024, 5, 10), "評価", Line(100, 0, 2000, 0, 0, 10), Line(600, 0, 2000, 0, 0, 10));
+            string csv = OutputEtaxDlg.makeCsvString(St, Ed, false, true, false, false, false, false);
+            Assert.Contains(",資産合計,BS-1,2000,", csv);
+            Assert.DoesNotContain("評価・換算差額等合計", csv);
+        }
+
         // EllelixDataOutputForm.btnOutput_Click / autoOutputImportData: the .hhimport DaltaVex reads.
         [Fact]
         public void ExportsHhimportThatDaltaVexReads()

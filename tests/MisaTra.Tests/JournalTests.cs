@@ -415,6 +415,24 @@ namespace MisaTra.Tests
             Assert.Equal(new long[] { 500 }, MainForm.curDenpyo.swkds[0].kaShikata_datas.Select(k => k.kingaku));
         }
 
+        // A purchase return with an unqualified supplier (402) is a credit like any purchase return:
+        // its amount and each date band's tax come out positive, as DaltaVex subtracts them.
+        [Fact]
+        public void UnqualifiedPurchaseReturnTotalsArePositive()
+        {
+            MotocyoData md = new MotocyoData();
+            Func<DateTime, ShiwakeDatas, DenpyoDatas> dd = (d, s) => { DenpyoDatas x = new DenpyoDatas { date = d }; x.swkds.Add(s); return x; };
+            md.ddatas.Add(dd(new DateTime(2024, 5, 1), Shiwake("", new[] { Line(100, 220, 0, 0) }, new[] { Line(800, 200, 20, 402) })));
+            md.ddatas.Add(dd(new DateTime(2030, 5, 1), Shiwake("", new[] { Line(100, 110, 0, 0) }, new[] { Line(800, 100, 10, 402) })));
+            foreach (KamokuDatas k in md.ddatas.SelectMany(d => d.swkds[0].kaShikata_datas))
+                k.zeiritsu = 10;
+            SyohizeiData sd = new SyohizeiData();
+            Assert.True(sd.calcSyohizeigaku(md, new DateTime(2024, 4, 1), new DateTime(2031, 3, 31)));
+            KazeigakuData k10 = sd.kazeigaku_list.Single(k => k.zeiritsu == 10);
+            Assert.Equal(new long[] { 330, 20, 10 }, new[] { k10.shiire_hen_futeki, k10.zei_shiire_hen_futeki_k1, k10.zei_shiire_hen_futeki_k3 });
+            Assert.Equal(330, MainForm.ellelix_data.sz_ippan_10_shiire_hen_futeki);
+        }
+
         // The checks on a voucher, in the order their messages come, and the date check against the
         // fiscal years (a date within a year after the last one asks to add the next year).
         [Fact]

@@ -43,11 +43,20 @@ namespace DaltaVex
             try
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(GetType());
-                // Create truncates an existing file before writing, so a failure during
-                // serializing leaves it partly written.
-                fs = new FileStream(fileName, FileMode.Create);
+                // The data goes to a temporary file that then replaces the existing file, so a
+                // failure during serializing leaves the existing file intact.
+                string tmpName = fileName + ".tmp";
+                fs = new FileStream(tmpName, FileMode.Create);
                 serializer.Serialize(fs, this);
                 fs.Close();
+                if (File.Exists(fileName))
+                {
+                    File.Replace(tmpName, fileName, null);
+                }
+                else
+                {
+                    File.Move(tmpName, fileName);
+                }
             }
             catch (Exception ex)
             {

@@ -249,7 +249,7 @@ namespace DaltaVex
             try
             {
                 filename = System.IO.Path.GetFileName(exportfilepath);
-                base_dir = System.IO.Path.GetDirectoryName(exportfilepath);
+                base_dir = System.IO.Path.GetDirectoryName(exportfilepath) ?? "";
             }
             catch (Exception)
             {

@@ -225,5 +225,23 @@ namespace DaltaVex.Tests
             Assert.Equal(Form1.shdts.datSTokyo6_4_3.iSTokyo6_4_3_zeigaku_kei, d.iSKen6_18);
             Assert.True(d.iSKen6_18 > 0);
         }
+
+        // Head office in a Tokyo ward with 60 staff, a branch in a Tokyo city, and an office of 10
+        // staff in another ward: that office's per-capita levy goes to line 07 (50 staff or fewer)
+        // by its own staff, not the head office's.
+        [Fact]
+        public void Tokyo6_4_3_SmallWardOffice_ByItsOwnStaff()
+        {
+            Form1 f = KenminForm();
+            Form1.shdts.datIFD_Kaisya.strKaisyaAddress = "東京都千代田区丸の内1-1";
+            IFD_JigyosyoInfo j = Form1.shdts.datIFD_JigyosyoInfo;
+            j.iJigyosyo_jugyoinsu_p01 = 60;
+            j.strJigyosyo_name_p02 = "八王子"; j.strJigyosyo_address_p02 = "東京都八王子市1"; j.iJigyosyo_jugyoinsu_p02 = 5; j.iJigyosyo_tsukisu_p02 = 12;
+            j.strJigyosyo_name_p03 = "港"; j.strJigyosyo_address_p03 = "東京都港区1"; j.iJigyosyo_jugyoinsu_p03 = 10; j.iJigyosyo_tsukisu_p03 = 12;
+            j.iJigyosyo_shiminzei_kintogaku_p03 = 50000;
+            Run(f, Kenmin);
+            SD_STokyo6_4_3 t = Form1.shdts.datSTokyo6_4_3;
+            Assert.Equal(new long[] { 1, 1, 50000, 500 }, new[] { t.iSTokyo6_4_3_kusu_kinto_06, t.iSTokyo6_4_3_kusu_kinto_07, t.iSTokyo6_4_3_nengaku_kinto_07, t.iSTokyo6_4_3_zeigaku_kinto_07 });
+        }
     }
 }

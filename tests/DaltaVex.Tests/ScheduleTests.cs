@@ -451,6 +451,22 @@ namespace DaltaVex.Tests
             Assert.Equal(new long[] { 60000, 1140000, 1000, 1000 }, new[] { D.datS16_1.iS16_1_27_c01, D.datS16_1.iS16_1_13_c01, D.datS16_1_p3.iS16_1_27_c01, D.datS16_1_p3.iS16_1_13_c01 });
         }
 
+        // A 6-month year (to 令和5/9/30) halves the rate (life 4: 0.25 -> 0.125); an asset in use
+        // all of it is not prorated again by its months, which are capped at the year's 6.
+        [Fact]
+        public void Sheet16_1_ShortYear_RateProratedOnce()
+        {
+            Form1 f = NewForm();
+            Nendo(2, 5, 2, 5);
+            D.datIFD_Jigyonendo.iNendoInfo_M_ed = 9; D.datIFD_Jigyonendo.iNendoInfo_D_ed = 30;
+            IFD_GenkaShisanGaku a = D.datIFD_GenkaShisanGaku;
+            a.iShisanKagaku_c01 = 1200000; a.iShisanTaiyonen_c01 = 4;
+            a.iShisanShiyoGengo_c01 = 2; a.iShisanShiyoY_c01 = 3; a.iShisanShiyoM_c01 = 4;
+            Update(f);
+            Assert.Equal(0.125, D.datS16_1.dS16_1_26_c01, 6);
+            Assert.Equal(new long[] { 150000, 1050000 }, new[] { D.datS16_1.iS16_1_27_c01, D.datS16_1.iS16_1_13_c01 });
+        }
+
         // Declining balance (200%, life 5: rate 0.4, guarantee 0.108); once the plain amount falls
         // below the guaranteed one, the revised cost x 0.5 is used.
         [Theory]
@@ -469,6 +485,22 @@ namespace DaltaVex.Tests
             Assert.Equal(new[] { 0.4, 0.108 }, new[] { d.dS16_2_25_c01, d.dS16_2_27_c01 });
             Assert.Equal(new[] { 1000000 - accumulated, 108000, depreciation, closing }, new[] { d.iS16_2_18_c01, d.iS16_2_28_c01, d.iS16_2_34_c01, d.iS16_2_13_c01 });
             Assert.Equal(200, D.datS16_2_p2.iS16_2_34_c01);
+        }
+
+        // The same in a 6-month year (life 4: rate 0.5 x 6/12 = 0.25), applied once.
+        [Fact]
+        public void Sheet16_2_ShortYear_RateProratedOnce()
+        {
+            Form1 f = NewForm();
+            Nendo(2, 5, 2, 5);
+            D.datIFD_Jigyonendo.iNendoInfo_M_ed = 9; D.datIFD_Jigyonendo.iNendoInfo_D_ed = 30;
+            IFD_GenkaShisanRitsu a = D.datIFD_GenkaShisanRitsu;
+            a.iShisanKagaku_c01 = 1000000; a.iShisanTaiyonen_c01 = 4;
+            a.iShisanShiyoGengo_c01 = 2; a.iShisanShiyoY_c01 = 4; a.iShisanShiyoM_c01 = 4;
+            Update(f);
+            SD_S16_2 d = D.datS16_2;
+            Assert.Equal(0.25, d.dS16_2_25_c01, 6);
+            Assert.Equal(new long[] { 250000, 250000, 750000 }, new[] { d.iS16_2_26_c01, d.iS16_2_34_c01, d.iS16_2_13_c01 });
         }
 
         // Deferred assets: 06 = 03 x 05 / 04; with the special amount entered, 10 - 11 splits into

@@ -283,7 +283,7 @@ namespace DaltaVex
             dlg.CheckFileExists = false;
             dlg.CheckPathExists = false;
             dlg.AddExtension = true;
-            dlg.DefaultExt = "*.shdf";
+            dlg.DefaultExt = "shdf";
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {

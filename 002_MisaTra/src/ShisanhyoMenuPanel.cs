@@ -198,7 +198,7 @@ namespace MisaTra
 			sfd.CheckFileExists = false;
 			sfd.CheckPathExists = true;
             sfd.AddExtension = true;
-            sfd.DefaultExt = "*.csv";
+            sfd.DefaultExt = "csv";
 
 			if (sfd.ShowDialog() == DialogResult.OK)
 			{

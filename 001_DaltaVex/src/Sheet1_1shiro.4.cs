@@ -398,11 +398,11 @@ namespace DaltaVex
             this.tbrsS1_1_gaikyosyo.Text = data.strS1_1_gaikyosyo;
             this.tbrsS1_1_gyosyumoku.Text = data.strS1_1_gyosyumoku;
             this.tbrsS1_1_syokan.Text = data.strS1_1_syokan;
-            // This field must not be null. Calling Replace on null throws, whereas the plain
-            // assignments around it accept null. The stored text separates lines with "\n", but a
-            // multiline Windows TextBox only breaks lines on "\r\n". So "A\nB" is turned into
-            // "A\r\nB" to show two lines instead of one run-together line.
-            this.tbmsS1_1_old_nozeiti_old_hojinname.Text = data.strS1_1_old_nozeiti_old_hojinname.Replace("\n", System.Environment.NewLine);
+            // A null value shows as an empty box, as with the plain assignments around it. The
+            // stored text separates lines with "\n", but a multiline Windows TextBox only breaks
+            // lines on "\r\n". So "A\nB" is turned into "A\r\nB" to show two lines instead of
+            // one run-together line.
+            this.tbmsS1_1_old_nozeiti_old_hojinname.Text = (data.strS1_1_old_nozeiti_old_hojinname ?? "").Replace("\n", System.Environment.NewLine);
             this.tbsS1_1_42_kt11.Text = data.strS1_1_42_kt11;
             this.tbsS1_1_43_kt11.Text = data.strS1_1_43_kt11;
             this.tbsS1_1_42_kt10.Text = data.strS1_1_42_kt10;

@@ -400,10 +400,8 @@ namespace DaltaVex
             tbrsS1_1_syokan.Text = data.strS1_1_syokan;
             // This is the only field passed through Replace. A lone "\n" becomes the platform line
             // ending, because a multi-line Windows Forms TextBox only breaks lines on "\r\n". A
-            // null value here throws NullReferenceException, unlike the plain assignments around
-            // it, where a null Text shows as an empty box. If that happens, cur_data already
-            // refers to the new data, and every box set after this line keeps its previous text.
-            tbmsS1_1_old_nozeiti_old_hojinname.Text = data.strS1_1_old_nozeiti_old_hojinname.Replace("\n", System.Environment.NewLine);
+            // null value shows as an empty box, as with the plain assignments around it.
+            tbmsS1_1_old_nozeiti_old_hojinname.Text = (data.strS1_1_old_nozeiti_old_hojinname ?? "").Replace("\n", System.Environment.NewLine);
             tbsS1_1_42_kt11.Text = data.strS1_1_42_kt11;
             tbsS1_1_43_kt11.Text = data.strS1_1_43_kt11;
             tbsS1_1_42_kt10.Text = data.strS1_1_42_kt10;

@@ -129,6 +129,29 @@ namespace DaltaVex.Tests
                     Assert.Equal(CtrlFunc.getPrintImage(SheetIndex.S4).Size, jpg.Size);
         }
 
+        // Where the decimal mark is a comma, the page size and the drawing matrix still use points.
+        [Fact]
+        public void Pdf_PageSizeWrittenWithADecimalPoint_InAnyCulture()
+        {
+            string pdf = Path.Combine(dir, "c.pdf");
+            System.Globalization.CultureInfo old = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                PdfFileMaker pfm = new PdfFileMaker();
+                Assert.True(pfm.createSaveFile(pdf));
+                pfm.setQuality(CtrlFunc.pdf_image_quality);
+                pfm.addHeader(1, pdf);
+                using (Bitmap b = new Bitmap(99, 101))
+                    pfm.addImageData(b, 0, pdf, 80, 100);
+                pfm.addFooter(pdf);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
+            string s = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+            Assert.Contains("/MediaBox  [ 0 0 60.6 75.75 ]", s);
+            Assert.Contains("q 74.25 0 0 75.75 0 0 cm /Im0 Do Q", s);
+        }
+
         [Fact]
         public void Print_DrawsEveryTickedSheet_EvenWhereThePrinterReportsNoArea()
         {

@@ -223,6 +223,21 @@ namespace DaltaVex.Tests
             Assert.Equal("株式会社テスト", D.datS1_1.strS1_1_Hojinmei);
         }
 
+        // Clicking a mark on the first return page sets it, and a second click clears it; the
+        // refund bank's 支所 mark as one of them.
+        [Fact]
+        public void Sheet1_1_RefundBranchMark_ClickSetsAndClears()
+        {
+            Form1 f = NewForm();
+            f.setMainWindowForm(0);
+            Control mark = Screen(f).Controls.Find("mpnlS1_1_Kanpu_Shisyo", true)[0];
+            MethodInfo click = typeof(Control).GetMethod("OnClick", Own);
+            click.Invoke(mark, new object[] { EventArgs.Empty });
+            Assert.True(D.datS1_1.bS1_1_Kanpu_Shisyo);
+            click.Invoke(mark, new object[] { EventArgs.Empty });
+            Assert.False(D.datS1_1.bS1_1_Kanpu_Shisyo);
+        }
+
         // Profit -> Sheet4 income -> Sheet1_1 tax at 15% up to 8,000,000 and 23.2% above (the band
         // prorated by the months the update counts from the year), local corporate tax 10.3% cut to hundreds, and the
         // incentive statement's 42の3の2 row for the reduced-rate part.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DaltaVex.Tests
 {
-    // Issue 11: import of MisaTra's figures. The .hhimport is written by the project's own MisaTra, built beside
+    // Import of MisaTra's figures. The .hhimport is written by the project's own MisaTra, built beside
     // DaltaVex.exe as OtasukeRenkeiTool/OtasukeRenkeiTool.exe and run as EllelixDataAutoImportDlg runs it; then the
     // steps the dialogs take after their modal boxes.
     public class ImportTests : IDisposable

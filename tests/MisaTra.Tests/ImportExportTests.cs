@@ -9,7 +9,7 @@ using Xunit;
 
 namespace MisaTra.Tests
 {
-    // Issue 15: CSV import from other programs, CSV export, e-Tax CSV, .hhimport and .khimport.
+    // CSV import from other programs, CSV export, e-Tax CSV, .hhimport and .khimport.
     public class ImportExportTests : IDisposable
     {
         static readonly DateTime St = new DateTime(2024, 4, 1), Ed = new DateTime(2025, 3, 31);

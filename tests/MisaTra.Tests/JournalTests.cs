@@ -9,7 +9,7 @@ using Xunit;
 
 namespace MisaTra.Tests
 {
-    // Issue 13: journal entry in the main window. MainForm is started as Program starts it (Show runs
+    // Journal entry in the main window. MainForm is started as Program starts it (Show runs
     // MainForm_Load, which opens the ledger named in the settings file); handlers that show nothing
     // modal are called directly, the others through what they call.
     public class JournalTests : IDisposable

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace MisaTra.Tests
 {
-    // Issue 14: reports built by SheetMainForm.makePrintOutData from the vouchers of a ledger, paging, printing.
+    // Reports built by SheetMainForm.makePrintOutData from the vouchers of a ledger, paging, printing.
     public class ReportTests : IDisposable
     {
         static readonly DateTime St = new DateTime(2024, 4, 1), Ed = new DateTime(2025, 3, 31);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace MisaTra.Tests
 {
-    // Issue 16: settings screens and start-menu utilities, driven through their button handlers on a
+    // Settings screens and start-menu utilities, driven through their button handlers on a
     // ledger made as the start menu makes it. The modal dialogs a handler opens are answered by a timer.
     public class SettingsTests : IDisposable
     {

@@ -539,7 +539,7 @@ namespace DaltaVex
             //「上記①で開始した全ての連結事業年度のうち、最も遅く開始した連結事業年度。以下、終了事業年度という。）」
             //が基準日以後の事業年度かどうかを判定する。
             //満たしている場合はフラグをTrueにする
-            bool boolAfter20160401 = false;
+            bool boolAfter20260401 = false;
 
             int nendoInfo_Gengo_st = 0;
             long nendoInfo_Y_st = 0;
@@ -558,10 +558,10 @@ namespace DaltaVex
             // month 4, day 1 gives 20260401, and that date itself passes.
             if (((nendoInfo_Ad * 10000) + (nendoInfo_M_st * 100) + (nendoInfo_D_st)) >= 20260401)
             {
-                boolAfter20160401 = true;
+                boolAfter20260401 = true;
             }
 
-            if (boolAfter20160401==false)
+            if (boolAfter20260401==false)
             {
                 // Before that date every output of this sheet is reset to 0, including the month
                 // count iS1_1jiyo1_47_tukisu, and nothing further is calculated.

@@ -299,7 +299,7 @@ namespace DaltaVex
             this.pnlSTokyo6_4_3.Name = "pnlSTokyo6_4_3";
             this.pnlSTokyo6_4_3.Size = new System.Drawing.Size(600, 849);
             this.pnlSTokyo6_4_3.TabIndex = 0;
-            this.pnlSTokyo6_4_3.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSKenmin9_3_Paint);
+            this.pnlSTokyo6_4_3.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSTokyo6_4_3_Paint);
             // 
             // tbkiSTokyo6_4_3_nin_gokei
             // 

@@ -196,7 +196,7 @@ namespace DaltaVex
             }
         }
 
-        private void pnlSKenmin9_3_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void pnlSTokyo6_4_3_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             System.Drawing.Graphics graphics = e.Graphics;
             if (cur_data == null)

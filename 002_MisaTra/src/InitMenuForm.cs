@@ -109,11 +109,10 @@ namespace MisaTra
                     MotocyoData md = new MotocyoData();
                     MotocyoDataFiler filer = new MotocyoDataFiler();
 
-                    // If the chosen earlier ledger no longer exists, nothing is copied and no
-                    // message is shown; creation still goes on.
-                    if( System.IO.File.Exists( motocyo_path ) )
+                    // If the chosen earlier ledger no longer exists or cannot be read, nothing is
+                    // copied and no message is shown; creation still goes on.
+                    if( System.IO.File.Exists( motocyo_path ) && filer.readFile( motocyo_path ) )
                     {   //データ読出し
-                        filer.readFile( motocyo_path );
                         md.copyData( filer.md );
 
                         //デフォルトの科目表を反映する

@@ -560,15 +560,14 @@ namespace MisaTra
         }
 
         /// <summary>
-        /// Returns false only when the file does not exist. Reading, sub-code fixing and copying
+        /// Returns false when the file does not exist or cannot be read. Reading, sub-code fixing and copying
         /// into the current ledger happen before any view is refreshed.
         /// </summary>
         private bool loadMotocyoFile(string path)
 		{
 			MotocyoDataFiler filer = new MotocyoDataFiler();
-			if (File.Exists(path))
+			if (File.Exists(path) && filer.readFile(path))
 			{
-				filer.readFile(path);
                 fix_sub_code(ref filer.md);
 				curMotocyo.copyData(filer.md);
                 // Pads the change-reason list to at least seven entries. Longer lists are left
@@ -645,7 +644,10 @@ namespace MisaTra
                 return false;
             }
             MotocyoDataFiler filer = new MotocyoDataFiler();
-            filer.readFile(add_motocyo_path);
+            if (!filer.readFile(add_motocyo_path))
+            {
+                return false;
+            }
             MotocyoData addMotocyo = new MotocyoData();
             addMotocyo.copyData(filer.md);
             string result_info = "";

@@ -20,12 +20,12 @@ namespace MisaTra {
             this.usual_md.copyData(src.usual_md);
         }
 
-        public void readFile(string fileName) {
+        public bool readFile(string fileName) {
             if (File.Exists(fileName) == true) {
                 FileStream fs = null;
                 try {
                     XmlSerializer xs = new XmlSerializer(this.GetType());
-                    // Any read or parse failure is swallowed, leaving the current data unchanged,
+                    // A read or parse failure returns false, leaving the current data unchanged,
                     // and the stream is closed in every case.
                     fs = new FileStream(fileName, FileMode.Open);
 
@@ -33,14 +33,14 @@ namespace MisaTra {
 
                     fs.Close();
                 } catch (Exception) {
-
+                    return false;
                 } finally {
                     if (fs != null) fs.Close();
                 }
 
-                // Version conversion runs on md even if deserialization failed.
                 MotocyoData.convertVersionData(fileName, ref this.md);
             }
+            return true;
         }
 
         public void saveFile(string fileName) {

@@ -64,10 +64,13 @@ namespace MisaTra.Tests
             string xml = Path.Combine(dir, "other.nika");
             string ok = Path.Combine(dir, "ok.nika");
             File.WriteAllText(txt, "abc");
+            string bad = Path.Combine(dir, "bad.nika");
             File.WriteAllText(xml, "<SettingData><md/></SettingData>");
+            File.WriteAllText(bad, "<MotocyoDataFiler><md><data_ver>x</data_ver></md></MotocyoDataFiler>");
             new MotocyoDataFiler().saveFile(ok);
             Assert.False(mf.loadFile(txt));
             Assert.False(mf.loadFile(xml));
+            Assert.False(mf.loadFile(bad));
             using (new FileStream(ok, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 Assert.False(mf.loadFile(ok));

@@ -606,11 +606,13 @@ namespace MisaTra
             }
             else if (sheet_type == SHEET_PAGE_TYPE.SHEET_SEIZOGENKA)
             {
-                PrintSettingData psd = new PrintSettingData();
-                psd.sptype = sheet_type;
-                psd.page = 1;
-                printout_sets.Add(psd);
-                n = 1;
+                for (int i = 0; i < seizogenka_data.page_datas.Count; i++) {
+                    PrintSettingData psd = new PrintSettingData();
+                    psd.sptype = sheet_type;
+                    psd.page = i + 1;
+                    printout_sets.Add(psd);
+                }
+                n = seizogenka_data.page_datas.Count;
                 strDocumentName = "seizogenka";
             }
             else if (sheet_type == SHEET_PAGE_TYPE.SHEET_KOBETSUCYUKI)
@@ -1025,7 +1027,10 @@ namespace MisaTra
                     sheetPageForm.printPage_forPrint(g);
                     e.Graphics.DrawImage(bmp, 0f, 0f ,graphics_width, graphics_height);
                     e.Graphics.ResetTransform();
+                    g.Dispose();
+                    bmp.Dispose();
                 }
+                sheetPageForm.Dispose();
 
             }
         }

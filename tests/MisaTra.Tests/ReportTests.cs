@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -209,6 +210,25 @@ namespace MisaTra.Tests
                 Assert.Equal((index.page_indexs[1] + 1).ToString(), page.Text);
                 f.setMainWindowForm(SheetMainForm.kanjomotocyo_data.page_datas.Count);
                 Assert.Equal((index.page_indexs[1] + 1).ToString(), page.Text);
+                f.Close();
+            }
+        }
+
+        // 印刷 of the manufacturing cost report alone takes every page its screen pages through.
+        [Fact]
+        public void CostReportPrintedAloneTakesEveryPage()
+        {
+            MainForm.settingdata.ft_sonekihyo.row_max = 3;
+            MainForm.curSheetMainStDate = St;
+            MainForm.curSheetMainEdDate = Ed;
+            using (SheetMainForm f = new SheetMainForm(SHEET_PAGE_TYPE.SHEET_SEIZOGENKA))
+            {
+                f.Show();
+                int pages = SheetMainForm.seizogenka_data.page_datas.Count;
+                Assert.True(pages > 1);
+                // The unregistered mode's question comes first; printing goes on with its mark.
+                Assert.Equal("PrintPreviewDialog", SettingsTests.Answer(() => f.runPrintOut(1), m => m.DialogResult = DialogResult.Yes).Last());
+                Assert.Equal(pages, (int)typeof(SheetMainForm).GetField("FinishPageNumber", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
                 f.Close();
             }
         }

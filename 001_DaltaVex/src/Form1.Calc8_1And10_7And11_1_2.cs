@@ -244,10 +244,6 @@ namespace DaltaVex
 
 
             //【別表十（七の三）】
-            //２
-            shdts.datS10_7.iS10_7_1_06 = shdts.datS10_7.iS10_7_1_03 - shdts.datS10_7.iS10_7_1_05;
-            if (shdts.datS10_7.iS10_7_1_06 < 0) { shdts.datS10_7.iS10_7_1_06 = 0; }
-
             //１２,１３,１４,１５,１６
             shdts.datS10_7.iS10_7_1_11 = (shdts.datS10_7.iS10_7_1_07 + shdts.datS10_7.iS10_7_1_08 + shdts.datS10_7.iS10_7_1_09 + shdts.datS10_7.iS10_7_1_10);
             // Each rate is applied with long arithmetic and truncated: 1,000,001 × 72 / 100 gives
@@ -277,6 +273,10 @@ namespace DaltaVex
 
             shdts.datS10_7.iS10_7_1_03 = shdts.datS10_7.iS10_7_1_16;
             if (shdts.datS10_7.iS10_7_1_01 > 70000000) { shdts.datS10_7.iS10_7_1_03 = 0; }
+
+            //２
+            shdts.datS10_7.iS10_7_1_06 = shdts.datS10_7.iS10_7_1_03 - shdts.datS10_7.iS10_7_1_05;
+            if (shdts.datS10_7.iS10_7_1_06 < 0) { shdts.datS10_7.iS10_7_1_06 = 0; }
         }
         private void calcSum_S11_1_2()
         {

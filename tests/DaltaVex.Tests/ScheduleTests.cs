@@ -409,6 +409,8 @@ namespace DaltaVex.Tests
             Calc(f);
             Assert.Equal(720767, d.iS10_7_1_16);
             Assert.Equal(row03, d.iS10_7_1_03);
+            // Row 06 (03 less 05) is taken from this run's row 03, on the first run too.
+            Assert.Equal(row03, d.iS10_7_1_06);
         }
 
         // Bad-debt allowance: the larger of the actual rate and the statutory per-mille rate;

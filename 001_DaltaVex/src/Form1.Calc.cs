@@ -36,10 +36,9 @@ namespace DaltaVex
                 shdts.datSSz_kani_02.iSSz_02_15 = shdts.datSSz_kani_f6.iSSz_f6_03_a;
                 shdts.datSSz_kani_02.iSSz_02_16 = shdts.datSSz_kani_f6.iSSz_f6_03_b;
                 shdts.datSSz_kani_02.iSSz_02_17 = shdts.datSSz_kani_f6.iSSz_f6_05_c;
-                // As for the general method, the size of 06_c - 07_c is stored.
+                // As for the general method, 06_c - 07_c is stored with its sign.
                 long one_a7 = shdts.datSSz_kani_f6.iSSz_f6_06_c - shdts.datSSz_kani_f6.iSSz_f6_07_c;
-                if (one_a7 > 0) { shdts.datSSz_kani_02.iSSz_02_20 = one_a7; }
-                else { shdts.datSSz_kani_02.iSSz_02_20 = -1 * one_a7; }
+                shdts.datSSz_kani_02.iSSz_02_20 = one_a7;
             }
             shdts.datSSz_kani_02.iSSz_02_04 = 0;
             shdts.datSSz_kani_02.iSSz_02_08 = 0;

@@ -62,11 +62,10 @@ namespace DaltaVex
                 else { one_a6 = shdts.datSSz_ippan_f1_3.iSSz_ip_f1_3_11_c * 100; }
             }
             else {
-                // With f6, the stored value is the size of the difference and is never negative.
-                // For example, 06_c = 500 and 07_c = 800 give -300, which is stored as 300.
+                // With f6, the difference keeps its sign, so a refund stays negative as with f1_3.
+                // For example, 06_c = 500 and 07_c = 800 give -300.
                 long one_a7 = shdts.datSSz_ippan_f6.iSSz_f6_06_c - shdts.datSSz_ippan_f6.iSSz_f6_07_c;
-                if (one_a7 > 0) { one_a6 = one_a7; }
-                else { one_a6 = -1 * one_a7; }
+                one_a6 = one_a7;
             }
             shdts.datSSz_ippan_02.iSSz_02_20 = one_a6;
             shdts.datSSz_ippan_02.iSSz_02_22 = 0;

@@ -141,6 +141,26 @@ namespace DaltaVex.Tests
             Assert.Equal(new long[] { 156000, 44000, 200000 }, Due(Form1.shdts.datSSz_kani_01, "strSSz_kani_01_"));
         }
 
+        // Under the invoice 2割特例 (付表6) returns above this year's sales give a refund, which
+        // sheet 02's rows 20 and 23 show negative, as without it: 78,000 - 156,000 is -78,000,
+        // less its 80% deduction -62,400.
+        [Fact]
+        public void Invoice2wari_RefundStaysNegativeOnSheet02()
+        {
+            Form1 f = NewForm();
+            IFD_SyohizeiIppan sz = Form1.shdts.datIFD_SyohizeiIppan;
+            sz.iShzeiInvoice2waritokutei = 2;
+            sz.iShzeiIpUridaka_z10 = 1100000;
+            sz.iShzeiIpUrihenkan_z10 = 2200000;
+            IFD_Syohizei kn = Form1.shdts.datIFD_Syohizei;
+            kn.iShzeiInvoice2waritokutei = 2;
+            kn.iShzeiUridaka_z10_t01 = 1100000;
+            kn.iShzeiHenkin_z10_t01 = 2200000;
+            Run(f, "doCalcSheets");
+            Assert.Equal(new long[] { -15600, -15600 }, new[] { Form1.shdts.datSSz_ippan_02.iSSz_02_20, Form1.shdts.datSSz_ippan_02.iSSz_02_23 });
+            Assert.Equal(new long[] { -15600, -15600 }, new[] { Form1.shdts.datSSz_kani_02.iSSz_02_20, Form1.shdts.datSSz_kani_02.iSSz_02_23 });
+        }
+
         [Fact]
         public void SimplifiedMethod_InterimAboveTax_IsRefunded()
         {

@@ -2321,9 +2321,13 @@ namespace DaltaVex
             }
             {
                 // [CQ00182] （特定株式）合計／帳簿価額
-                amount = data.iSU06_syoken_kei_genzaikingaku;
-                // Both totals are written exactly as stored in data. Nothing here adds up the
-                // fifteen rows, so the totals are never compared with the row values.
+                // The sheet holds no book-value total, so the fifteen rows' book values are added
+                // up here. The market-value total below is written as stored in data.
+                amount = data.iSU06_syoken_cyobogaku_r01 + data.iSU06_syoken_cyobogaku_r02 + data.iSU06_syoken_cyobogaku_r03
+                    + data.iSU06_syoken_cyobogaku_r04 + data.iSU06_syoken_cyobogaku_r05 + data.iSU06_syoken_cyobogaku_r06
+                    + data.iSU06_syoken_cyobogaku_r07 + data.iSU06_syoken_cyobogaku_r08 + data.iSU06_syoken_cyobogaku_r09
+                    + data.iSU06_syoken_cyobogaku_r10 + data.iSU06_syoken_cyobogaku_r11 + data.iSU06_syoken_cyobogaku_r12
+                    + data.iSU06_syoken_cyobogaku_r13 + data.iSU06_syoken_cyobogaku_r14 + data.iSU06_syoken_cyobogaku_r15;
                 if (amount != 0)
                 {
                     // HFC00000 has no '>' index: there is a single totals block, written after all
